@@ -1,0 +1,12 @@
+using evdarex;
+using System.Security.Cryptography;
+
+namespace evdarex
+{
+    /// <summary>
+    /// Empty type; referencing it makes this assembly a dependency.
+    /// </summary>
+    public class EvdaRexViewD3D
+    {
+    }
+}
