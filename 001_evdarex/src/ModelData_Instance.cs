@@ -1,0 +1,44 @@
+namespace evdarex {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ModelData_Instance : ModelData_SceneGraphElement {
+  internal new HandleRef swigCPtr;
+
+  public ModelData_Instance(IntPtr cPtr, bool cMemoryOwn) : base(EvdaRexCorePINVOKE.ModelData_Instance_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(ModelData_Instance obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
+          EvdaRexCorePINVOKE.delete_ModelData_Instance(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+  public ModelData_Transformation Transformation() {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Instance_Transformation(swigCPtr);
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_Transformation(cPtr, true);
+  }
+
+  public ModelData_SceneGraphElement Reference() {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Instance_Reference(swigCPtr);
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_SceneGraphElement(cPtr, true);
+  }
+
+}
+
+}

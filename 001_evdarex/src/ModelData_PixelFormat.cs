@@ -1,0 +1,11 @@
+namespace evdarex {
+
+using System;
+using System.Runtime.InteropServices;
+
+public enum ModelData_PixelFormat {
+  None
+}
+
+
+}

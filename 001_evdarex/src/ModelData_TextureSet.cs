@@ -1,0 +1,47 @@
+namespace evdarex {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class ModelData_TextureSet : IDisposable {
+  internal HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+
+  public ModelData_TextureSet(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(ModelData_TextureSet obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~ModelData_TextureSet() {
+    Dispose(false);
+  }
+
+  public void Dispose() {
+    Dispose(true);
+    GC.SuppressFinalize(this);
+  }
+
+  protected virtual void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
+          EvdaRexCorePINVOKE.delete_ModelData_TextureSet(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+    }
+  }
+
+  public void Accept(ModelData_TextureVisitor theTexturevisitor) {
+    EvdaRexCorePINVOKE.ModelData_TextureSet_Accept(swigCPtr, ModelData_TextureVisitor.getCPtr(theTexturevisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+}
+
+}
