@@ -96,6 +96,40 @@ public class Base_ProgressStatus : IDisposable {
       }
     }
 
+    public Observer() : this(EvdaRexCorePINVOKE.new_Base_ProgressStatus_Observer__SWIG_0(), true) {
+      if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+      SwigDirectorConnect();
+    }
+
+    public delegate void SwigDelegateObserver_0(float theArg);
+
+    private SwigDelegateObserver_0 swigDelegate0;
+
+    private static Type[] swigMethodTypes0 = new Type[] { typeof(float) };
+
+    private void SwigDirectorMethodChangedValue__SWIG_0(float theArg) {
+      ChangedValue(theArg);
+    }
+
+    // Only the methods a subclass overrides are connected; native code skips the others.
+
+    private void SwigDirectorConnect() {
+      if (SwigDerivedClassHasMethod("ChangedValue", swigMethodTypes0))
+        swigDelegate0 = new SwigDelegateObserver_0(SwigDirectorMethodChangedValue__SWIG_0);
+      EvdaRexCorePINVOKE.Base_ProgressStatus_Observer_director_connect(swigCPtr, swigDelegate0);
+    }
+
+    private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+      System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+      return methodInfo.DeclaringType.IsSubclassOf(typeof(Base_ProgressStatus.Observer));
+    }
+
+    /// <summary>Called with the status value (0 to 100) each time a progress scope closes.</summary>
+    public virtual void ChangedValue(float theValue) {
+      EvdaRexCorePINVOKE.Base_ProgressStatus_Observer_ChangedValue(swigCPtr, theValue);
+      if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    }
+
   }
 
 }

@@ -43,6 +43,10 @@ public class Base_UTF16String : IDisposable {
     return ret;
   }
 
+  public override string ToString() {
+    return Marshal.PtrToStringUni(EvdaRexCorePINVOKE.Base_UTF16String_Data(swigCPtr), Length());
+  }
+
   public int Length() {
     int ret = EvdaRexCorePINVOKE.Base_UTF16String_Length(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -55,13 +55,14 @@ public class ModelAlgo_BRepMesherParameters : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
+  /// <summary>002 writes Fine/Medium/Coarse, 004 GRAN_*: both name the same three values.</summary>
   public enum Granularity {
-    Coarse,
     Fine,
-    GRAN_COARSE,
-    GRAN_FINE,
-    GRAN_MEDIUM,
-    Medium
+    Medium,
+    Coarse,
+    GRAN_FINE = Fine,
+    GRAN_MEDIUM = Medium,
+    GRAN_COARSE = Coarse
   }
 
 }

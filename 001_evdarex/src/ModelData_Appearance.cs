@@ -61,6 +61,10 @@ public class ModelData_Appearance : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_TextureSet(cPtr, true);
   }
 
+  public ModelData_Appearance(ModelData_Material theMaterial) : this(EvdaRexCorePINVOKE.new_ModelData_Appearance__SWIG_0(ModelData_Material.getCPtr(theMaterial)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -81,6 +81,50 @@ public class ModelData_BSplineCurve : ModelData_Curve {
     return ret;
   }
 
+  public ModelData_BSplineCurve(ModelData_Point[] thePoles, double[] theWeights, double[] theKnots, int[] theMultiplicities, int theDegree) : this(EvdaRexCorePINVOKE.new_ModelData_BSplineCurve__SWIG_0(Coordinates(thePoles), thePoles.Length, theWeights, theKnots, theMultiplicities, theKnots.Length, theDegree), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public ModelData_BSplineCurve(ModelData_Point[] thePoles, double[] theKnots, int[] theMultiplicities, int theDegree) : this(thePoles, null, theKnots, theMultiplicities, theDegree) {
+  }
+
+  public double[] Knots() {
+    return ModelData_BSplineCurve.Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineCurve_Knots);
+  }
+
+  public int[] Multiplicities() {
+    return ModelData_BSplineCurve.Fetch<int>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineCurve_Multiplicities);
+  }
+
+  public ModelData_Point[] Poles() {
+    return Points(Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineCurve_Poles));
+  }
+
+  public double[] Weights() {
+    double[] ret = ModelData_BSplineCurve.Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineCurve_Weights);
+    return ret.Length == 0 ? null : ret;
+  }
+
+  // Arrays cross as a count, then a second call that fills a buffer of that size.
+  internal static T[] Fetch<T>(HandleRef theObject, Func<HandleRef, T[], int> theEntry) {
+    T[] ret = new T[theEntry(theObject, null)];
+    theEntry(theObject, ret);
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  internal static double[] Coordinates(ModelData_Point[] thePoints) {
+    double[] ret = new double[3 * thePoints.Length];
+    for (int i = 0; i < thePoints.Length; i++) { ret[3 * i] = thePoints[i].X(); ret[3 * i + 1] = thePoints[i].Y(); ret[3 * i + 2] = thePoints[i].Z(); }
+    return ret;
+  }
+
+  internal static ModelData_Point[] Points(double[] theCoordinates) {
+    ModelData_Point[] ret = new ModelData_Point[theCoordinates.Length / 3];
+    for (int i = 0; i < ret.Length; i++) ret[i] = new ModelData_Point(theCoordinates[3 * i], theCoordinates[3 * i + 1], theCoordinates[3 * i + 2]);
+    return ret;
+  }
+
 }
 
 }

@@ -81,6 +81,35 @@ public class ModelData_BSplineSurface : ModelData_Surface {
     return ret;
   }
 
+  public ModelData_BSplineSurface(ModelData_Point[] thePoles, double[] theWeights, int theNbUPoles, int theNbVPoles, double[] theUKnots, double[] theVKnots, int[] theUMults, int[] theVMults, int theUDegree, int theVDegree) : this(EvdaRexCorePINVOKE.new_ModelData_BSplineSurface__SWIG_0(ModelData_BSplineCurve.Coordinates(thePoles), theWeights, theNbUPoles, theNbVPoles, theUKnots, theVKnots, theUMults, theVMults, theUKnots.Length, theVKnots.Length, theUDegree, theVDegree), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double[] UKnots() {
+    return ModelData_BSplineCurve.Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineSurface_UKnots);
+  }
+
+  public double[] VKnots() {
+    return ModelData_BSplineCurve.Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineSurface_VKnots);
+  }
+
+  public int[] UMultiplicities() {
+    return ModelData_BSplineCurve.Fetch<int>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineSurface_UMultiplicities);
+  }
+
+  public int[] VMultiplicities() {
+    return ModelData_BSplineCurve.Fetch<int>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineSurface_VMultiplicities);
+  }
+
+  public ModelData_Point[] Poles() {
+    return ModelData_BSplineCurve.Points(ModelData_BSplineCurve.Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineSurface_Poles));
+  }
+
+  public double[] Weights() {
+    double[] ret = ModelData_BSplineCurve.Fetch<double>(swigCPtr, EvdaRexCorePINVOKE.ModelData_BSplineSurface_Weights);
+    return ret.Length == 0 ? null : ret;
+  }
+
 }
 
 }

@@ -37,6 +37,13 @@ public class ModelData_BaseObject : IDisposable {
     }
   }
 
+  /// <summary>
+  /// Identity of the native object, the same for every wrapper of it.
+  /// </summary>
+  internal IntPtr Id() {
+    return EvdaRexCorePINVOKE.ModelData_BaseObject_Id(swigCPtr);
+  }
+
   public Base_UTF16String Name() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BaseObject_Name(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -61,6 +61,10 @@ public class ModelData_Color : IDisposable {
     return ret;
   }
 
+  public ModelData_Color(float theR, float theG, float theB, float theA) : this(EvdaRexCorePINVOKE.new_ModelData_Color__SWIG_0(theR, theG, theB, theA), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -10,6 +10,13 @@ public class ModelData_IndexedTriangleSet : ModelData_PolyVertexSet {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  /// <summary>
+  /// Triangles from flat x, y, z coordinates and three vertex indices per triangle.
+  /// </summary>
+  public ModelData_IndexedTriangleSet(double[] theCoordinates, int[] theIndices) : this(EvdaRexCorePINVOKE.new_ModelData_IndexedTriangleSet__SWIG_0(theCoordinates, theCoordinates.Length, theIndices, theIndices.Length), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static HandleRef getCPtr(ModelData_IndexedTriangleSet obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

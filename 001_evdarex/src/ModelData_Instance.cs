@@ -27,6 +27,18 @@ public class ModelData_Instance : ModelData_SceneGraphElement {
     }
   }
 
+  public override void Accept(ModelData_Model.ElementVisitor theVisitor) {
+    if (!theVisitor.VisitEnter(this)) return;
+    ModelData_SceneGraphElement aReference = Wrap(Reference());
+    if (aReference != null) aReference.Accept(theVisitor);
+    theVisitor.VisitLeave(this);
+  }
+
+  public static ModelData_Instance Cast(ModelData_SceneGraphElement theBase) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Instance_Cast(ModelData_SceneGraphElement.getCPtr(theBase));
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_Instance(cPtr, true);
+  }
+
   public ModelData_Transformation Transformation() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Instance_Transformation(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -39,6 +39,10 @@ public class ModelData_Line : ModelData_Curve {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }
 
+  public ModelData_Line(ModelData_Point theLocation, ModelData_Direction theDirection) : this(EvdaRexCorePINVOKE.new_ModelData_Line__SWIG_0(ModelData_Point.getCPtr(theLocation), ModelData_Direction.getCPtr(theDirection)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

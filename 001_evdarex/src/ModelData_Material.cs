@@ -67,6 +67,10 @@ public class ModelData_Material : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Color(cPtr, true);
   }
 
+  public ModelData_Material(ModelData_Color theAmbientColor, ModelData_Color theDiffuseColor, ModelData_Color theSpecularColor, ModelData_Color theEmissionColor, float theShininess) : this(EvdaRexCorePINVOKE.new_ModelData_Material__SWIG_0(ModelData_Color.getCPtr(theAmbientColor), ModelData_Color.getCPtr(theDiffuseColor), ModelData_Color.getCPtr(theSpecularColor), ModelData_Color.getCPtr(theEmissionColor), theShininess), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,9 +37,15 @@ public class ModelData_Model : IDisposable {
     }
   }
 
-  public void Accept(ModelData_Model.ElementVisitor theElementvisitor) {
-    EvdaRexCorePINVOKE.ModelData_Model_Accept(swigCPtr, ModelData_Model.ElementVisitor.getCPtr(theElementvisitor));
-    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  /// <summary>
+  /// Visits each root in the order added; assemblies and instances hand the visitor on to what they hold.
+  /// </summary>
+  public void Accept(ModelData_Model.ElementVisitor theVisitor) {
+    for (uint i = 0; ; ++i) {
+      IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Model_Root(swigCPtr, i);
+      if (cPtr == IntPtr.Zero) break;
+      ModelData_SceneGraphElement.Wrap(new ModelData_SceneGraphElement(cPtr, true)).Accept(theVisitor);
+    }
   }
 
   public Base_UTF16String Name() {
@@ -92,8 +98,23 @@ public class ModelData_Model : IDisposable {
     }
 
     public virtual void Apply(ModelData_Part thePart) {
-      EvdaRexCorePINVOKE.ModelData_Model_ElementVisitor_Apply(swigCPtr, ModelData_Part.getCPtr(thePart));
-      if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    }
+
+    /// <summary>
+    /// Returning false skips what the assembly or instance holds, and its VisitLeave.
+    /// </summary>
+    public virtual bool VisitEnter(ModelData_Assembly theAssembly) {
+      return true;
+    }
+
+    public virtual bool VisitEnter(ModelData_Instance theInstance) {
+      return true;
+    }
+
+    public virtual void VisitLeave(ModelData_Assembly theAssembly) {
+    }
+
+    public virtual void VisitLeave(ModelData_Instance theInstance) {
     }
 
   }
@@ -123,28 +144,6 @@ public class ModelData_Model : IDisposable {
     }
 
     public VoidElementVisitor() : this(EvdaRexCorePINVOKE.new_ModelData_Model_VoidElementVisitor__SWIG_0(), true) {
-      if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
-    }
-
-    public virtual bool VisitEnter(ModelData_Assembly theAssembly) {
-        bool ret = EvdaRexCorePINVOKE.ModelData_Model_VoidElementVisitor_VisitEnter__SWIG_0(swigCPtr, ModelData_Assembly.getCPtr(theAssembly));
-        if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-    }
-
-    public virtual bool VisitEnter(ModelData_Instance theInstance) {
-        bool ret = EvdaRexCorePINVOKE.ModelData_Model_VoidElementVisitor_VisitEnter__SWIG_1(swigCPtr, ModelData_Instance.getCPtr(theInstance));
-        if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
-    return ret;
-    }
-
-    public virtual void VisitLeave(ModelData_Assembly theAssembly) {
-      EvdaRexCorePINVOKE.ModelData_Model_VoidElementVisitor_VisitLeave__SWIG_0(swigCPtr, ModelData_Assembly.getCPtr(theAssembly));
-      if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
-    }
-
-    public virtual void VisitLeave(ModelData_Instance theInstance) {
-      EvdaRexCorePINVOKE.ModelData_Model_VoidElementVisitor_VisitLeave__SWIG_1(swigCPtr, ModelData_Instance.getCPtr(theInstance));
       if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     }
 

@@ -37,6 +37,15 @@ public class ModelData_PMIAngleUnitAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIAngleUnitAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIAngleUnitAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIAngleUnitAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

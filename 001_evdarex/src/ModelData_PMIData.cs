@@ -43,6 +43,10 @@ public class ModelData_PMIData : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_PMIGraphicalElement(cPtr, true);
   }
 
+  public ModelData_PMIData(ModelData_PMIGraphicalElement theGraphicalElement) : this(EvdaRexCorePINVOKE.new_ModelData_PMIData__SWIG_0(ModelData_PMIGraphicalElement.getCPtr(theGraphicalElement)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,6 +37,15 @@ public class ModelData_PMIDatumRefAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIDatumRefAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIDatumRefAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIDatumRefAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,6 +37,15 @@ public class ModelData_PMIDatumRefCompartmentAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIDatumRefCompartmentAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIDatumRefCompartmentAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIDatumRefCompartmentAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,6 +37,15 @@ public class ModelData_PMIDatumTargetAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIDatumTargetAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIDatumTargetAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIDatumTargetAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,6 +37,15 @@ public class ModelData_PMIDisplacementAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIDisplacementAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIDisplacementAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIDisplacementAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

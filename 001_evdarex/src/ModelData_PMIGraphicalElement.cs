@@ -38,6 +38,20 @@ public class ModelData_PMIGraphicalElement : ModelData_BaseObject {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_PMIPlane(cPtr, true);
   }
 
+  public ModelData_PMIGraphicalElement(ModelData_PMIPlane thePlane) : this(EvdaRexCorePINVOKE.new_ModelData_PMIGraphicalElement__SWIG_0(ModelData_PMIPlane.getCPtr(thePlane)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void AddComponent(ModelData_PMITextComponent theComponent) {
+    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElement_AddComponent__SWIG_0(swigCPtr, ModelData_PMITextComponent.getCPtr(theComponent));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void AddComponent(ModelData_PMITriangulatedComponent theComponent) {
+    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElement_AddComponent__SWIG_1(swigCPtr, ModelData_PMITriangulatedComponent.getCPtr(theComponent));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

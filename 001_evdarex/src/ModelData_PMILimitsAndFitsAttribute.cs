@@ -37,6 +37,15 @@ public class ModelData_PMILimitsAndFitsAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMILimitsAndFitsAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMILimitsAndFitsAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMILimitsAndFitsAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,6 +37,15 @@ public class ModelData_PMIMachiningAllowanceAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIMachiningAllowanceAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIMachiningAllowanceAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIMachiningAllowanceAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

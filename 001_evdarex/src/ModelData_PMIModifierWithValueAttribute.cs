@@ -37,6 +37,15 @@ public class ModelData_PMIModifierWithValueAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIModifierWithValueAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIModifierWithValueAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIModifierWithValueAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -43,6 +43,10 @@ public class ModelData_PMIPlane : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Plane(cPtr, true);
   }
 
+  public ModelData_PMIPlane(ModelData_Plane thePlane) : this(EvdaRexCorePINVOKE.new_ModelData_PMIPlane__SWIG_0(ModelData_Plane.getCPtr(thePlane)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

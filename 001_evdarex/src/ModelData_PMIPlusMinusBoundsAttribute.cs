@@ -37,6 +37,15 @@ public class ModelData_PMIPlusMinusBoundsAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMIPlusMinusBoundsAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMIPlusMinusBoundsAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIPlusMinusBoundsAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

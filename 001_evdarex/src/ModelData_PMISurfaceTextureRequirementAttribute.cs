@@ -37,6 +37,15 @@ public class ModelData_PMISurfaceTextureRequirementAttribute : IDisposable {
     }
   }
 
+  public ModelData_PMISurfaceTextureRequirementAttribute() : this(EvdaRexCorePINVOKE.new_ModelData_PMISurfaceTextureRequirementAttribute__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Accept(ModelData_PMISemanticAttributeVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMISurfaceTextureRequirementAttribute_Accept(swigCPtr, ModelData_PMISemanticAttributeVisitor.getCPtr(theVisitor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

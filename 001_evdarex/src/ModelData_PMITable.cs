@@ -137,6 +137,15 @@ public class ModelData_PMITable : ModelData_BaseObject {
 
   }
 
+  public ModelData_PMITable() : this(EvdaRexCorePINVOKE.new_ModelData_PMITable__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Add(ModelData_PMIData theData) {
+    EvdaRexCorePINVOKE.ModelData_PMITable_Add(swigCPtr, ModelData_PMIData.getCPtr(theData));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

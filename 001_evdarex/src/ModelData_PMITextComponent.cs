@@ -61,6 +61,10 @@ public class ModelData_PMITextComponent : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }
 
+  public ModelData_PMITextComponent(ModelData_Point theTextOrigin, Base_UTF16String theText, double theFontSize) : this(EvdaRexCorePINVOKE.new_ModelData_PMITextComponent__SWIG_0(ModelData_Point.getCPtr(theTextOrigin), Base_UTF16String.getCPtr(theText), theFontSize), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -43,6 +43,10 @@ public class ModelData_PMITriangulatedComponent : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_IndexedTriangleSet(cPtr, true);
   }
 
+  public ModelData_PMITriangulatedComponent(ModelData_IndexedTriangleSet theTriangleSet) : this(EvdaRexCorePINVOKE.new_ModelData_PMITriangulatedComponent__SWIG_0(ModelData_IndexedTriangleSet.getCPtr(theTriangleSet)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -1,11 +1,13 @@
 namespace evdarex {
 
-using System;
-using System.Runtime.InteropServices;
-
+/// <summary>
+/// Layout of a pixmap's bytes.
+/// </summary>
 public enum ModelData_PixelFormat {
-  None
+  Format_Undefined,
+  Format_RGB24,
+  Format_RGBA32,
+  Format_Gray8
 }
-
 
 }

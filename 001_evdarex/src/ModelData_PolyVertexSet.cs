@@ -75,6 +75,16 @@ public class ModelData_PolyVertexSet : ModelData_PolyShape {
     return ret;
   }
 
+  public void AddColor(ModelData_Color theColor) {
+    EvdaRexCorePINVOKE.ModelData_PolyVertexSet_AddColor(swigCPtr, ModelData_Color.getCPtr(theColor));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void SetAppearance(ModelData_Appearance theAppearance) {
+    EvdaRexCorePINVOKE.ModelData_PolyVertexSet_SetAppearance(swigCPtr, ModelData_Appearance.getCPtr(theAppearance));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

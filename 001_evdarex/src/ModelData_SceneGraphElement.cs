@@ -27,9 +27,12 @@ public class ModelData_SceneGraphElement : ModelData_BaseObject {
     }
   }
 
-  public virtual void Accept(ModelData_Model.ElementVisitor theElementvisitor) {
-    EvdaRexCorePINVOKE.ModelData_SceneGraphElement_Accept(swigCPtr, ModelData_Model.ElementVisitor.getCPtr(theElementvisitor));
-    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  public virtual void Accept(ModelData_Model.ElementVisitor theVisitor) {
+  }
+
+  internal static ModelData_SceneGraphElement Wrap(ModelData_SceneGraphElement theElement) {
+    if (theElement == null) return null;
+    return (ModelData_SceneGraphElement)ModelData_Part.Cast(theElement) ?? (ModelData_SceneGraphElement)ModelData_Assembly.Cast(theElement) ?? (ModelData_SceneGraphElement)ModelData_Instance.Cast(theElement) ?? theElement;
   }
 
   public ModelData_Appearance Appearance() {

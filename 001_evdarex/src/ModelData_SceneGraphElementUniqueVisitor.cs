@@ -27,8 +27,35 @@ public class ModelData_SceneGraphElementUniqueVisitor : ModelData_Model.ElementV
     }
   }
 
-  public ModelData_SceneGraphElementUniqueVisitor(ModelData_Model.ElementVisitor theElementvisitor) : this(EvdaRexCorePINVOKE.new_ModelData_SceneGraphElementUniqueVisitor__SWIG_0(ModelData_Model.ElementVisitor.getCPtr(theElementvisitor)), true) {
-    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  private ModelData_Model.ElementVisitor myVisitor;
+  private System.Collections.Generic.HashSet<IntPtr> myVisited = new System.Collections.Generic.HashSet<IntPtr>();
+
+  /// <summary>
+  /// Hands each part and assembly to theVisitor only the first time it is met, however many
+  /// instances place it.
+  /// </summary>
+  public ModelData_SceneGraphElementUniqueVisitor(ModelData_Model.ElementVisitor theVisitor) : this(EvdaRexCorePINVOKE.new_ModelData_SceneGraphElementUniqueVisitor__SWIG_0(ModelData_Model.ElementVisitor.getCPtr(theVisitor)), true) {
+    myVisitor = theVisitor;
+  }
+
+  public override void Apply(ModelData_Part thePart) {
+    if (myVisited.Add(thePart.Id())) myVisitor.Apply(thePart);
+  }
+
+  public override bool VisitEnter(ModelData_Assembly theAssembly) {
+    return myVisited.Add(theAssembly.Id()) && myVisitor.VisitEnter(theAssembly);
+  }
+
+  public override bool VisitEnter(ModelData_Instance theInstance) {
+    return myVisitor.VisitEnter(theInstance);
+  }
+
+  public override void VisitLeave(ModelData_Assembly theAssembly) {
+    myVisitor.VisitLeave(theAssembly);
+  }
+
+  public override void VisitLeave(ModelData_Instance theInstance) {
+    myVisitor.VisitLeave(theInstance);
   }
 
 }

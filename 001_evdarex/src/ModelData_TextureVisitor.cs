@@ -37,9 +37,6 @@ public class ModelData_TextureVisitor : IDisposable {
     }
   }
 
-  public ModelData_TextureVisitor() : this(EvdaRexCorePINVOKE.new_ModelData_TextureVisitor__SWIG_0(), true) {
-    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
-  }
 
   public virtual void Apply(ModelData_FileTexture theFiletexture) {
     EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_0(swigCPtr, ModelData_FileTexture.getCPtr(theFiletexture));
@@ -49,6 +46,46 @@ public class ModelData_TextureVisitor : IDisposable {
   public virtual void Apply(ModelData_PixMapTexture thePixmaptexture) {
     EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_1(swigCPtr, ModelData_PixMapTexture.getCPtr(thePixmaptexture));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public ModelData_TextureVisitor() : this(EvdaRexCorePINVOKE.new_ModelData_TextureVisitor__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    SwigDirectorConnect();
+  }
+
+  public delegate void SwigDelegateModelData_TextureVisitor_0(IntPtr theArg);
+
+  private SwigDelegateModelData_TextureVisitor_0 swigDelegate0;
+
+  private static Type[] swigMethodTypes0 = new Type[] { typeof(ModelData_FileTexture) };
+
+  private void SwigDirectorMethodApply__SWIG_0(IntPtr theArg) {
+    Apply((theArg == IntPtr.Zero) ? null : new ModelData_FileTexture(theArg, true));
+  }
+
+  public delegate void SwigDelegateModelData_TextureVisitor_1(IntPtr theArg);
+
+  private SwigDelegateModelData_TextureVisitor_1 swigDelegate1;
+
+  private static Type[] swigMethodTypes1 = new Type[] { typeof(ModelData_PixMapTexture) };
+
+  private void SwigDirectorMethodApply__SWIG_1(IntPtr theArg) {
+    Apply((theArg == IntPtr.Zero) ? null : new ModelData_PixMapTexture(theArg, true));
+  }
+
+  // Only the methods a subclass overrides are connected; native code skips the others.
+
+  private void SwigDirectorConnect() {
+    if (SwigDerivedClassHasMethod("Apply", swigMethodTypes0))
+      swigDelegate0 = new SwigDelegateModelData_TextureVisitor_0(SwigDirectorMethodApply__SWIG_0);
+    if (SwigDerivedClassHasMethod("Apply", swigMethodTypes1))
+      swigDelegate1 = new SwigDelegateModelData_TextureVisitor_1(SwigDirectorMethodApply__SWIG_1);
+    EvdaRexCorePINVOKE.ModelData_TextureVisitor_director_connect(swigCPtr, swigDelegate0, swigDelegate1);
+  }
+
+  private bool SwigDerivedClassHasMethod(string methodName, Type[] methodTypes) {
+    System.Reflection.MethodInfo methodInfo = this.GetType().GetMethod(methodName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, methodTypes, null);
+    return methodInfo.DeclaringType.IsSubclassOf(typeof(ModelData_TextureVisitor));
   }
 
 }

@@ -33,6 +33,10 @@ public class ModelData_Wire : ModelData_Shape {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Wire(cPtr, true);
   }
 
+  public ModelData_Wire() : this(EvdaRexCorePINVOKE.new_ModelData_Wire__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }
