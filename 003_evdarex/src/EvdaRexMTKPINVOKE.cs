@@ -47,6 +47,8 @@ internal class EvdaRexMTKPINVOKE {
     SWIGRegisterExceptionCallback(applicationDelegate);
   }
 
+  [DllImport(L, EntryPoint="CSharp_DFMBase_HoleIssue_SWIGUpcast")] public static extern IntPtr DFMBase_HoleIssue_SWIGUpcast(IntPtr a1);
+  [DllImport(L, EntryPoint="CSharp_DFMBase_Issue_SWIGUpcast")] public static extern IntPtr DFMBase_Issue_SWIGUpcast(IntPtr a1);
   [DllImport(L, EntryPoint="CSharp_DFMMachining_DeepBoredHoleIssue_ActualDepth")] public static extern double DFMMachining_DeepBoredHoleIssue_ActualDepth(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_DFMMachining_DeepBoredHoleIssue_ActualDiameter")] public static extern double DFMMachining_DeepBoredHoleIssue_ActualDiameter(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_DFMMachining_DeepBoredHoleIssue_Cast")] public static extern IntPtr DFMMachining_DeepBoredHoleIssue_Cast(HandleRef a1);
@@ -931,6 +933,10 @@ internal class EvdaRexMTKPINVOKE {
   [DllImport(L, EntryPoint="CSharp_WallThickness_Data_PointsOfMaxThickness")] public static extern void WallThickness_Data_PointsOfMaxThickness(HandleRef a1, HandleRef a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_WallThickness_Data_PointsOfMinThickness")] public static extern void WallThickness_Data_PointsOfMinThickness(HandleRef a1, HandleRef a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_WallThickness_Data_ThicknessList")] public static extern IntPtr WallThickness_Data_ThicknessList(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_DFMBase_HoleIssue")] public static extern void delete_DFMBase_HoleIssue(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_DFMBase_Issue")] public static extern void delete_DFMBase_Issue(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_DFMBase_StandardSizeParameters")] public static extern void delete_DFMBase_StandardSizeParameters(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_DFMMachining_BaseAnalyzerParameters")] public static extern void delete_DFMMachining_BaseAnalyzerParameters(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_DFMMachining_DeepBoredHoleIssue")] public static extern void delete_DFMMachining_DeepBoredHoleIssue(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_DFMMachining_DeepHoleIssue")] public static extern void delete_DFMMachining_DeepHoleIssue(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_DFMMachining_DeepPocketIssue")] public static extern void delete_DFMMachining_DeepPocketIssue(HandleRef a1);
@@ -1007,6 +1013,7 @@ internal class EvdaRexMTKPINVOKE {
   [DllImport(L, EntryPoint="CSharp_delete_MTKBase_Boss")] public static extern void delete_MTKBase_Boss(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_MTKBase_CompositeFeature")] public static extern void delete_MTKBase_CompositeFeature(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_MTKBase_DoubleList")] public static extern void delete_MTKBase_DoubleList(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_MTKBase_Feature")] public static extern void delete_MTKBase_Feature(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_MTKBase_FeatureComparator")] public static extern void delete_MTKBase_FeatureComparator(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_MTKBase_FeatureHash")] public static extern void delete_MTKBase_FeatureHash(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_MTKBase_FeatureList")] public static extern void delete_MTKBase_FeatureList(HandleRef a1);

@@ -1,0 +1,32 @@
+namespace evdarex {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class DFMBase_Issue : MTKBase_Feature {
+  internal new HandleRef swigCPtr;
+
+  public DFMBase_Issue(IntPtr cPtr, bool cMemoryOwn) : base(EvdaRexMTKPINVOKE.DFMBase_Issue_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public static HandleRef getCPtr(DFMBase_Issue obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  protected override void Dispose(bool disposing) {
+    lock(this) {
+      if(swigCPtr.Handle != IntPtr.Zero) {
+        if(swigCMemOwn) {
+          swigCMemOwn = false;
+          EvdaRexMTKPINVOKE.delete_DFMBase_Issue(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      base.Dispose(disposing);
+    }
+  }
+
+}
+
+}
