@@ -182,12 +182,15 @@ internal class EvdaRexViewPINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Scene_Update__SWIG_0")] public static extern void ModelPrs_Scene_Update__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Scene_Update__SWIG_1")] public static extern void ModelPrs_Scene_Update__SWIG_1(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Scene_Wait")] public static extern void ModelPrs_Scene_Wait(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_ModelPrs_SelectionManager_SWIGUpcast")] public static extern IntPtr ModelPrs_SelectionManager_SWIGUpcast(IntPtr a1);
+  [DllImport(L, EntryPoint="CSharp_ModelPrs_SelectionVisitor_director_connect")] public static extern void ModelPrs_SelectionVisitor_director_connect(HandleRef a1, ModelPrs_SelectionVisitor.SwigDelegateModelPrs_SelectionVisitor_0 a2, ModelPrs_SelectionVisitor.SwigDelegateModelPrs_SelectionVisitor_1 a3);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Selection_Accept")] public static extern void ModelPrs_Selection_Accept(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Selection_Append__SWIG_0")] public static extern void ModelPrs_Selection_Append__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Selection_Append__SWIG_1")] public static extern void ModelPrs_Selection_Append__SWIG_1(HandleRef a1, HandleRef a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Selection_Append__SWIG_2")] public static extern void ModelPrs_Selection_Append__SWIG_2(HandleRef a1, HandleRef a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Selection_Merge")] public static extern void ModelPrs_Selection_Merge(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrs_Selection_SWIGUpcast")] public static extern IntPtr ModelPrs_Selection_SWIGUpcast(IntPtr a1);
+  [DllImport(L, EntryPoint="CSharp_ModelPrs_ViewCubeStyle_SWIGUpcast")] public static extern IntPtr ModelPrs_ViewCubeStyle_SWIGUpcast(IntPtr a1);
   [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_BackgroundStyle")] public static extern void delete_ModelPrs_BackgroundStyle(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_Exploder")] public static extern void delete_ModelPrs_Exploder(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_Geometry")] public static extern void delete_ModelPrs_Geometry(HandleRef a1);
@@ -205,6 +208,9 @@ internal class EvdaRexViewPINVOKE {
   [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_SceneNodeFactoryParameters")] public static extern void delete_ModelPrs_SceneNodeFactoryParameters(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_SceneNodeVisitor_csharp")] public static extern void delete_ModelPrs_SceneNodeVisitor_csharp(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_Selection")] public static extern void delete_ModelPrs_Selection(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_SelectionManager")] public static extern void delete_ModelPrs_SelectionManager(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_SelectionVisitor_csharp")] public static extern void delete_ModelPrs_SelectionVisitor_csharp(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_delete_ModelPrs_ViewCubeStyle")] public static extern void delete_ModelPrs_ViewCubeStyle(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_BackgroundStyle__SWIG_0")] public static extern IntPtr new_ModelPrs_BackgroundStyle__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_BackgroundStyle__SWIG_1")] public static extern IntPtr new_ModelPrs_BackgroundStyle__SWIG_1();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_BackgroundStyle__SWIG_2")] public static extern IntPtr new_ModelPrs_BackgroundStyle__SWIG_2(HandleRef a1, HandleRef a2);
@@ -213,6 +219,7 @@ internal class EvdaRexViewPINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_GeometryHash")] public static extern IntPtr new_ModelPrs_GeometryHash();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_GeometryVisitor_csharp")] public static extern IntPtr new_ModelPrs_GeometryVisitor_csharp();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_GeometryVoidVisitor_csharp")] public static extern IntPtr new_ModelPrs_GeometryVoidVisitor_csharp();
+  [DllImport(L, EntryPoint="CSharp_new_ModelPrs_Manipulator")] public static extern IntPtr new_ModelPrs_Manipulator();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_ManipulatorObserver_csharp")] public static extern IntPtr new_ModelPrs_ManipulatorObserver_csharp();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_Measurement")] public static extern IntPtr new_ModelPrs_Measurement();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_MeasurementFactory")] public static extern IntPtr new_ModelPrs_MeasurementFactory();
@@ -225,6 +232,7 @@ internal class EvdaRexViewPINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_SceneNodeFactory__SWIG_1")] public static extern IntPtr new_ModelPrs_SceneNodeFactory__SWIG_1(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_SceneNodeVisitor_csharp")] public static extern IntPtr new_ModelPrs_SceneNodeVisitor_csharp();
   [DllImport(L, EntryPoint="CSharp_new_ModelPrs_Selection")] public static extern IntPtr new_ModelPrs_Selection(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_new_ModelPrs_SelectionVisitor_csharp")] public static extern IntPtr new_ModelPrs_SelectionVisitor_csharp();
 }
 
 }

@@ -72,5 +72,8 @@ public class ModelPrs_Manipulator : Base_PublicObject {
   public void Unregister() {
     EvdaRexViewPINVOKE.ModelPrs_Manipulator_Unregister(swigCPtr);
   }
+
+  public ModelPrs_Manipulator() : this(EvdaRexViewPINVOKE.new_ModelPrs_Manipulator(), true) {
+  }
 }
 }

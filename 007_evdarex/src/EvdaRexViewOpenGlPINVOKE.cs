@@ -65,6 +65,7 @@ internal class EvdaRexViewOpenGlPINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_OnMouseDown")] public static extern void ModelPrsOpenGl_ViewPort_OnMouseDown(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_OnMouseMove")] public static extern void ModelPrsOpenGl_ViewPort_OnMouseMove(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_OnMouseUp")] public static extern void ModelPrsOpenGl_ViewPort_OnMouseUp(HandleRef a1, HandleRef a2);
+  [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_OnTouch")] public static extern void ModelPrsOpenGl_ViewPort_OnTouch(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_OnWheel")] public static extern void ModelPrsOpenGl_ViewPort_OnWheel(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_Render")] public static extern bool ModelPrsOpenGl_ViewPort_Render(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelPrsOpenGl_ViewPort_Resize")] public static extern void ModelPrsOpenGl_ViewPort_Resize(HandleRef a1, uint a2, uint a3);

@@ -266,6 +266,11 @@ public class ModelPrsOpenGl_ViewPort : Base_PublicObject {
     if (EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Pending) throw EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void OnTouch(ModelPrs_TouchEvent theEvent) {
+    EvdaRexViewOpenGlPINVOKE.ModelPrsOpenGl_ViewPort_OnTouch(swigCPtr, ModelPrs_TouchEvent.getCPtr(theEvent));
+    if (EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Pending) throw EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }
