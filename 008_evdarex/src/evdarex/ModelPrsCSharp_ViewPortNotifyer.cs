@@ -1,6 +1,6 @@
 using System;
 using System.IO;
-using System.Windows.Input;
+using System.Windows.Forms;
 
 namespace evdarex {
 

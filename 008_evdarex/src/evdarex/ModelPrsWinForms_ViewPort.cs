@@ -41,7 +41,7 @@ namespace evdarex {
         public void Initialize () {
             // In the designer no viewport or notifier is created and input handlers are not
             // attached. Only Paint is hooked, so the gradient placeholder is drawn.
-            if (LicenseManager.UsageMode != LicenseUsageMode.Designtime) {
+            if (System.ComponentModel.LicenseManager.UsageMode != LicenseUsageMode.Designtime) {
                 // Forces window handle creation so that Handle below is valid for the OpenGL
                 // context.
                 CreateControl();
@@ -71,6 +71,7 @@ namespace evdarex {
                 // Engine-driven redraw requests come in here and are marshalled to the UI thread
                 // by OnAsyncPaint.
                 myViewPortNotifyer.UpdateLater += OnAsyncPaint;
+                myViewPortNotifyer.ChangeCursor += OnChangeCursor;
             }
             // Paint is hooked in both modes. OnPaint checks for a null viewport itself.
             Paint += OnPaint;
@@ -113,9 +114,7 @@ namespace evdarex {
 	    /// </summary>
 	    /// <param name="theBox">3D space box.</param>
 	    public void FitBox (ModelData_Box theBox) {
-            // The second argument here is true while AnimatedFitBox passes false. FitAll uses the
-            // same flag as "animated", so FitBox and AnimatedFitBox appear swapped.
-            myViewPort.FitBox (theBox, true);
+            myViewPort.FitBox (theBox, false);
         }
 
         /// <summary>
@@ -123,7 +122,7 @@ namespace evdarex {
         /// </summary>
         /// <param name="theBox">3D space box.</param>
 	    public void AnimatedFitBox (ModelData_Box theBox) {
-            myViewPort.FitBox (theBox, false);
+            myViewPort.FitBox (theBox, true);
         }
 
 	    /// <summary>
