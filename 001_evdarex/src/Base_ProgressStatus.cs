@@ -102,17 +102,13 @@ public class Base_ProgressStatus : IDisposable {
     }
 
     public delegate void SwigDelegateObserver_0(float theArg);
-
     private SwigDelegateObserver_0 swigDelegate0;
-
     private static Type[] swigMethodTypes0 = new Type[] { typeof(float) };
-
     private void SwigDirectorMethodChangedValue__SWIG_0(float theArg) {
       ChangedValue(theArg);
     }
 
     // Only the methods a subclass overrides are connected; native code skips the others.
-
     private void SwigDirectorConnect() {
       if (SwigDerivedClassHasMethod("ChangedValue", swigMethodTypes0))
         swigDelegate0 = new SwigDelegateObserver_0(SwigDirectorMethodChangedValue__SWIG_0);

@@ -58,7 +58,6 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_Base_UTF16String_IsEmpty")] public static extern bool Base_UTF16String_IsEmpty(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_Base_UTF16String_Length")] public static extern int Base_UTF16String_Length(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_LicenseManager_Acquire")] public static extern void LicenseManager_Acquire([MarshalAs(UnmanagedType.LPWStr)] string a1);
-  [DllImport(L, EntryPoint="CSharp_LicenseManager_UsageMode_get")] public static extern IntPtr LicenseManager_UsageMode_get();
   [DllImport(L, EntryPoint="CSharp_ModelAlgo_BRepMesherParameters_SetGranularity")] public static extern void ModelAlgo_BRepMesherParameters_SetGranularity(HandleRef a1, int a2);
   [DllImport(L, EntryPoint="CSharp_ModelAlgo_BRepMesherParameters_SetMergeFaceSets")] public static extern void ModelAlgo_BRepMesherParameters_SetMergeFaceSets(HandleRef a1, bool a2);
   [DllImport(L, EntryPoint="CSharp_ModelAlgo_BRepMesher_Compute")] public static extern void ModelAlgo_BRepMesher_Compute(HandleRef a1, HandleRef a2);
@@ -341,6 +340,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelData_Part_VoidRepresentationVisitor_Apply__SWIG_1")] public static extern void ModelData_Part_VoidRepresentationVisitor_Apply__SWIG_1(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_Part_VoidRepresentationVisitor_SWIGUpcast")] public static extern IntPtr ModelData_Part_VoidRepresentationVisitor_SWIGUpcast(IntPtr a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_Part_VoidRepresentationVisitor_director_connect")] public static extern void ModelData_Part_VoidRepresentationVisitor_director_connect(HandleRef a1, ModelData_Part.VoidRepresentationVisitor.SwigDelegateVoidRepresentationVisitor_0 a2, ModelData_Part.VoidRepresentationVisitor.SwigDelegateVoidRepresentationVisitor_1 a3);
+  [DllImport(L, EntryPoint="CSharp_ModelData_PixMapTexture_PixMap")] public static extern IntPtr ModelData_PixMapTexture_PixMap(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_PixMapTexture_SWIGUpcast")] public static extern IntPtr ModelData_PixMapTexture_SWIGUpcast(IntPtr a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_PixMap_GetTypeId")] public static extern int ModelData_PixMap_GetTypeId();
   [DllImport(L, EntryPoint="CSharp_ModelData_PixMap_Height")] public static extern uint ModelData_PixMap_Height(HandleRef a1);
@@ -484,6 +484,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_Appearance")] public static extern IntPtr ModelData_SceneGraphElement_Appearance(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_PMI")] public static extern IntPtr ModelData_SceneGraphElement_PMI(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_SWIGUpcast")] public static extern IntPtr ModelData_SceneGraphElement_SWIGUpcast(IntPtr a1);
+  [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_SetPMI")] public static extern void ModelData_SceneGraphElement_SetPMI(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_Shape_Append")] public static extern void ModelData_Shape_Append(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_Shape_Iterator_HasNext")] public static extern bool ModelData_Shape_Iterator_HasNext(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_Shape_Iterator_Next")] public static extern IntPtr ModelData_Shape_Iterator_Next(HandleRef a1);
@@ -519,6 +520,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelData_TextureParameters_WrapModeU")] public static extern int ModelData_TextureParameters_WrapModeU(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_TextureParameters_WrapModeV")] public static extern int ModelData_TextureParameters_WrapModeV(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_TextureSet_Accept")] public static extern void ModelData_TextureSet_Accept(HandleRef a1, HandleRef a2);
+  [DllImport(L, EntryPoint="CSharp_ModelData_TextureSet_Add")] public static extern void ModelData_TextureSet_Add(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_TextureVisitor_Apply__SWIG_0")] public static extern void ModelData_TextureVisitor_Apply__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_TextureVisitor_Apply__SWIG_1")] public static extern void ModelData_TextureVisitor_Apply__SWIG_1(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_TextureVisitor_director_connect")] public static extern void ModelData_TextureVisitor_director_connect(HandleRef a1, ModelData_TextureVisitor.SwigDelegateModelData_TextureVisitor_0 a2, ModelData_TextureVisitor.SwigDelegateModelData_TextureVisitor_1 a3);
@@ -690,6 +692,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelAlgo_BRepMesher__SWIG_0")] public static extern IntPtr new_ModelAlgo_BRepMesher__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelAlgo_BSplineConverter__SWIG_0")] public static extern IntPtr new_ModelAlgo_BSplineConverter__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Appearance__SWIG_0")] public static extern IntPtr new_ModelData_Appearance__SWIG_0(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_Appearance__SWIG_1")] public static extern IntPtr new_ModelData_Appearance__SWIG_1(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Assembly__SWIG_0")] public static extern IntPtr new_ModelData_Assembly__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Axis1Placement__SWIG_0")] public static extern IntPtr new_ModelData_Axis1Placement__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Axis3Placement__SWIG_0")] public static extern IntPtr new_ModelData_Axis3Placement__SWIG_0(HandleRef a1, HandleRef a2, HandleRef a3);
@@ -753,6 +756,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Part__SWIG_7")] public static extern IntPtr new_ModelData_Part__SWIG_7(HandleRef a1, HandleRef a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Part__SWIG_8")] public static extern IntPtr new_ModelData_Part__SWIG_8(HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, HandleRef a5);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Part__SWIG_9")] public static extern IntPtr new_ModelData_Part__SWIG_9(HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_PixMapTexture__SWIG_0")] public static extern IntPtr new_ModelData_PixMapTexture__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PixMap__SWIG_0")] public static extern IntPtr new_ModelData_PixMap__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PixMap__SWIG_1")] public static extern IntPtr new_ModelData_PixMap__SWIG_1(HandleRef a1, int a2, int a3, int a4);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Plane__SWIG_0")] public static extern IntPtr new_ModelData_Plane__SWIG_0(HandleRef a1);
@@ -772,6 +776,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Shell__SWIG_0")] public static extern IntPtr new_ModelData_Shell__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Solid__SWIG_0")] public static extern IntPtr new_ModelData_Solid__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_SphericalSurface__SWIG_0")] public static extern IntPtr new_ModelData_SphericalSurface__SWIG_0(HandleRef a1, double a2);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_TextureSet__SWIG_0")] public static extern IntPtr new_ModelData_TextureSet__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_TextureVisitor__SWIG_0")] public static extern IntPtr new_ModelData_TextureVisitor__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_ToroidalSurface__SWIG_0")] public static extern IntPtr new_ModelData_ToroidalSurface__SWIG_0(HandleRef a1, double a2, double a3);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Transformation__SWIG_0")] public static extern IntPtr new_ModelData_Transformation__SWIG_0(double a1, double a2, double a3);

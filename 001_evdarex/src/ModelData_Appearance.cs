@@ -65,6 +65,19 @@ public class ModelData_Appearance : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
+  /// <summary>Wrappers of the same native appearance are equal (the converters key maps by appearance).</summary>
+  public override bool Equals(object theOther) {
+    return theOther is ModelData_Appearance anOther && EvdaRexCorePINVOKE.ModelData_BaseObject_Id(swigCPtr) == EvdaRexCorePINVOKE.ModelData_BaseObject_Id(anOther.swigCPtr);
+  }
+
+  public override int GetHashCode() {
+    return EvdaRexCorePINVOKE.ModelData_BaseObject_Id(swigCPtr).GetHashCode();
+  }
+
+  public ModelData_Appearance(ModelData_Material theMaterial, ModelData_TextureSet theTextureSet) : this(EvdaRexCorePINVOKE.new_ModelData_Appearance__SWIG_1(ModelData_Material.getCPtr(theMaterial), ModelData_TextureSet.getCPtr(theTextureSet)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -44,6 +44,18 @@ public class ModelData_BaseObject : IDisposable {
     return EvdaRexCorePINVOKE.ModelData_BaseObject_Id(swigCPtr);
   }
 
+  /// <summary>
+  /// Wrappers are equal when they hold the same native object.
+  /// </summary>
+  public override bool Equals(object theOther) {
+    ModelData_BaseObject anOther = theOther as ModelData_BaseObject;
+    return anOther != null && anOther.Id() == Id();
+  }
+
+  public override int GetHashCode() {
+    return Id().GetHashCode();
+  }
+
   public Base_UTF16String Name() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BaseObject_Name(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -37,7 +37,6 @@ public class ModelData_PMIGraphicalElementComponentVisitor : IDisposable {
     }
   }
 
-
   public virtual void Apply(ModelData_PMIOutlinedComponent thePmioutlinedcomponent) {
     EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_0(swigCPtr, ModelData_PMIOutlinedComponent.getCPtr(thePmioutlinedcomponent));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
@@ -59,37 +58,27 @@ public class ModelData_PMIGraphicalElementComponentVisitor : IDisposable {
   }
 
   public delegate void SwigDelegateModelData_PMIGraphicalElementComponentVisitor_0(IntPtr theArg);
-
   private SwigDelegateModelData_PMIGraphicalElementComponentVisitor_0 swigDelegate0;
-
   private static Type[] swigMethodTypes0 = new Type[] { typeof(ModelData_PMIOutlinedComponent) };
-
   private void SwigDirectorMethodApply__SWIG_0(IntPtr theArg) {
     Apply((theArg == IntPtr.Zero) ? null : new ModelData_PMIOutlinedComponent(theArg, true));
   }
 
   public delegate void SwigDelegateModelData_PMIGraphicalElementComponentVisitor_1(IntPtr theArg);
-
   private SwigDelegateModelData_PMIGraphicalElementComponentVisitor_1 swigDelegate1;
-
   private static Type[] swigMethodTypes1 = new Type[] { typeof(ModelData_PMITextComponent) };
-
   private void SwigDirectorMethodApply__SWIG_1(IntPtr theArg) {
     Apply((theArg == IntPtr.Zero) ? null : new ModelData_PMITextComponent(theArg, true));
   }
 
   public delegate void SwigDelegateModelData_PMIGraphicalElementComponentVisitor_2(IntPtr theArg);
-
   private SwigDelegateModelData_PMIGraphicalElementComponentVisitor_2 swigDelegate2;
-
   private static Type[] swigMethodTypes2 = new Type[] { typeof(ModelData_PMITriangulatedComponent) };
-
   private void SwigDirectorMethodApply__SWIG_2(IntPtr theArg) {
     Apply((theArg == IntPtr.Zero) ? null : new ModelData_PMITriangulatedComponent(theArg, true));
   }
 
   // Only the methods a subclass overrides are connected; native code skips the others.
-
   private void SwigDirectorConnect() {
     if (SwigDerivedClassHasMethod("Apply", swigMethodTypes0))
       swigDelegate0 = new SwigDelegateModelData_PMIGraphicalElementComponentVisitor_0(SwigDirectorMethodApply__SWIG_0);

@@ -27,6 +27,16 @@ public class ModelData_PixMapTexture : ModelData_Texture {
     }
   }
 
+  public ModelData_PixMapTexture(ModelData_PixMap thePixMap) : this(EvdaRexCorePINVOKE.new_ModelData_PixMapTexture__SWIG_0(ModelData_PixMap.getCPtr(thePixMap)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public ModelData_PixMap PixMap() {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PixMapTexture_PixMap(swigCPtr);
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_PixMap(cPtr, true);
+  }
+
 }
 
 }

@@ -27,7 +27,7 @@ public class ModelData_RepresentationMaskSelector : ModelData_RepresentationSele
     }
   }
 
-  public ModelData_RepresentationMaskSelector(ModelData_RepresentationMask theRepresentationmask) : this(EvdaRexCorePINVOKE.new_ModelData_RepresentationMaskSelector__SWIG_0((int)theRepresentationmask), true) {
+  public ModelData_RepresentationMaskSelector(ModelData_RepresentationMask theMask) : this(EvdaRexCorePINVOKE.new_ModelData_RepresentationMaskSelector__SWIG_0((int)theMask), true) {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

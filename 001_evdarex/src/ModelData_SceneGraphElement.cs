@@ -41,6 +41,10 @@ public class ModelData_SceneGraphElement : ModelData_BaseObject {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Appearance(cPtr, true);
   }
 
+  public void SetPMI(ModelData_PMITable theTable) {
+    EvdaRexCorePINVOKE.ModelData_SceneGraphElement_SetPMI(swigCPtr, ModelData_PMITable.getCPtr(theTable));
+  }
+
   public ModelData_PMITable PMI() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_SceneGraphElement_PMI(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

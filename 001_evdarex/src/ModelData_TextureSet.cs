@@ -42,6 +42,15 @@ public class ModelData_TextureSet : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public ModelData_TextureSet() : this(EvdaRexCorePINVOKE.new_ModelData_TextureSet__SWIG_0(), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Add(ModelData_Texture theTexture) {
+    EvdaRexCorePINVOKE.ModelData_TextureSet_Add(swigCPtr, ModelData_Texture.getCPtr(theTexture));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -37,7 +37,6 @@ public class ModelData_TextureVisitor : IDisposable {
     }
   }
 
-
   public virtual void Apply(ModelData_FileTexture theFiletexture) {
     EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_0(swigCPtr, ModelData_FileTexture.getCPtr(theFiletexture));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
@@ -54,27 +53,20 @@ public class ModelData_TextureVisitor : IDisposable {
   }
 
   public delegate void SwigDelegateModelData_TextureVisitor_0(IntPtr theArg);
-
   private SwigDelegateModelData_TextureVisitor_0 swigDelegate0;
-
   private static Type[] swigMethodTypes0 = new Type[] { typeof(ModelData_FileTexture) };
-
   private void SwigDirectorMethodApply__SWIG_0(IntPtr theArg) {
     Apply((theArg == IntPtr.Zero) ? null : new ModelData_FileTexture(theArg, true));
   }
 
   public delegate void SwigDelegateModelData_TextureVisitor_1(IntPtr theArg);
-
   private SwigDelegateModelData_TextureVisitor_1 swigDelegate1;
-
   private static Type[] swigMethodTypes1 = new Type[] { typeof(ModelData_PixMapTexture) };
-
   private void SwigDirectorMethodApply__SWIG_1(IntPtr theArg) {
     Apply((theArg == IntPtr.Zero) ? null : new ModelData_PixMapTexture(theArg, true));
   }
 
   // Only the methods a subclass overrides are connected; native code skips the others.
-
   private void SwigDirectorConnect() {
     if (SwigDerivedClassHasMethod("Apply", swigMethodTypes0))
       swigDelegate0 = new SwigDelegateModelData_TextureVisitor_0(SwigDirectorMethodApply__SWIG_0);

@@ -53,7 +53,9 @@ namespace evdarex
                 if (!IsTextureValid(theTexture))
                     return;
 
-                byte[] Data = null;
+                ModelData_ByteList aBytes = theTexture.PixMap()?.PixelData();
+                byte[] Data = new byte[aBytes == null ? 0 : aBytes.Size()];
+                for (uint i = 0; i < Data.Length; ++i) Data[i] = aBytes.Element(i);
                 if (Data != null && Data.Length > 0)
                     AddTexture(new TextureObject(Data), theTexture);
             }

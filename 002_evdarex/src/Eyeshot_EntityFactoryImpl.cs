@@ -28,7 +28,7 @@ namespace evdarex
                 return null;
 
             // Init
-            if (myStatus == null)
+            if (myStatus == null || Base_ProgressStatus.getCPtr(myStatus).Handle == IntPtr.Zero)
                 myStatus = new Base_ProgressStatus();
 
             // The status is disposed when Perform ends, even when a new one was created here.
@@ -98,7 +98,7 @@ namespace evdarex
 
         public void SetProgressStatusObserver(Base_ProgressStatus.Observer theObserver)
         {
-            if (myStatus == null)
+            if (myStatus == null || Base_ProgressStatus.getCPtr(myStatus).Handle == IntPtr.Zero)
                 myStatus = new Base_ProgressStatus();
 
             myStatus.Register(theObserver);

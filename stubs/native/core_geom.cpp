@@ -419,22 +419,24 @@ API void CSharp_Base_ProgressStatus_Observer_ChangedValue(void*, float) {}
 
 // Licence: the stand-in holds no licence, so every request is refused.
 API void CSharp_LicenseManager_Acquire(const char16_t*) { pend("licence refused: the stand-in kernel holds no licence"); }
-API void* CSharp_LicenseManager_UsageMode_get() { pend("licence refused: the stand-in kernel holds no licence"); return nullptr; }
 
-// Appearance: a colour, a material (kept in a material object) and a name; text is empty when unset.
+// Names (appearances, base objects): the text kept under Name, empty when none was given.
+// Appearance: a colour and a material (kept in a material object).
 static void* text(void* h, const char* key) { P s = O(h)->o[key]; if (!s) { s = make("Base_UTF16String"); O(h)->o[key] = s; } return ret(s); }
 API void* CSharp_ModelData_Appearance_Name(void* h) { return text(h, "Name"); }
+API void* CSharp_ModelData_BaseObject_Name(void* h) { return text(h, "Name"); }
 API void* CSharp_new_ModelData_Color__SWIG_0(float r, float g, float b, float a) { P x = make("ModelData_Color"); x->n["R"] = r; x->n["G"] = g; x->n["B"] = b; x->n["A"] = a; return ret(x); }
 API void* CSharp_new_ModelData_Material__SWIG_0(void* am, void* di, void* sp, void* em, float sh) {
   P x = make("ModelData_Material");
   x->o["AmbientColor"] = R(am); x->o["DiffuseColor"] = R(di); x->o["SpecularColor"] = R(sp); x->o["EmissionColor"] = R(em); x->n["Shininess"] = sh;
   return ret(x);
 }
-API void* CSharp_new_ModelData_Appearance__SWIG_0(void* m) {
+API void* CSharp_new_ModelData_Appearance__SWIG_1(void* m, void* t) {
   P x = make("ModelData_Appearance"), mo = make("ModelData_MaterialObject");
-  mo->o["Value"] = R(m); x->o["Material"] = mo;
+  mo->o["Value"] = R(m); x->o["Material"] = mo; x->o["TextureSet"] = R(t);
   return ret(x);
 }
+API void* CSharp_new_ModelData_Appearance__SWIG_0(void* m) { return CSharp_new_ModelData_Appearance__SWIG_1(m, nullptr); }
 API void CSharp_ModelData_PolyVertexSet_SetAppearance(void* h, void* a) { O(h)->o["Appearance"] = R(a); }
 
 // Textures: a set visits each texture it holds, file textures through slot 0, pixmap textures slot 1.

@@ -90,7 +90,6 @@ GETV(ModelData_BSplineSurface_NumberOfVPoles, NumberOfVPoles, int)
 UP(ModelData_BSplineSurface_SWIGUpcast)
 GETV(ModelData_BSplineSurface_UDegree, UDegree, int)
 GETV(ModelData_BSplineSurface_VDegree, VDegree, int)
-GETO(ModelData_BaseObject_Name, Name)
 CAST(ModelData_BezierCurve_Cast, ModelData_BezierCurve)
 GETV(ModelData_BezierCurve_Degree, Degree, int)
 GETV(ModelData_BezierCurve_NumberOfPoles, NumberOfPoles, int)
@@ -192,6 +191,7 @@ API void CSharp_ModelData_Part_RepresentationVisitor_director_connect(void* h, v
 UP(ModelData_Part_SWIGUpcast)
 UP(ModelData_Part_VoidRepresentationVisitor_SWIGUpcast)
 API void CSharp_ModelData_Part_VoidRepresentationVisitor_director_connect(void* h, void* c0, void* c1) { connect(h, {c0, c1}); }
+GETO(ModelData_PixMapTexture_PixMap, PixMap)
 UP(ModelData_PixMapTexture_SWIGUpcast)
 TID(ModelData_PixMap_GetTypeId, ModelData_PixMap)
 GETV(ModelData_PixMap_Height, Height, unsigned)
@@ -242,6 +242,7 @@ UP(ModelData_SceneGraphElementUniqueVisitor_SWIGUpcast)
 GETO(ModelData_SceneGraphElement_Appearance, Appearance)
 GETO(ModelData_SceneGraphElement_PMI, PMI)
 UP(ModelData_SceneGraphElement_SWIGUpcast)
+SETO(ModelData_SceneGraphElement_SetPMI, PMI)
 APPEND(ModelData_Shape_Append)
 GETV(ModelData_Shape_Orientation, Orientation, int)
 UP(ModelData_Shape_SWIGUpcast)
@@ -268,6 +269,7 @@ GETV(ModelData_TextureParameters_TranslationU, TranslationU, double)
 GETV(ModelData_TextureParameters_TranslationV, TranslationV, double)
 GETV(ModelData_TextureParameters_WrapModeU, WrapModeU, int)
 GETV(ModelData_TextureParameters_WrapModeV, WrapModeV, int)
+APPEND(ModelData_TextureSet_Add)
 GETO(ModelData_Texture_Parameters, Parameters)
 GETV(ModelData_Texture_Type, Type, int)
 CAST(ModelData_ToroidalSurface_Cast, ModelData_ToroidalSurface)
@@ -467,6 +469,7 @@ API void* CSharp_new_ModelData_PMITriangulatedComponent__SWIG_0(void* a0) { P x 
 NEW(new_ModelData_Part_CombinedRepresentationVisitor_csharp, ModelData_Part_CombinedRepresentationVisitor)
 NEW(new_ModelData_Part_RepresentationVisitor_csharp, ModelData_Part_RepresentationVisitor)
 NEW(new_ModelData_Part_VoidRepresentationVisitor_csharp, ModelData_Part_VoidRepresentationVisitor)
+API void* CSharp_new_ModelData_PixMapTexture__SWIG_0(void* a0) { P x = make("ModelData_PixMapTexture"); x->o["PixMap"] = R(a0); return ret(x); }
 API void* CSharp_new_ModelData_Plane__SWIG_0(void* a0) { P x = make("ModelData_Plane"); x->o["Position"] = R(a0); return ret(x); }
 API void* CSharp_new_ModelData_Point2d__SWIG_0(double a0, double a1) { P x = make("ModelData_Point2d"); x->n["X"] = a0; x->n["Y"] = a1; return ret(x); }
 API void* CSharp_new_ModelData_Point__SWIG_0(double a0, double a1, double a2) { P x = make("ModelData_Point"); x->n["X"] = a0; x->n["Y"] = a1; x->n["Z"] = a2; return ret(x); }
@@ -474,10 +477,11 @@ NEW(new_ModelData_PropertyTable_CombinedVisitor_csharp, ModelData_PropertyTable_
 NEW(new_ModelData_PropertyTable_TimeType__SWIG_0, ModelData_PropertyTable_TimeType)
 NEW(new_ModelData_PropertyTable_Visitor_csharp, ModelData_PropertyTable_Visitor)
 NEW(new_ModelData_PropertyTable_VoidVisitor_csharp, ModelData_PropertyTable_VoidVisitor)
-API void* CSharp_new_ModelData_RepresentationMaskSelector__SWIG_0(int a0) { P x = make("ModelData_RepresentationMaskSelector"); x->n["Representationmask"] = a0; return ret(x); }
+API void* CSharp_new_ModelData_RepresentationMaskSelector__SWIG_0(int a0) { P x = make("ModelData_RepresentationMaskSelector"); x->n["Mask"] = a0; return ret(x); }
 API void* CSharp_new_ModelData_SceneGraphElementUniqueVisitor__SWIG_0(void* a0) { P x = make("ModelData_SceneGraphElementUniqueVisitor"); x->o["Elementvisitor"] = R(a0); return ret(x); }
 NEW(new_ModelData_Shell__SWIG_0, ModelData_Shell)
 NEW(new_ModelData_Solid__SWIG_0, ModelData_Solid)
 API void* CSharp_new_ModelData_SphericalSurface__SWIG_0(void* a0, double a1) { P x = make("ModelData_SphericalSurface"); x->o["Position"] = R(a0); x->n["Radius"] = a1; return ret(x); }
+NEW(new_ModelData_TextureSet__SWIG_0, ModelData_TextureSet)
 API void* CSharp_new_ModelData_ToroidalSurface__SWIG_0(void* a0, double a1, double a2) { P x = make("ModelData_ToroidalSurface"); x->o["Position"] = R(a0); x->n["MajorRadius"] = a1; x->n["MinorRadius"] = a2; return ret(x); }
 NEW(new_ModelData_UnorientedShapeEqual__SWIG_0, ModelData_UnorientedShapeEqual)
