@@ -717,6 +717,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Model_VoidElementVisitor__SWIG_0")] public static extern IntPtr new_ModelData_Model_VoidElementVisitor__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Model__SWIG_0")] public static extern IntPtr new_ModelData_Model__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIAngleUnitAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMIAngleUnitAttribute__SWIG_0();
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_PMICamera__SWIG_0")] public static extern IntPtr new_ModelData_PMICamera__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIConverter__SWIG_0")] public static extern IntPtr new_ModelData_PMIConverter__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIData__SWIG_0")] public static extern IntPtr new_ModelData_PMIData__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIDatumRefAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMIDatumRefAttribute__SWIG_0();
@@ -735,6 +736,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIPlusMinusBoundsAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMIPlusMinusBoundsAttribute__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIQualifierAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMIQualifierAttribute__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIRangeAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMIRangeAttribute__SWIG_0();
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_PMISavedView__SWIG_0")] public static extern IntPtr new_ModelData_PMISavedView__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMISemanticAttributeVoidVisitor_csharp")] public static extern IntPtr new_ModelData_PMISemanticAttributeVoidVisitor_csharp();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMISurfaceTextureRequirementAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMISurfaceTextureRequirementAttribute__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMITable_PMIDataIterator__SWIG_0")] public static extern IntPtr new_ModelData_PMITable_PMIDataIterator__SWIG_0(HandleRef a1);
@@ -762,6 +764,8 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Plane__SWIG_0")] public static extern IntPtr new_ModelData_Plane__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Point2d__SWIG_0")] public static extern IntPtr new_ModelData_Point2d__SWIG_0(double a1, double a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Point__SWIG_0")] public static extern IntPtr new_ModelData_Point__SWIG_0(double a1, double a2, double a3);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_PolyLineSet__SWIG_0")] public static extern IntPtr new_ModelData_PolyLineSet__SWIG_0(double[] a1, int a2, int[] a3, int a4);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_PolyPointSet__SWIG_0")] public static extern IntPtr new_ModelData_PolyPointSet__SWIG_0(double[] a1, int a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PolyRepresentation__SWIG_0")] public static extern IntPtr new_ModelData_PolyRepresentation__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PolyShapeList")] public static extern IntPtr new_ModelData_PolyShapeList(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PropertyTable")] public static extern IntPtr new_ModelData_PropertyTable(HandleRef a1);

@@ -37,6 +37,10 @@ public class ModelData_PMICamera : IDisposable {
     }
   }
 
+  public ModelData_PMICamera(ModelData_Point theLocation, ModelData_Point theTargetPoint) : this(EvdaRexCorePINVOKE.new_ModelData_PMICamera__SWIG_0(ModelData_Point.getCPtr(theLocation), ModelData_Point.getCPtr(theTargetPoint)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public ModelData_Point Location() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PMICamera_Location(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -27,6 +27,10 @@ public class ModelData_PMISavedView : ModelData_BaseObject {
     }
   }
 
+  public ModelData_PMISavedView(ModelData_PMICamera theCamera) : this(EvdaRexCorePINVOKE.new_ModelData_PMISavedView__SWIG_0(ModelData_PMICamera.getCPtr(theCamera)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public ModelData_PMICamera Camera() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PMISavedView_Camera(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

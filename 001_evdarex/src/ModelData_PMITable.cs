@@ -141,6 +141,11 @@ public class ModelData_PMITable : ModelData_BaseObject {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public void Add(ModelData_PMISavedView theView) {
+    EvdaRexCorePINVOKE.ModelData_PMITable_Add(swigCPtr, ModelData_PMISavedView.getCPtr(theView));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public void Add(ModelData_PMIData theData) {
     EvdaRexCorePINVOKE.ModelData_PMITable_Add(swigCPtr, ModelData_PMIData.getCPtr(theData));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

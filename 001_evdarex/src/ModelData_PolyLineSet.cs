@@ -27,6 +27,13 @@ public class ModelData_PolyLineSet : ModelData_PolyVertexSet {
     }
   }
 
+  /// <summary>
+  /// Polylines from flat x, y, z coordinates, consecutive, and the number of vertices of each.
+  /// </summary>
+  public ModelData_PolyLineSet(double[] theCoordinates, int[] theVerticesPerLine) : this(EvdaRexCorePINVOKE.new_ModelData_PolyLineSet__SWIG_0(theCoordinates, theCoordinates.Length, theVerticesPerLine, theVerticesPerLine.Length), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static new ModelData_PolyLineSet Cast(ModelData_PolyVertexSet thePolyvertexset) {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyLineSet_Cast(ModelData_PolyVertexSet.getCPtr(thePolyvertexset));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -27,6 +27,13 @@ public class ModelData_PolyPointSet : ModelData_PolyVertexSet {
     }
   }
 
+  /// <summary>
+  /// Points from flat x, y, z coordinates.
+  /// </summary>
+  public ModelData_PolyPointSet(double[] theCoordinates) : this(EvdaRexCorePINVOKE.new_ModelData_PolyPointSet__SWIG_0(theCoordinates, theCoordinates.Length), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public static new ModelData_PolyPointSet Cast(ModelData_PolyVertexSet thePolyvertexset) {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyPointSet_Cast(ModelData_PolyVertexSet.getCPtr(thePolyvertexset));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

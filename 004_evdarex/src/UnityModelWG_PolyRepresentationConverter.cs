@@ -404,8 +404,7 @@ namespace evdarex
                     }
                 }
 
-                // Point indices are local to this shape, starting at 0.
-                aIndicies.Add(i);
+                aIndicies.Add(theMeshData.myVertices.Count - 1);
             }
             theMeshData.myIndicesList.Add(aIndicies);
             theMeshData.myTopologies.Add(MeshTopology.Points);

@@ -83,7 +83,12 @@ API void* CSharp_new_ModelData_PolyShapeList(void*) { return mk("ModelData_PolyS
 
 // Representations keep their shapes in items; Get hands them back as a list.
 API void* CSharp_new_ModelData_BRepRepresentation__SWIG_0(void* s) { P x = make("ModelData_BRepRepresentation"); if (s) x->items.push_back(R(s)); return ret(x); }
-API void* CSharp_new_ModelData_PolyRepresentation__SWIG_0(void* s) { P x = make("ModelData_PolyRepresentation"); if (s) x->items.push_back(R(s)); return ret(x); }
+// A poly representation made from a shape list takes the list's shapes.
+API void* CSharp_new_ModelData_PolyRepresentation__SWIG_0(void* s) {
+  P x = make("ModelData_PolyRepresentation");
+  if (is(s, "ModelData_PolyShapeList")) x->items = O(s)->items; else if (s) x->items.push_back(R(s));
+  return ret(x);
+}
 API void* CSharp_ModelData_BRepRepresentation_Get(void* h) { P l = make("ModelData_BodyList"); l->items = O(h)->items; return ret(l); }
 API void* CSharp_ModelData_PolyRepresentation_Get(void* h) { P l = make("ModelData_PolyShapeList"); l->items = O(h)->items; return ret(l); }
 
@@ -282,3 +287,20 @@ API void* CSharp_new_ModelData_IndexedTriangleSet__SWIG_0(const double* c, int n
 // Poly shape list: null past the end.
 API void* CSharp_ModelData_PolyShapeList_Element(void* h, unsigned i) { Obj* l = O(h); return i < l->items.size() ? ret(l->items[i]) : nullptr; }
 API void* CSharp_ModelData_PolyShapeList_Access(void* h, unsigned i) { return CSharp_ModelData_PolyShapeList_Element(h, i); }
+
+// Line set: v the coordinates, o Lines the number of vertices of each polyline, in order.
+API void* CSharp_new_ModelData_PolyLineSet__SWIG_0(const double* c, int n, const int* k, int m) {
+  long total = 0;
+  for (int i = 0; i < m; ++i) total += k[i];
+  if (n % 3 || total != n / 3) { pend("vertex counts must add up to the coordinates given"); return nullptr; }
+  P x = make("ModelData_PolyLineSet"), lines = make("v");
+  x->v.assign(c, c + n); lines->v.assign(k, k + m); x->o["Lines"] = lines;
+  return ret(x);
+}
+// Point set: v the coordinates.
+API void* CSharp_new_ModelData_PolyPointSet__SWIG_0(const double* c, int n) {
+  if (n % 3) { pend("coordinates must come in threes"); return nullptr; }
+  P x = make("ModelData_PolyPointSet");
+  x->v.assign(c, c + n);
+  return ret(x);
+}

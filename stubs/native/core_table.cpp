@@ -445,6 +445,7 @@ API void* CSharp_new_ModelData_Face__SWIG_1(void* a0) { P x = make("ModelData_Fa
 NEW(new_ModelData_Model_VoidElementVisitor__SWIG_0, ModelData_Model_VoidElementVisitor)
 API void* CSharp_new_ModelData_Model__SWIG_0(void* a0) { P x = make("ModelData_Model"); x->o["Name"] = R(a0); return ret(x); }
 NEW(new_ModelData_PMIAngleUnitAttribute__SWIG_0, ModelData_PMIAngleUnitAttribute)
+API void* CSharp_new_ModelData_PMICamera__SWIG_0(void* a0, void* a1) { P x = make("ModelData_PMICamera"); x->o["Location"] = R(a0); x->o["TargetPoint"] = R(a1); return ret(x); }
 NEW(new_ModelData_PMIConverter__SWIG_0, ModelData_PMIConverter)
 API void* CSharp_new_ModelData_PMIData__SWIG_0(void* a0) { P x = make("ModelData_PMIData"); x->o["GraphicalElement"] = R(a0); return ret(x); }
 NEW(new_ModelData_PMIDatumRefAttribute__SWIG_0, ModelData_PMIDatumRefAttribute)
@@ -462,6 +463,7 @@ API void* CSharp_new_ModelData_PMIPlane__SWIG_0(void* a0) { P x = make("ModelDat
 NEW(new_ModelData_PMIPlusMinusBoundsAttribute__SWIG_0, ModelData_PMIPlusMinusBoundsAttribute)
 NEW(new_ModelData_PMIQualifierAttribute__SWIG_0, ModelData_PMIQualifierAttribute)
 NEW(new_ModelData_PMIRangeAttribute__SWIG_0, ModelData_PMIRangeAttribute)
+API void* CSharp_new_ModelData_PMISavedView__SWIG_0(void* a0) { P x = make("ModelData_PMISavedView"); x->o["Camera"] = R(a0); return ret(x); }
 NEW(new_ModelData_PMISemanticAttributeVoidVisitor_csharp, ModelData_PMISemanticAttributeVoidVisitor)
 NEW(new_ModelData_PMISurfaceTextureRequirementAttribute__SWIG_0, ModelData_PMISurfaceTextureRequirementAttribute)
 API void* CSharp_new_ModelData_PMITextComponent__SWIG_0(void* a0, void* a1, double a2) { P x = make("ModelData_PMITextComponent"); x->o["TextOrigin"] = R(a0); x->o["Text"] = R(a1); x->n["FontSize"] = a2; return ret(x); }

@@ -113,6 +113,39 @@ public class UnityTests {
   }
 
   [Fact]
+  public void LinesAndPointsMergeBehindTrianglesWithTheirOwnIndices() {
+    var aList = new ModelData_PolyShapeList();
+    aList.Append(new ModelData_IndexedTriangleSet(new double[] { 0, 0, 0, 1, 0, 0, 0, 1, 0 }, new[] { 0, 1, 2 }));
+    aList.Append(new ModelData_PolyLineSet(new double[] { 0, 0, 1, 1, 0, 1, 2, 0, 1 }, new[] { 3 }));
+    aList.Append(new ModelData_PolyPointSet(new double[] { 5, 5, 5, 6, 6, 6 }));
+    var aFactory = new Unity_ObjectFactory();
+    aFactory.Parameters().SetMergeTriangleSets(true);
+    Mesh aMesh = MeshOf(aFactory.Create(Model(new ModelData_Part(new ModelData_PolyRepresentation(aList), S("Mixed")))).transform.GetChild(0));
+
+    Assert.Equal(new[] { MeshTopology.Triangles, MeshTopology.Lines, MeshTopology.Points }, Enumerable.Range(0, 3).Select(aMesh.GetTopology));
+    Assert.Equal(8, aMesh.vertices.Length);
+    Assert.Equal(new[] { 3, 4, 4, 5 }, aMesh.GetIndices(1));
+    // The points follow the triangles' and the line's vertices.
+    Assert.Equal(new[] { 6, 7 }, aMesh.GetIndices(2));
+  }
+
+  [Fact]
+  public void SavedViewsBecomeGameObjectsWhenAsked() {
+    var aTable = new ModelData_PMITable();
+    aTable.Add(new ModelData_PMISavedView(new ModelData_PMICamera(new ModelData_Point(0, 0, 10), new ModelData_Point(0, 0, 0))));
+    var aPart = new ModelData_Part(new ModelData_PolyRepresentation(new ModelData_IndexedTriangleSet(new double[] { 0, 0, 0, 1, 0, 0, 0, 1, 0 }, new[] { 0, 1, 2 })), S("Viewed"));
+    aPart.SetPMI(aTable);
+    var aFactory = new Unity_ObjectFactory();
+    aFactory.Parameters().SetImportPMI(true);
+    Assert.Equal(1, aFactory.Create(Model(aPart)).transform.GetChild(0).childCount);
+    aFactory.Parameters().SetImportPMISavedView(true);
+    Transform aViews = aFactory.Create(Model(aPart)).transform.GetChild(0).GetChild(1);
+
+    Assert.Equal(("PMI Saved Views", "Saved View"), (aViews.name, aViews.GetChild(0).name));
+    Assert.Equal(new Vector3(0, 0, 10), aViews.GetChild(0).localPosition);
+  }
+
+  [Fact]
   public void NoModelGivesNoGameObject() => Assert.Null(new Unity_ObjectFactory().Create(null));
 }
 }
