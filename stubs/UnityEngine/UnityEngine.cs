@@ -102,23 +102,10 @@ namespace UnityEngine
 
     public class Material
     {
-        readonly Dictionary<string, Color> myColors = new Dictionary<string, Color>();
-        readonly Dictionary<string, float> myFloats = new Dictionary<string, float>();
-        public Material(Shader shader) { this.shader = shader; name = ""; }
-        public Material(Material source)
-        {
-            shader = source.shader; name = source.name;
-            myColors = new Dictionary<string, Color>(source.myColors);
-            myFloats = new Dictionary<string, float>(source.myFloats);
-        }
+        public Material(Shader shader) { name = ""; color = Color.white; }
+        public Material(Material source) { name = source.name; color = source.color; }
         public string name { get; set; }
-        public Shader shader { get; set; }
-        public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
-        public void SetColor(string property, Color value) => myColors[property] = value;
-        public Color GetColor(string property) => myColors.TryGetValue(property, out var c) ? c : property == "_Color" ? Color.white : default;
-        public void SetFloat(string property, float value) => myFloats[property] = value;
-        public float GetFloat(string property) => myFloats.TryGetValue(property, out var f) ? f : 0;
-        public bool HasProperty(string property) => myColors.ContainsKey(property) || myFloats.ContainsKey(property);
+        public Color color { get; set; }
     }
 
     public class Mesh
