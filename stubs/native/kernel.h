@@ -39,7 +39,9 @@ API void evx_base(const char* cls, const char* base);
 extern void (*g_pend)(const char*) __attribute__((visibility("hidden")));
 #define PENDING(lib) void (*g_pend)(const char*); \
   API void SWIGRegisterExceptionCallback_##lib(void (*f)(const char*)) { g_pend = f; }
-static inline void pend(const char* m) { if (g_pend) g_pend(m); }
+// Only an entry point whose wrappers check for a pending exception raises one (core_pending.cpp).
+API bool evx_quiet();
+static inline void pend(const char* m) { if (g_pend && !evx_quiet()) g_pend(m); }
 static Obj g_dead("null");
 static inline Obj* O(void* h) {
   if (!h || !((P*)h)->get()) { pend("null handle"); g_dead = Obj("null"); return &g_dead; }

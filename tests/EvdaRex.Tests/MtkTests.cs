@@ -61,6 +61,15 @@ public class MtkTests {
   }
 
   [Fact]
+  public void BadIndexToACallThatDoesNotCheckLeavesTheNextCallWorking() {
+    var aList = new MTKBase_FeatureList();
+    aList.Append(new Machining_Pocket(1, 1, 1));
+    aList.Feature(99);
+    aList.Append(new Machining_Pocket(1, 1, 1));
+    Assert.Equal(2u, aList.Size());
+  }
+
+  [Fact]
   public void AnalyzerParametersKeepWhatIsSet() {
     var aDrilling = new DFMMachining_DrillingAnalyzerParameters();
     aDrilling.SetMinHoleDiameter(3);
