@@ -3,7 +3,9 @@ namespace evdarex
     using System.Collections.Generic;
     using UnityEngine;
 
-    /// <summary>Vertices, optional per-vertex arrays and submesh index lists collected for one Unity mesh.</summary>
+    /// <summary>
+    /// Vertices, optional per-vertex arrays and submesh index lists collected for one Unity mesh.
+    /// </summary>
     class MeshData
     {
         public string myName = "";
@@ -13,14 +15,22 @@ namespace evdarex
         public List<Color> myColors = new List<Color>();
         public List<List<int>> myIndicesList = new List<List<int>>();
         public List<MeshTopology> myTopologies = new List<MeshTopology>();
-        public bool myHasNormals, myHasUVs, myHasColors;
+        public bool myHasNormals;
+        public bool myHasUVs;
+        public bool myHasColors;
 
-        /// <summary>Pads each optional array that is in use up to the vertex count, so it stays index-aligned.</summary>
+        /// <summary>
+        /// Pads each optional array that is in use up to the vertex count, so it stays
+        /// index-aligned.
+        /// </summary>
         public void AdjustOptionalArrays()
         {
-            while (myHasNormals && myNormals.Count < myVertices.Count) myNormals.Add(default);
-            while (myHasUVs && myUVs.Count < myVertices.Count) myUVs.Add(default);
-            while (myHasColors && myColors.Count < myVertices.Count) myColors.Add(new Color(1, 1, 1, 1));
+            while (myHasNormals && myNormals.Count < myVertices.Count)
+                myNormals.Add(default);
+            while (myHasUVs && myUVs.Count < myVertices.Count)
+                myUVs.Add(default);
+            while (myHasColors && myColors.Count < myVertices.Count)
+                myColors.Add(new Color(1, 1, 1, 1));
         }
     }
 }

@@ -5,11 +5,17 @@ namespace evdarex
 
     static class UnityModelWG_PMITableConverter
     {
-        /// <summary>"PMI Elements" with one child per graphical element that has a plane and some graphics; null if none.</summary>
+        /// <summary>
+        /// "PMI Elements" with one child per graphical element that has a plane and some graphics;
+        /// null if none.
+        /// </summary>
         public static GameObject Convert(ModelData_PMITable theTable, Unity_ObjectFactoryContext theContext)
         {
+            if (theTable == null)
+                return null;
             List<GameObject> anElements = new List<GameObject>();
-            for (var anIt = theTable == null ? null : new ModelData_PMITable.PMIDataIterator(theTable); anIt != null && anIt.HasNext();)
+            ModelData_PMITable.PMIDataIterator anIt = new ModelData_PMITable.PMIDataIterator(theTable);
+            while (anIt.HasNext())
             {
                 ModelData_PMIGraphicalElement anElement = anIt.Next()?.GraphicalElement();
                 ModelData_Plane aPlane = anElement?.Plane()?.Plane();
@@ -24,11 +30,17 @@ namespace evdarex
             return Group("PMI Elements", anElements);
         }
 
-        /// <summary>"PMI Saved Views" with one child per view that has a camera, placed at the eye looking at the target; null if none.</summary>
+        /// <summary>
+        /// "PMI Saved Views" with one child per view that has a camera, placed at the eye looking
+        /// at the target; null if none.
+        /// </summary>
         public static GameObject ConvertSavedViews(ModelData_PMITable theTable, Unity_ObjectFactoryContext theContext)
         {
+            if (theTable == null)
+                return null;
             List<GameObject> aViews = new List<GameObject>();
-            for (var anIt = theTable == null ? null : new ModelData_PMITable.SavedViewIterator(theTable); anIt != null && anIt.HasNext();)
+            ModelData_PMITable.SavedViewIterator anIt = new ModelData_PMITable.SavedViewIterator(theTable);
+            while (anIt.HasNext())
             {
                 ModelData_PMISavedView aView = anIt.Next();
                 ModelData_PMICamera aCamera = aView?.Camera();
@@ -44,7 +56,9 @@ namespace evdarex
         static string Name(ModelData_BaseObject theObject, string theDefault)
         {
             string aName = theObject.Name()?.ToString();
-            return string.IsNullOrEmpty(aName) ? theDefault : aName;
+            if (string.IsNullOrEmpty(aName))
+                return theDefault;
+            return aName;
         }
 
         static GameObject Group(string theName, List<GameObject> theChildren)
@@ -57,16 +71,26 @@ namespace evdarex
             return aGO;
         }
 
-        /// <summary>Triangles become a mesh object, outlines (laid in the element's plane) line meshes, texts objects named by the text at its origin.</summary>
+        /// <summary>
+        /// Triangles become a mesh object, outlines (laid in the element's plane) line meshes,
+        /// texts objects named by the text at its origin.
+        /// </summary>
         private class ComponentConverter : ModelData_PMIGraphicalElementComponentVisitor
         {
             public readonly List<GameObject> Objects = new List<GameObject>();
             private readonly ModelData_Plane myPlane;
             private readonly Unity_ObjectFactoryContext myContext;
 
-            public ComponentConverter(ModelData_Plane thePlane, Unity_ObjectFactoryContext theContext) { myPlane = thePlane; myContext = theContext; }
+            public ComponentConverter(ModelData_Plane thePlane, Unity_ObjectFactoryContext theContext)
+            {
+                myPlane = thePlane;
+                myContext = theContext;
+            }
 
-            public override void Apply(ModelData_PMIOutlinedComponent theComponent) => Add(theComponent.Outline());
+            public override void Apply(ModelData_PMIOutlinedComponent theComponent)
+            {
+                Add(theComponent.Outline());
+            }
 
             public override void Apply(ModelData_PMITextComponent theComponent)
             {
@@ -86,7 +110,9 @@ namespace evdarex
 
             private void Add(ModelData_PMIOutline theOutline)
             {
-                ModelData_PolyVertexSet aSet = theOutline == null ? null : new ModelData_PMIConverter().Convert(theOutline, myPlane);
+                if (theOutline == null)
+                    return;
+                ModelData_PolyVertexSet aSet = new ModelData_PMIConverter().Convert(theOutline, myPlane);
                 if (aSet == null)
                     return;
                 ModelData_PolyShapeList aList = new ModelData_PolyShapeList();

@@ -248,13 +248,12 @@ namespace evdarex
         }
 
         /// <summary>
-        /// Key for line vertices built from the coordinate values cast to long, so points whose
-        /// coordinates share integer parts give the same key and are joined.
+        /// Key for line vertices made of the exact coordinate values, so only equal points are
+        /// joined.
         /// </summary>
-        public static long GetLineIndexKey(in ModelData_Point theCoord)
+        public static (double, double, double) GetLineIndexKey(in ModelData_Point theCoord)
         {
-            long aKey = (long)theCoord.X() | (long)theCoord.Y() << 32;
-            return aKey ^= ((long)theCoord.Z()) + unchecked((long)(0x9e3779b9)) + (aKey << 6) + (aKey >> 2);
+            return (theCoord.X(), theCoord.Y(), theCoord.Z());
         }
 
         /// <summary>
@@ -339,7 +338,7 @@ namespace evdarex
         /// </summary>
         private static void PLSHandler(ModelData_PolyLineSet theSource, MeshData theMeshData, Unity_ObjectFactoryParameters theParam)
         {
-            Dictionary<long, int> aSearched = new Dictionary<long, int>();
+            Dictionary<(double, double, double), int> aSearched = new Dictionary<(double, double, double), int>();
             int aNumOfLines = theSource.NumberOfPolyLines();
             List<int> aIndices = new List<int>();
             float aScale = theParam.ScaleFactor();
@@ -351,7 +350,7 @@ namespace evdarex
                 for (int j = 0; j < aLineVertsNum; j++)
                 {
                     using ModelData_Point aCoord = theSource.Coordinate(i, j);
-                    long aKey = GetLineIndexKey(in aCoord);
+                    var aKey = GetLineIndexKey(in aCoord);
                     if (!aSearched.TryGetValue(aKey, out var aVertID))
                     {
                         aVertID = theMeshData.myVertices.Count;

@@ -2,12 +2,18 @@ namespace evdarex
 {
     using UnityEngine;
 
-    /// <summary>Material of one submesh: from the shape's appearance, or a vertex-colour material when there is none.</summary>
+    /// <summary>
+    /// Material of one submesh: from the shape's appearance, or a vertex-colour material when
+    /// there is none.
+    /// </summary>
     class Unity_Material
     {
         public Unity_Material(Unity_ObjectFactoryContext theContext, ModelData_Appearance theAppearance)
         {
-            Material = theAppearance == null ? theContext.VertexColorMaterial : UnityWG_AppearanceHelper.Convert(theAppearance, theContext, theContext.DefaultMaterial);
+            if (theAppearance == null)
+                Material = theContext.VertexColorMaterial;
+            else
+                Material = UnityWG_AppearanceHelper.Convert(theAppearance, theContext, theContext.DefaultMaterial);
         }
 
         public Material Material { get; }

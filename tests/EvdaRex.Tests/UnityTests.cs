@@ -116,7 +116,8 @@ public class UnityTests {
   public void LinesAndPointsMergeBehindTrianglesWithTheirOwnIndices() {
     var aList = new ModelData_PolyShapeList();
     aList.Append(new ModelData_IndexedTriangleSet(new double[] { 0, 0, 0, 1, 0, 0, 0, 1, 0 }, new[] { 0, 1, 2 }));
-    aList.Append(new ModelData_PolyLineSet(new double[] { 0, 0, 1, 1, 0, 1, 2, 0, 1 }, new[] { 3 }));
+    // Line points with the same integer parts stay apart.
+    aList.Append(new ModelData_PolyLineSet(new double[] { 0.25, 0, 1, 0.75, 0, 1, 1.5, 0, 1 }, new[] { 3 }));
     aList.Append(new ModelData_PolyPointSet(new double[] { 5, 5, 5, 6, 6, 6 }));
     var aFactory = new Unity_ObjectFactory();
     aFactory.Parameters().SetMergeTriangleSets(true);
