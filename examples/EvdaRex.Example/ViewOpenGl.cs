@@ -31,8 +31,8 @@ static partial class Program {
     aView.OnHoverMove(new ModelPrs_HoverEvent(new ModelData_Point2d(7, 7)));
     aView.OnWheel(new ModelPrs_WheelEvent(new ModelData_Point2d(7, 7), 120));
     Console.WriteLine("touch press, move, release:");
-    foreach (int aState in new[] { 0, 1, 2 })
-      aView.OnTouch(new ModelPrs_TouchEvent(new ModelPrs_TouchList { new ModelPrs_Touch(new ModelData_Point2d(aState * 10, 0), aState) }));
+    foreach (var aState in new[] { ModelPrs_TouchEvent.StateFlag.Pressed, ModelPrs_TouchEvent.StateFlag.Moved, ModelPrs_TouchEvent.StateFlag.Released })
+      aView.OnTouch(new ModelPrs_TouchEvent(new ModelPrs_TouchList { new ModelPrs_Touch(new ModelData_Point2d((int)aState * 10, 0), (int)aState) }));
 
     var aCursor = new ModelPrs_Cursor(ModelPrs_CursorType.ModelPrs_CursorType_Rotation, new Base_UTF16String("rotate.cur"));
     Console.WriteLine($"cursor: {aCursor.Type()}, resource {aCursor.Resource()} -> {ModelPrs_ResourceManager.Instance().Path(aCursor.Resource())}");

@@ -74,11 +74,34 @@ static void* measure(int type, double value, std::vector<void*> shapes) {
   for (void* s : shapes) m->items.push_back(R(s));
   return ret(m);
 }
-// Distance: between the nearest of the two shapes' points.
+// A shape's pieces for distances: each planar face, o + u x + v y over its parameter range, and
+// the points of its vertices, edges and other faces (points: x, y and the range zero).
+struct Piece { V o, x, y; double u0, u1, v0, v1; };
+static void pieces(const P& s, std::vector<Piece>& out) {
+  if (!s) return;
+  P g = isa(s, "ModelData_Face") ? kid(s, "Surface") : P();
+  if (isa(g, "ModelData_Plane")) {
+    V o = surfacePoint(g, 0, 0);
+    out.push_back({o, sub(surfacePoint(g, 1, 0), o), sub(surfacePoint(g, 0, 1), o), nv(s, "UMin"), nv(s, "UMax"), nv(s, "VMin"), nv(s, "VMax")});
+  } else if (g || s->items.empty()) { std::vector<V> ps; points(s, ps); for (V p : ps) out.push_back({p}); }
+  else for (auto& c : s->items) pieces(c, out);
+}
+// The point of a piece nearest to p: p projected onto its plane, clamped to its range.
+static V nearest(const Piece& f, V p) {
+  double u = std::fmax(f.u0, std::fmin(f.u1, dot(sub(p, f.o), f.x))), v = std::fmax(f.v0, std::fmin(f.v1, dot(sub(p, f.o), f.y)));
+  return add(f.o, add(mul(f.x, u), mul(f.y, v)));
+}
+// Distance: between the nearest points of the two shapes, the least over their pieces' pairs; a
+// pair's nearest points are found by projecting onto each piece in turn until they stay put (a
+// point onto a face at once; two parallel faces facing each other end their planes' offset apart).
 API void* CSharp_ModelPrs_MeasurementFactory_CreateDistance(void*, void* a, void* b) {
-  std::vector<V> pa, pb; points(R(a), pa); points(R(b), pb);
+  std::vector<Piece> pa, pb; pieces(R(a), pa); pieces(R(b), pb);
   double d = NAN;
-  for (V p : pa) for (V q : pb) { double l = len(sub(p, q)); if (!(l >= d)) d = l; }
+  for (auto& f : pa) for (auto& g : pb) {
+    V p = f.o, q = p;
+    for (int i = 0; i < 1000; ++i) { V r = nearest(f, q = nearest(g, p)); if (len(sub(r, p)) < 1e-12) break; p = r; }
+    double l = len(sub(p, q)); if (!(l >= d)) d = l;
+  }
   return measure(0, d, {a, b});
 }
 // Radius/diameter: of the first cylinder, cone, sphere, torus or circle in the shape; a torus's
@@ -103,8 +126,9 @@ API void* CSharp_ModelPrs_MeasurementFactory_CreateAngle__SWIG_0(void*, void* a,
   V x = axis(a), y = axis(b);
   return measure(3, len(x) > 0 && len(y) > 0 ? angle(x, y) : NAN, {a, b});
 }
-// Angle at the second vertex between the lines to the first and the third.
+// Angle at the second vertex between the lines to the first and the third; NaN if one is null.
 API void* CSharp_ModelPrs_MeasurementFactory_CreateAngle__SWIG_1(void*, void* a, void* b, void* c) {
+  if (!a || !b || !c) return measure(3, NAN, {a, b, c});
   V p = vec(kid(R(a), "Point")), q = vec(kid(R(b), "Point")), r = vec(kid(R(c), "Point"));
   return measure(3, angle(sub(p, q), sub(r, q)), {a, b, c});
 }
@@ -147,6 +171,8 @@ GVV(0, void*, void*) GVV(1, void*) GVV(2, void*) GVV(3, void*) GVV(4, void*) GVV
 // ---- scene nodes
 static P node(const P& g = P()) { P x = make("ModelPrs_SceneNode"); if (g) x->o["Geometry"] = g; return x; }
 API void* CSharp_new_ModelPrs_SceneNode(void*) { return ret(node()); }
+// A node without a transformation reads as the identity (a matrix with no entries reads as one).
+API void* CSharp_ModelPrs_SceneNode_Transformation(void* h) { void* t = get(h, "Transformation"); return t ? t : mk("ModelData_Transformation"); }
 static bool unlink(const P& parent, Obj* c) {
   if (!parent) return false;
   auto& it = parent->items;

@@ -15,6 +15,7 @@ extern "C" void CSharp_ModelPrs_OffscreenViewPort_FitBox(void*, void*);
 enum { Rotation, Pan, Zoom, Manipulator, None };          // ModelPrs_MouseMode
 enum { Arrow, CurPan, CurRotation, ZoomToPoint };          // ModelPrs_CursorType
 enum { Left = 1, Right = 2 };                              // ModelPrs_MouseButton
+enum { Pressed = 1, Moved = 2, Released = 8 };             // ModelPrs_TouchEvent.StateFlag bits
 
 static P kid(const P& x, const char* k) { auto i = x->o.find(k); return i == x->o.end() ? P() : i->second; }
 static double& N(const P& x, const char* k) { return x->n[k]; }
@@ -80,17 +81,26 @@ static int action(const P& v, int buttons) {
 }
 static const int cursorOf[] = {CurRotation, CurPan, ZoomToPoint, Arrow, Arrow};
 
-// The manipulator in manipulator mode: a drag translates its node by (dx, -dy) and tells its
-// observer (0 ModeChanged, 1 Start, 2 Transformed, 3 Stop).
+// The manipulator in manipulator mode: a drag moves its node as the manipulator's mode says (0
+// translation by (dx, -dy); 1 rotation by dx/100 rad about the axis SetMode tells, Y; 2 scaling
+// by 1 + dx/100), rotating and scaling about the node's origin, and tells its observer (0
+// ModeChanged, 1 Start, 2 Transformed: the step, the node's new transformation and the distance,
+// angle or factor; 3 Stop).
 static P manipObserver(const P& v) { P m = kid(v, "Manipulator"); return m ? kid(m, "Observer") : P(); }
 static void manipMove(const P& v, double dx, double dy) {
   P m = kid(v, "Manipulator"), n = m ? kid(m, "AttachedTo") : P(), ob = manipObserver(v);
+  int mode = m ? (int)N(m, "Mode") : 0;
+  double a = dx / 100, c = std::cos(a), s = std::sin(a), f = std::fmax(0.01, 1 + dx / 100);
   P local = make("ModelData_Transformation"); local->v = {1, 0, 0, dx, 0, 1, 0, -dy, 0, 0, 1, 0};
-  P global = n && kid(n, "Transformation") ? copy(kid(n, "Transformation")) : copy(local);
-  if (global->v.size() != 12) global->v = {1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0};
-  if (n && kid(n, "Transformation")) { global->v[3] += dx; global->v[7] -= dy; }
+  if (mode == 1) local->v = {c, 0, s, 0, 0, 1, 0, 0, -s, 0, c, 0};
+  if (mode == 2) local->v = {f, 0, 0, 0, 0, f, 0, 0, 0, 0, f, 0};
+  P old = n ? kid(n, "Transformation") : P(), global = make("ModelData_Transformation");
+  std::vector<double> g = old && old->v.size() == 12 ? old->v : std::vector<double>{1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0}, &l = local->v;
+  // The node's new matrix is the step's times its own; the step's translation adds to its own.
+  for (int r = 0; r < 3; ++r) for (int k = 0; k < 4; ++k) global->v.push_back(k == 3 ? g[r * 4 + 3] + l[r * 4 + 3] : l[r * 4] * g[k] + l[r * 4 + 1] * g[4 + k] + l[r * 4 + 2] * g[8 + k]);
   if (n) n->o["Transformation"] = global;
-  if (ob && ob->cb.size() > 2 && ob->cb[2]) ((void (*)(void*, void*, double))ob->cb[2])(ret(local), ret(global), std::sqrt(dx * dx + dy * dy));
+  double amount = mode == 1 ? a : mode == 2 ? f : std::sqrt(dx * dx + dy * dy);
+  if (ob && ob->cb.size() > 2 && ob->cb[2]) ((void (*)(void*, void*, double))ob->cb[2])(ret(local), ret(global), amount);
 }
 
 static P pos(void* e) { P p = kid(R(e), "Position"); if (!p) p = make("ModelData_Point2d"); return p; }
@@ -141,7 +151,8 @@ API void CSharp_ModelPrsOpenGl_ViewPort_OnWheel(void* h, void* e) {
   if (d == 0) return;
   cursor(v, ZoomToPoint); camera(v, Zoom, 0, d / 12); update(v);
 }
-// Touch: the first touch acts as a left-button drag: state 0 pressed, 1 moved, 2 released.
+// Touch: the first touch acts as a left-button drag: its state's Pressed, Moved and Released bits
+// press, move and release, in that order (Pressed | Released is a tap; Stationary does nothing).
 API void CSharp_ModelPrsOpenGl_ViewPort_OnTouch(void* h, void* e) {
   if (!evt(e)) return;
   P l = kid(R(e), "Touches");
@@ -149,7 +160,9 @@ API void CSharp_ModelPrsOpenGl_ViewPort_OnTouch(void* h, void* e) {
   P t = kid(l->items[0], "v"), p = kid(t, "Position"); P v = R(h);
   double x = p ? N(p, "X") : 0, y = p ? N(p, "Y") : 0;
   int s = (int)N(t, "State");
-  if (s == 0) down(v, x, y, Left); else if (s == 1) move(v, x, y); else up(v, x, y);
+  if (s & Pressed) down(v, x, y, Left);
+  if (s & Moved) move(v, x, y);
+  if (s & Released) up(v, x, y);
 }
 
 // ---- events keep what they are given

@@ -96,6 +96,14 @@ public class ViewOpenGlTests {
     Drag(aView, Left);
     Assert.Equal(new[] { "start", "moved 21", "stop" }, aWatcher.Calls);
     Assert.Equal(-5, aNode.Transformation().Data(1, 3));
+    // A rotation drag turns the node about Y by dx/100 rad, a scaling drag scales it by 1 + dx/100.
+    aManipulator.SetMode(ModelPrs_ManipulatorMode.ModelPrs_ManipulatorMode_Rotation);
+    Drag(aView, Left);
+    Assert.Equal(Math.Sin(0.2), aNode.Transformation().Data(0, 2), 9);
+    aManipulator.SetMode(ModelPrs_ManipulatorMode.ModelPrs_ManipulatorMode_Scaling);
+    Drag(aView, Left);
+    Assert.Equal(1.2 * Math.Cos(0.2), aNode.Transformation().Data(0, 0), 9);
+    Assert.Equal(21, aNode.Transformation().Data(0, 3));
   }
 
   [Fact]
@@ -126,8 +134,8 @@ public class ViewOpenGlTests {
   public void TouchesActAsALeftDragOfTheFirstTouch() {
     var aNotifier = new Notifier();
     var aView = View(aNotifier);
-    foreach (int aState in new[] { 0, 1, 2 })
-      aView.OnTouch(new ModelPrs_TouchEvent(new ModelPrs_TouchList { new ModelPrs_Touch(At(aState * 10, 0), aState) }));
+    foreach (var aState in new[] { ModelPrs_TouchEvent.StateFlag.Pressed, ModelPrs_TouchEvent.StateFlag.Moved, ModelPrs_TouchEvent.StateFlag.Released })
+      aView.OnTouch(new ModelPrs_TouchEvent(new ModelPrs_TouchList { new ModelPrs_Touch(At((int)aState * 10, 0), (int)aState) }));
     Assert.True(new ModelPrs_TouchEvent().IsEmpty());
     Assert.Equal(new[] { ModelPrs_CursorType.ModelPrs_CursorType_Rotation, ModelPrs_CursorType.ModelPrs_CursorType_Arrow }, aNotifier.Cursors);
     Assert.Equal(3, aNotifier.Updates);
@@ -136,7 +144,8 @@ public class ViewOpenGlTests {
   [Fact]
   public void TouchListKeepsOrderThroughNodeOperations() {
     var aList = new ModelPrs_TouchList();
-    ModelPrs_Touch a = new ModelPrs_Touch(At(1, 0), 0), b = new ModelPrs_Touch(At(2, 0), 0), c = new ModelPrs_Touch(At(3, 0), 0);
+    const int Pressed = (int)ModelPrs_TouchEvent.StateFlag.Pressed;
+    ModelPrs_Touch a = new ModelPrs_Touch(At(1, 0), Pressed), b = new ModelPrs_Touch(At(2, 0), Pressed), c = new ModelPrs_Touch(At(3, 0), Pressed);
     aList.AddLast(c);
     var aFirst = aList.AddFirst(a);
     aList.AddAfter(aFirst, b);

@@ -80,6 +80,7 @@ public class ViewTests {
     Assert.False(c.AddChildNode(b));
     Assert.True(c.Detach());
     Assert.Null(c.Parent());
+    Assert.Equal(1, c.Transformation().Data(1, 1));
     Assert.Throws<ApplicationException>(() => a.AddChildNode(null));
   }
 
@@ -131,8 +132,11 @@ public class ViewTests {
   [Fact]
   public void MeasurementsComeFromTheShapes() {
     var aFactory = new ModelPrs_MeasurementFactory();
-    var aDistance = aFactory.CreateDistance(Square(0), Square(5));
+    var aDistance = aFactory.CreateDistance(Square(0), new ModelData_Face(new ModelData_Plane(Axis(5, D(0, 0, 1), D(1, 0, 0))), 0.3, 1.3, 0.3, 1.3));
     Assert.Equal(5, aDistance.Value(), 9);
+    var aVertex = new ModelData_Edge(new ModelData_Line(new ModelData_Point(0.3, 0.4, 3), D(1, 0, 0)), 0, 1).StartVertex();
+    Assert.Equal(3, aFactory.CreateDistance(aVertex, Square(0)).Value(), 9);
+    Assert.True(double.IsNaN(aFactory.CreateAngle(aVertex, null, aVertex).Value()));
     Assert.Equal(ModelPrs_MeasurementType.ModelPrs_MeasurementType_Distance, aDistance.Type());
     Assert.Equal(2, aFactory.CreateMajorRadius(Cylinder(2)).Value(), 9);
     Assert.Equal(4, aFactory.CreateMinorDiameter(Cylinder(2)).Value(), 9);
