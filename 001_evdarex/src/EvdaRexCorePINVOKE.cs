@@ -85,6 +85,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelData_Axis3Placement_Location")] public static extern IntPtr ModelData_Axis3Placement_Location(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_Axis3Placement_XDirection")] public static extern IntPtr ModelData_Axis3Placement_XDirection(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_BRepRepresentation_Appearance")] public static extern IntPtr ModelData_BRepRepresentation_Appearance(HandleRef a1, HandleRef a2);
+  [DllImport(L, EntryPoint="CSharp_ModelData_BRepRepresentation_SetAppearance")] public static extern void ModelData_BRepRepresentation_SetAppearance(HandleRef a1, HandleRef a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_ModelData_BRepRepresentation_Get")] public static extern IntPtr ModelData_BRepRepresentation_Get(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_BRepRepresentation_SWIGUpcast")] public static extern IntPtr ModelData_BRepRepresentation_SWIGUpcast(IntPtr a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_BSplineCurve_Cast")] public static extern IntPtr ModelData_BSplineCurve_Cast(HandleRef a1);
@@ -485,6 +486,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_PMI")] public static extern IntPtr ModelData_SceneGraphElement_PMI(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_SWIGUpcast")] public static extern IntPtr ModelData_SceneGraphElement_SWIGUpcast(IntPtr a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_SetPMI")] public static extern void ModelData_SceneGraphElement_SetPMI(HandleRef a1, HandleRef a2);
+  [DllImport(L, EntryPoint="CSharp_ModelData_SceneGraphElement_SetAppearance")] public static extern void ModelData_SceneGraphElement_SetAppearance(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_Shape_Append")] public static extern void ModelData_Shape_Append(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_ModelData_Shape_Iterator_HasNext")] public static extern bool ModelData_Shape_Iterator_HasNext(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_ModelData_Shape_Iterator_Next")] public static extern IntPtr ModelData_Shape_Iterator_Next(HandleRef a1);

@@ -33,6 +33,11 @@ public class ModelData_BRepRepresentation : ModelData_Representation {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Appearance(cPtr, true);
   }
 
+  public void SetAppearance(ModelData_Shape theShape, ModelData_Appearance theAppearance) {
+    EvdaRexCorePINVOKE.ModelData_BRepRepresentation_SetAppearance(swigCPtr, ModelData_Shape.getCPtr(theShape), ModelData_Appearance.getCPtr(theAppearance));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public ModelData_BodyList Get() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BRepRepresentation_Get(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

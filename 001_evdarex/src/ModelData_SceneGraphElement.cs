@@ -45,6 +45,10 @@ public class ModelData_SceneGraphElement : ModelData_BaseObject {
     EvdaRexCorePINVOKE.ModelData_SceneGraphElement_SetPMI(swigCPtr, ModelData_PMITable.getCPtr(theTable));
   }
 
+  public void SetAppearance(ModelData_Appearance theAppearance) {
+    EvdaRexCorePINVOKE.ModelData_SceneGraphElement_SetAppearance(swigCPtr, ModelData_Appearance.getCPtr(theAppearance));
+  }
+
   public ModelData_PMITable PMI() {
     IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_SceneGraphElement_PMI(swigCPtr);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();

@@ -176,11 +176,10 @@ namespace evdarex
 
             public override void Apply(ModelData_PMITextComponent theComponent)
             {
-                // The font size is rounded to the nearest integer, so a size below 0.5 becomes 0.
                 Text aText=new Text(Eyeshot_EntityFactoryHelper.ConvertPlane(myPlane),
                                     Eyeshot_EntityFactoryHelper.ConvertPoint(theComponent.TextOrigin()),
                                     theComponent.Text().ToString(),
-                                    System.Convert.ToInt32(theComponent.FontSize()));
+                                    theComponent.FontSize());
                 myBlock.Entities.Add(aText);
 
                 System.Collections.Generic.List<devDept.Eyeshot.Entities.Entity> anOutline=Convert(theComponent.Outline());

@@ -317,6 +317,7 @@ namespace evdarex
       myMapping = theMapping;
       myBlockStack = new Stack<BlockReference>();
       myCurrentInst = null;
+      myPMIBlocks = new HashSet<string>();
 
       InitRoot(theModelName);
     }
@@ -367,11 +368,7 @@ namespace evdarex
 
     public override void Apply(ModelData_Part thePart)
     {
-      ModelData_Appearance anAppearance = null;
-      if (myCurrentInst != null)
-        anAppearance = myCurrentInst.Appearance();
-
-      BlockReference aPartBlock = BuildPart(thePart, myContext, anAppearance);
+      BlockReference aPartBlock = BuildPart(thePart, myContext);
 
       Visit(aPartBlock, thePart, false);
     }
@@ -381,10 +378,10 @@ namespace evdarex
       if (thePMITable is null || theParent is null)
         return;
 
-      // PMI references are added inside the block behind the target, so every reference to that
-      // shared block shows the same PMI.
+      // PMI references are added inside the block behind the target, once per block, so every
+      // reference to that shared block shows the same PMI.
       Block aBlock = myContext.GetBlock(theParent.BlockName);
-      if (aBlock != null)
+      if (aBlock != null && myPMIBlocks.Add(aBlock.Name))
       {
         BlockReference aPMIPrsRefBlock = EyeshotModelWG_PMIConverter.ConvertPMIGraphicalElements(thePMITable, myContext);
         if (aPMIPrsRefBlock != null)
@@ -451,7 +448,7 @@ namespace evdarex
         return null;
     }
 
-    static BlockReference BuildPart(ModelData_Part thePart, Eyeshot_EntityFactoryContext theContext, ModelData_Appearance theReplaceAppearance = null)
+    static BlockReference BuildPart(ModelData_Part thePart, Eyeshot_EntityFactoryContext theContext)
     {
       PartObject aPartObject = theContext.GetPart(thePart);
       // Parts with no prepared part data produce a null reference, which is then passed on to
@@ -459,13 +456,13 @@ namespace evdarex
       if (aPartObject == null)
         return null;
 
-      // The part's own appearance takes priority; the instance appearance is used only when the
-      // part has none, and only for representations without their own appearance.
-      ModelData_Appearance anAppearance = (thePart.Appearance() != null) ? thePart.Appearance() : theReplaceAppearance;
+      // The part's own appearance is used for representations without their own appearance; an
+      // instance's appearance stays on the instance's reference (see Visit).
+      ModelData_Appearance anAppearance = thePart.Appearance();
       
       Block aBlock = theContext.GetBlock(thePart);
       // Part blocks are built once and shared: a later instance of the same part reuses the block
-      // and its representation appearances, and only gets a new reference.
+      // and only gets a new reference.
       if (aBlock == null)
       {
         aBlock = new Block(Eyeshot_EntityFactoryHelper.ObjectName(thePart, "Part"));
@@ -501,5 +498,6 @@ namespace evdarex
     Eyeshot_EntityMapping myMapping;
     Stack<BlockReference> myBlockStack;
     ModelData_Instance myCurrentInst;
+    HashSet<string> myPMIBlocks;
   }
 }

@@ -86,8 +86,6 @@ namespace evdarex
         /// <param name="theStatus">the input progress state</param>
         public void SetProgressStatus(Base_ProgressStatus theStatus)
         {
-            // Perform disposes this status object at the end of each import, so a status set here
-            // serves only one run.
             myImpl.myStatus = theStatus;
         }
 

@@ -28,11 +28,10 @@ namespace evdarex
                 return null;
 
             // Init
-            if (myStatus == null || Base_ProgressStatus.getCPtr(myStatus).Handle == IntPtr.Zero)
+            if (myStatus == null)
                 myStatus = new Base_ProgressStatus();
 
-            // The status is disposed when Perform ends, even when a new one was created here.
-            using (myStatus)
+            // The status and its observers are kept across conversions.
             {
                 // Observers are tied to the calling thread before any scope reports progress.
                 myStatus.SetObserversNotifyingThread();
@@ -98,7 +97,7 @@ namespace evdarex
 
         public void SetProgressStatusObserver(Base_ProgressStatus.Observer theObserver)
         {
-            if (myStatus == null || Base_ProgressStatus.getCPtr(myStatus).Handle == IntPtr.Zero)
+            if (myStatus == null)
                 myStatus = new Base_ProgressStatus();
 
             myStatus.Register(theObserver);

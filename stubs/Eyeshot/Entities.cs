@@ -131,8 +131,8 @@ namespace devDept.Eyeshot.Entities
         public Plane Plane { get; }
         public Point3D InsertionPoint { get; }
         public string TextString { get; }
-        public int Height { get; }
-        public Text(Plane plane, Point3D insertionPoint, string textString, int height) { Plane = plane; InsertionPoint = insertionPoint; TextString = textString; Height = height; }
+        public double Height { get; }
+        public Text(Plane plane, Point3D insertionPoint, string textString, double height) { Plane = plane; InsertionPoint = insertionPoint; TextString = textString; Height = height; }
     }
 
     public class Surface : Entity

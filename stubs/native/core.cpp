@@ -66,10 +66,12 @@ API void CSharp_ModelData_ByteList_Append(void* h, unsigned char b) { O(h)->v.pu
 API unsigned CSharp_ModelData_ByteList_Size(void* h) { return (unsigned)O(h)->v.size(); }
 API unsigned char CSharp_ModelData_ByteList_Element(void* h, unsigned i) { return (unsigned char)vat(h, i); }
 
-// Pixmap: keeps a copy of the bytes and the size and format it was given.
-API void* CSharp_new_ModelData_PixMap__SWIG_0(void*) { return mk("ModelData_PixMap"); }
+// Pixmap: keeps a copy of the bytes and the size and format it was given. The bytes must number
+// width x height x bytes per pixel (RGB24 3, RGBA32 4, Gray8 1; an undefined format takes none).
 API void* CSharp_new_ModelData_PixMap__SWIG_1(void* d, int w, int hgt, int f) {
   if (w < 0 || hgt < 0) { pend("negative pixmap size"); return nullptr; }
+  static const int bpp[] = {0, 3, 4, 1};
+  if ((d ? O(d)->v.size() : 0) != (size_t)w * hgt * (f > 0 && f < 4 ? bpp[f] : 0)) { pend("pixel data does not fit the size"); return nullptr; }
   P x = make("ModelData_PixMap");
   P bytes = make("ModelData_ByteList");
   if (d) bytes->v = O(d)->v;
@@ -77,9 +79,12 @@ API void* CSharp_new_ModelData_PixMap__SWIG_1(void* d, int w, int hgt, int f) {
   x->n["Width"] = w; x->n["Height"] = hgt; x->n["PixelFormat"] = f; x->n["PixelDataSize"] = bytes->v.size();
   return ret(x);
 }
+// A default pixmap is 0 x 0 with an empty byte list.
+API void* CSharp_new_ModelData_PixMap__SWIG_0(void*) { return CSharp_new_ModelData_PixMap__SWIG_1(nullptr, 0, 0, 0); }
 
-// Poly shape list.
+// Poly shape list; a null shape is not appended.
 API void* CSharp_new_ModelData_PolyShapeList(void*) { return mk("ModelData_PolyShapeList"); }
+API void CSharp_ModelData_PolyShapeList_Append(void* h, void* x) { Obj* l = O(h); if (R(x)) l->items.push_back(R(x)); }
 
 // Representations keep their shapes in items; Get hands them back as a list.
 API void* CSharp_new_ModelData_BRepRepresentation__SWIG_0(void* s) { P x = make("ModelData_BRepRepresentation"); if (s) x->items.push_back(R(s)); return ret(x); }
@@ -93,12 +98,12 @@ API void* CSharp_ModelData_BRepRepresentation_Get(void* h) { P l = make("ModelDa
 API void* CSharp_ModelData_PolyRepresentation_Get(void* h) { P l = make("ModelData_PolyShapeList"); l->items = O(h)->items; return ret(l); }
 
 // Part: representations in items; a poly representation's level of detail (0 fine, 1 medium,
-// 2 coarse) is its place among the part's poly representations when added.
-static void addRep(Obj* part, const P& r) {
+// 2 coarse) comes from its argument's place in a constructor (B-rep, fine, medium, coarse); one
+// added later takes its place among the part's poly representations.
+static void addRep(Obj* part, const P& r, int lod = -1) {
   if (!r) return;
   if (evx_isa(r->kind, "ModelData_PolyRepresentation")) {
-    int lod = 0;
-    for (auto& x : part->items) lod += evx_isa(x->kind, "ModelData_PolyRepresentation");
+    if (lod < 0) { lod = 0; for (auto& x : part->items) lod += evx_isa(x->kind, "ModelData_PolyRepresentation"); }
     r->n["LOD"] = lod;
   }
   part->items.push_back(r);
@@ -106,7 +111,7 @@ static void addRep(Obj* part, const P& r) {
 static void* part(void* name, std::vector<void*> reps) {
   P x = make("ModelData_Part");
   if (name) x->o["Name"] = R(name);
-  for (void* r : reps) addRep(x.get(), R(r));
+  for (size_t i = 0; i < reps.size(); ++i) addRep(x.get(), R(reps[i]), (int)i - 1);
   return ret(x);
 }
 API void* CSharp_new_ModelData_Part__SWIG_0(void*) { return part(nullptr, {}); }
@@ -115,11 +120,7 @@ API void* CSharp_new_ModelData_Part__SWIG_2(void* r, void* n) { return part(n, {
 API void* CSharp_new_ModelData_Part__SWIG_3(void* r) { return part(nullptr, {r}); }
 API void* CSharp_new_ModelData_Part__SWIG_4(void* b, void* l, void* n) { return part(n, {b, l}); }
 API void* CSharp_new_ModelData_Part__SWIG_5(void* b, void* l) { return part(nullptr, {b, l}); }
-API void* CSharp_new_ModelData_Part__SWIG_6(void* b, void* f, void* c, void* n) {
-  void* h = part(n, {b, f});
-  if (c) { P r = R(c); r->n["LOD"] = 2; O(h)->items.push_back(r); }
-  return h;
-}
+API void* CSharp_new_ModelData_Part__SWIG_6(void* b, void* f, void* c, void* n) { return part(n, {b, f, nullptr, c}); }
 API void* CSharp_new_ModelData_Part__SWIG_7(void* b, void* f, void* c) { return CSharp_new_ModelData_Part__SWIG_6(b, f, c, nullptr); }
 API void* CSharp_new_ModelData_Part__SWIG_8(void* b, void* f, void* m, void* c, void* n) { return part(n, {b, f, m, c}); }
 API void* CSharp_new_ModelData_Part__SWIG_9(void* b, void* f, void* m, void* c) { return part(nullptr, {b, f, m, c}); }
@@ -162,19 +163,22 @@ API B CSharp_ModelData_Part_RepresentationIterator_HasNext(void* h) { Obj* x = O
 API void* CSharp_ModelData_Part_RepresentationIterator_Next__SWIG_0(void* h) { Obj* x = O(h); return at(h, (long)x->n["i"]++); }
 
 // Property table: items are properties, each with s the name, n t the value's kind (0 int,
-// 1 long, 2 float, 3 double, 4 time, 5 text, 6 point, 7 box) and n v or o v the value.
-// Adding a name again replaces its value.
+// 1 long, 2 float, 3 double, 4 time, 5 text, 6 point, 7 box) and n v or o v the value; a long
+// is kept exactly as n v its high 32 bits and n lo its low 32 bits. Adding a name again replaces
+// its value; a null name is refused and adds nothing.
 static P prop(void* h, void* name, bool create) {
+  if (!R(name)) { pend("null handle"); return P(); }
   std::u16string k = O(name)->s;
   for (auto& p : O(h)->items) if (p->s == k) return p;
   if (!create) return P();
   P p = make("Property"); p->s = k; O(h)->items.push_back(p);
   return p;
 }
-static void addn(void* h, void* name, int t, double v) { P p = prop(h, name, true); p->n["t"] = t; p->n["v"] = v; p->o.clear(); }
-static void addo(void* h, void* name, int t, void* v) { P p = prop(h, name, true); p->n["t"] = t; p->o["v"] = copy(R(v)); }
+static void addn(void* h, void* name, int t, double v, double lo = 0) { P p = prop(h, name, true); if (p) { p->n["t"] = t; p->n["v"] = v; p->n["lo"] = lo; p->o.clear(); } }
+static void addo(void* h, void* name, int t, void* v) { P p = prop(h, name, true); if (p) { p->n["t"] = t; p->o["v"] = copy(R(v)); } }
+static long long lng(const P& p) { return (long long)p->n["v"] * 4294967296LL + (long long)p->n["lo"]; }
 API void CSharp_ModelData_PropertyTable_Add__SWIG_0(void* h, void* n, int v) { addn(h, n, 0, v); }
-API void CSharp_ModelData_PropertyTable_Add__SWIG_1(void* h, void* n, long long v) { addn(h, n, 1, (double)v); }
+API void CSharp_ModelData_PropertyTable_Add__SWIG_1(void* h, void* n, long long v) { addn(h, n, 1, (double)(v >> 32), (double)(v & 0xffffffff)); }
 API void CSharp_ModelData_PropertyTable_Add__SWIG_2(void* h, void* n, float v) { addn(h, n, 2, v); }
 API void CSharp_ModelData_PropertyTable_Add__SWIG_3(void* h, void* n, double v) { addn(h, n, 3, v); }
 API void CSharp_ModelData_PropertyTable_Add__SWIG_4(void* h, void* n, void* v) { addo(h, n, 4, v); }
@@ -204,7 +208,7 @@ API B CSharp_ModelData_PropertyTable_Remove__SWIG_0(void* h, void* n, B) { retur
 template <class T> static bool findn(void* h, void* n, int t, T* out) {
   P p = prop(h, n, false);
   if (!p || p->n["t"] != t) return false;
-  *out = (T)p->n["v"];
+  *out = t == 1 ? (T)lng(p) : (T)p->n["v"];
   return true;
 }
 static bool findo(void* h, void* n, int t, void* out) {
@@ -247,7 +251,7 @@ static void applyProp(void* v, const P& p) {
   double x = p->n["v"];
   switch (t) {
     case 0: ((void (*)(void*, int))f)(name, (int)x); break;
-    case 1: ((void (*)(void*, long long))f)(name, (long long)x); break;
+    case 1: ((void (*)(void*, long long))f)(name, lng(p)); break;
     case 2: ((void (*)(void*, float))f)(name, (float)x); break;
     case 3: ((void (*)(void*, double))f)(name, x); break;
     default: ((void (*)(void*, void*))f)(name, ret(copy(p->o["v"]))); break;

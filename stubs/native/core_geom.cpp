@@ -489,5 +489,7 @@ API void* CSharp_ModelData_PMIConverter_Convert(void*, void* ol, void* pl) {
   return ret(s);
 }
 
-// A shape's appearance in a B-rep representation is the one kept on the shape (none unless given).
+// A shape's appearance in a B-rep representation is the one kept on the shape (none unless given);
+// SetAppearance keeps it there.
 API void* CSharp_ModelData_BRepRepresentation_Appearance(void* h, void* s) { O(h); return R(s) ? get(s, "Appearance") : nullptr; }
+API void CSharp_ModelData_BRepRepresentation_SetAppearance(void* h, void* s, void* a) { O(h); O(s)->o["Appearance"] = R(a); }

@@ -60,6 +60,10 @@ public class CoreTests {
     var aPart = new ModelData_Part(null, new ModelData_PolyRepresentation(Triangle()), new ModelData_PolyRepresentation(Triangle()));
     Assert.Null(aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_MediumLOD));
     Assert.NotNull(aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_CoarseLOD));
+    // A null medium level leaves the coarse one in its place.
+    aPart = new ModelData_Part(null, new ModelData_PolyRepresentation(Triangle()), null, new ModelData_PolyRepresentation(Triangle()));
+    Assert.Null(aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_MediumLOD));
+    Assert.NotNull(aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_CoarseLOD));
     aPart.RemoveRepresentations();
     Assert.Null(aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_Poly));
   }
@@ -83,14 +87,17 @@ public class CoreTests {
   [Fact]
   public void PropertyTableAddsFindsAndVisitsEachKind() {
     var t = new ModelData_PropertyTable();
-    t.Add(S("i"), 1); t.Add(S("l"), 2L); t.Add(S("f"), 1.5f); t.Add(S("d"), 2.5);
+    t.Add(S("i"), 1); t.Add(S("l"), 9007199254740993L); t.Add(S("f"), 1.5f); t.Add(S("d"), 2.5);
     t.Add(S("t"), new ModelData_PropertyTable.TimeType(7)); t.Add(S("s"), S("steel")); t.Add(S("p"), new ModelData_Point(3, 4, 5));
     t.Add(S("b"), new ModelData_Box());
+    Assert.Equal(8u, t.Size());
+    // A refused call adds nothing.
+    Assert.Throws<ApplicationException>(() => t.Add(null, 5));
     Assert.Equal(8u, t.Size());
 
     int i = 0; long l = 0; float f = 0; double d = 0;
     Assert.True(t.FindProperty(S("i"), ref i)); Assert.Equal(1, i);
-    Assert.True(t.FindProperty(S("l"), ref l)); Assert.Equal(2L, l);
+    Assert.True(t.FindProperty(S("l"), ref l)); Assert.Equal(9007199254740993L, l);
     Assert.True(t.FindProperty(S("f"), ref f)); Assert.Equal(1.5f, f);
     Assert.True(t.FindProperty(S("d"), ref d)); Assert.Equal(2.5, d);
     var aTime = new ModelData_PropertyTable.TimeType(); Assert.True(t.FindProperty(S("t"), aTime)); Assert.Equal(7L, aTime.myValue);
@@ -104,7 +111,7 @@ public class CoreTests {
 
     var aVisitor = new AllValues();
     t.Accept(aVisitor);
-    Assert.Equal(new[] { "i=1", "l=2", "f=1.5", "d=2.5", "t=7", "s=steel", "p=3" }, aVisitor.Seen);
+    Assert.Equal(new[] { "i=1", "l=9007199254740993", "f=1.5", "d=2.5", "t=7", "s=steel", "p=3" }, aVisitor.Seen);
     var aNames = new NamesOnly();
     t.Accept(aNames);
     Assert.Equal(8, aNames.Seen.Count);
@@ -127,6 +134,7 @@ public class CoreTests {
     Assert.Equal((byte)15, aPixMap.PixelData().Element(15));
     Assert.Throws<ApplicationException>(() => aPixMap.PixelData().Element(16));
     Assert.Throws<ApplicationException>(() => new ModelData_PixMap(aBytes, -1, 2, ModelData_PixelFormat.Format_RGB24));
+    Assert.Throws<ApplicationException>(() => new ModelData_PixMap(aBytes, 3, 2, ModelData_PixelFormat.Format_RGB24));
   }
 
   [Fact]
@@ -134,6 +142,7 @@ public class CoreTests {
     var aList = new ModelData_PolyShapeList();
     aList.Append(Triangle());
     aList.Append(Triangle());
+    aList.Append(null);
     Assert.Equal(2u, aList.Size());
     Assert.NotNull(aList.Element(1));
     Assert.Null(aList.Element(2));

@@ -50,13 +50,15 @@ public class EyeshotTests {
     return aPart;
   }
 
-  // Assembly with two instances of one part.
-  internal static ModelData_Model Model() {
+  static ModelData_Appearance Look(float r, float b) { var c = new ModelData_Color(r, 0, b, 1); return new ModelData_Appearance(new ModelData_Material(c, c, c, c, 8)); }
+
+  // Assembly with two instances of one part, each with the appearance given.
+  internal static ModelData_Model Model(ModelData_Appearance theLeft = null, ModelData_Appearance theRight = null) {
     var aPart = Part();
 
     var anAssembly = new ModelData_Assembly(S("Assembly"));
-    anAssembly.AddInstance(aPart, new ModelData_Transformation(0, 0, 0), S("left"));
-    anAssembly.AddInstance(aPart, new ModelData_Transformation(5, 0, 0), S("right"));
+    anAssembly.AddInstance(aPart, new ModelData_Transformation(0, 0, 0), S("left")).SetAppearance(theLeft);
+    anAssembly.AddInstance(aPart, new ModelData_Transformation(5, 0, 0), S("right")).SetAppearance(theRight);
     var aModel = new ModelData_Model(S("Model"));
     aModel.AddRoot(anAssembly);
     return aModel;
@@ -78,7 +80,7 @@ public class EyeshotTests {
   [Fact]
   public void AssemblyOfTwoInstancesBecomesBlocksWithThePartOnce() {
     var anImpl = Impl(ModelData_RepresentationMask.ModelData_RM_Any);
-    BlockReference aRoot = anImpl.Perform(Model(), null);
+    BlockReference aRoot = anImpl.Perform(Model(Look(1, 0), Look(0, 1)), null);
     var aContext = anImpl.myContext;
 
     Assert.Equal("Model", aRoot.BlockName);
@@ -87,6 +89,12 @@ public class EyeshotTests {
     Assert.Equal(new object[] { "left", "right" }, anInstances.Select(r => r.EntityData));
     Assert.Equal(new[] { 0.0, 5.0 }, anInstances.Select(r => r.Transformation[0, 3]));
     Assert.Single(anInstances.Select(r => r.BlockName).Distinct());
+    // Each instance's appearance stays on its own reference; the shared part block takes neither,
+    // and gets the part's PMI once.
+    Assert.Equal(new[] { "Material_0", "Material_1" }, anInstances.Select(r => r.MaterialName));
+    var aPartBlock = aContext.GetBlock(anInstances[0].BlockName).Entities.Cast<BlockReference>().ToList();
+    Assert.All(aPartBlock, r => Assert.Null(r.MaterialName));
+    Assert.Single(aPartBlock, r => r.BlockName.StartsWith("PMI"));
 
     // Both representations of the part: B-rep (three faces) and meshes (the given triangle).
     Brep aBrep = All<Brep>(aContext).Single();
@@ -95,10 +103,11 @@ public class EyeshotTests {
     var aMesh = (Mesh)aContext.GetBlock("PolyPrs").Entities.Single();
     Assert.Equal(Mesh.natureType.MulticolorPlain, aMesh.NatureType);
     Assert.Equal("Material", aMesh.MaterialName);
-    Assert.Equal(64 / 128f, ((Material)aContext.GetAppearances().Single()).Shininess);
+    Assert.Equal(64 / 128f, ((Material)aContext.GetAppearance("Material")).Shininess);
     // PMI: the text and the triangulated component, in a block of the part's block.
     var aPMI = aContext.GetBlock("Graphical PMI").Entities;
     Assert.Equal(new[] { "Text", "Mesh" }, aPMI.Select(e => e.GetType().Name));
+    Assert.Equal(3.6, ((Text)aPMI[0]).Height);
   }
 
   [Fact]
@@ -125,8 +134,6 @@ public class EyeshotTests {
     Assert.Equal(anImpl.myContext.GetBlocks().Count, aDoc.Blocks.Count);
     Assert.Equal(aDoc.Blocks.Select(b => b.Name), aLater.Blocks.Select(b => b.Name));
     Assert.Equal("Material", aLater.Materials.Single().Name);
-    // The first import disposed its status; a second one runs on a fresh status.
-    Assert.NotNull(anImpl.Perform(Model(), null));
   }
 
   [Fact]
@@ -142,6 +149,8 @@ public class EyeshotTests {
     var aBytes = new ModelData_ByteList();
     foreach (byte b in new byte[] { 7, 8, 9 }) aBytes.Append(b);
     var aTextures = new ModelData_TextureSet();
+    // A default pixmap has no bytes, so its texture is skipped.
+    aTextures.Add(new ModelData_PixMapTexture(new ModelData_PixMap()));
     aTextures.Add(new ModelData_PixMapTexture(new ModelData_PixMap(aBytes, 1, 1, ModelData_PixelFormat.Format_RGB24)));
     var aGrey = new ModelData_Color(0.5f, 0.5f, 0.5f, 1);
     Material aMaterial = EyeshotWG_AppearanceHelper.Convert(new ModelData_Appearance(new ModelData_Material(aGrey, aGrey, aGrey, aGrey, 64), aTextures));
@@ -163,6 +172,10 @@ public class EyeshotTests {
     Assert.NotNull(anImpl.Perform(Model(), null));
     Assert.Equal(100, anObserver.Values.Last());
     Assert.Equal(anObserver.Values.OrderBy(v => v), anObserver.Values);
+    // The status and its observer are kept for the next conversion.
+    anObserver.Values.Clear();
+    Assert.NotNull(anImpl.Perform(Model(), null));
+    Assert.Equal(100, anObserver.Values.Last());
 
     // Cancelled once meshing (the first 30 of 100) is done: no conversion result and no context.
     var aCancelled = Impl(ModelData_RepresentationMask.ModelData_RM_Any);
