@@ -695,6 +695,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelAlgo_BSplineConverter__SWIG_0")] public static extern IntPtr new_ModelAlgo_BSplineConverter__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Appearance__SWIG_0")] public static extern IntPtr new_ModelData_Appearance__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Appearance__SWIG_1")] public static extern IntPtr new_ModelData_Appearance__SWIG_1(HandleRef a1, HandleRef a2);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_Appearance__SWIG_2")] public static extern IntPtr new_ModelData_Appearance__SWIG_2(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Assembly__SWIG_0")] public static extern IntPtr new_ModelData_Assembly__SWIG_0(HandleRef a1);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Axis1Placement__SWIG_0")] public static extern IntPtr new_ModelData_Axis1Placement__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Axis3Placement__SWIG_0")] public static extern IntPtr new_ModelData_Axis3Placement__SWIG_0(HandleRef a1, HandleRef a2, HandleRef a3);

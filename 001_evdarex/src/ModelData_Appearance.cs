@@ -65,6 +65,10 @@ public class ModelData_Appearance : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public ModelData_Appearance(ModelData_Color theColor) : this(EvdaRexCorePINVOKE.new_ModelData_Appearance__SWIG_2(ModelData_Color.getCPtr(theColor)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
   /// <summary>Wrappers of the same native appearance are equal (the converters key maps by appearance).</summary>
   public override bool Equals(object theOther) {
     return theOther is ModelData_Appearance anOther && EvdaRexCorePINVOKE.ModelData_BaseObject_Id(swigCPtr) == EvdaRexCorePINVOKE.ModelData_BaseObject_Id(anOther.swigCPtr);

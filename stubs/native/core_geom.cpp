@@ -384,15 +384,16 @@ API void CSharp_ModelAlgo_BRepMesher_Compute(void* h, void* model) {
   for (auto& r : O(model)->items) meshAll(r, g, merge, done);
 }
 
-// Progress: a scope spans part of its status's 0..100 range; a child scope takes `weight` percent of its
-// parent's span from where the parent stands (a negative weight takes the rest). Closing a scope moves
-// the status to the scope's end and tells each registered observer the new value (director slot 0).
+// Progress: a root scope starts its status over and spans its 0..100 range; a child scope takes
+// `weight` percent of its parent's span from where the parent stands (a negative weight takes the
+// rest). Closing a scope moves the status to the scope's end and tells each registered observer the
+// new value (director slot 0).
 static void notify(const P& st) {
   for (auto& ob : st->items) if (!ob->cb.empty() && ob->cb[0]) ((void (*)(float))ob->cb[0])((float)st->n["Value"]);
 }
 API void* CSharp_new_Base_ProgressScope__SWIG_1(void* st) {
   if (!R(st)) { O(st); return nullptr; }
-  P x = make("Base_ProgressScope"); x->o["Owner"] = R(st); x->n["Start"] = R(st)->n["Value"]; x->n["End"] = 100;
+  P x = make("Base_ProgressScope"); x->o["Owner"] = R(st); x->n["Start"] = R(st)->n["Value"] = 0; x->n["End"] = 100;
   return ret(x);
 }
 API void* CSharp_new_Base_ProgressScope__SWIG_0(void* parent, float weight) {
@@ -437,6 +438,12 @@ API void* CSharp_new_ModelData_Appearance__SWIG_1(void* m, void* t) {
   return ret(x);
 }
 API void* CSharp_new_ModelData_Appearance__SWIG_0(void* m) { return CSharp_new_ModelData_Appearance__SWIG_1(m, nullptr); }
+// An appearance of a colour alone keeps it as its generic colour (in a colour object).
+API void* CSharp_new_ModelData_Appearance__SWIG_2(void* c) {
+  P x = make("ModelData_Appearance"), co = make("ModelData_ColorObject");
+  co->o["Value"] = R(c); x->o["GenericColor"] = co;
+  return ret(x);
+}
 API void CSharp_ModelData_PolyVertexSet_SetAppearance(void* h, void* a) { O(h)->o["Appearance"] = R(a); }
 
 // Textures: a set visits each texture it holds, file textures through slot 0, pixmap textures slot 1.

@@ -25,13 +25,14 @@ public class EyeshotTests {
 
   static ModelData_Face Face(ModelData_Face theFace) { theFace.Append(Square()); return theFace; }
 
-  // A part with a body of a planar, a cylindrical and a B-spline face, a coloured triangle with a
+  // A part with a body of a planar, a blue cylindrical and a B-spline face, a coloured triangle with a
   // material appearance, and a PMI table.
   internal static ModelData_Part Part() {
     var anAxis = new ModelData_Axis3Placement(Pt(0, 0, 0), new ModelData_Direction(0, 0, 1), new ModelData_Direction(1, 0, 0));
     var aBody = new ModelData_Body();
     aBody.Append(Face(new ModelData_Face(new ModelData_Plane(anAxis), 0, 1, 0, 1)));
-    aBody.Append(Face(new ModelData_Face(new ModelData_CylindricalSurface(anAxis, 2), 0, Math.PI, 0, 3)));
+    var aCylinder = Face(new ModelData_Face(new ModelData_CylindricalSurface(anAxis, 2), 0, Math.PI, 0, 3));
+    aBody.Append(aCylinder);
     var aPoles = new[] { Pt(0, 0, 0), Pt(0, 1, 0), Pt(1, 0, 1), Pt(1, 1, 1) };
     aBody.Append(Face(new ModelData_Face(new ModelData_BSplineSurface(aPoles, null, 2, 2, new double[] { 0, 1 }, new double[] { 0, 1 }, new[] { 2, 2 }, new[] { 2, 2 }, 1, 1))));
 
@@ -40,7 +41,9 @@ public class EyeshotTests {
     var aGrey = new ModelData_Color(0.5f, 0.5f, 0.5f, 1);
     aTriangle.SetAppearance(new ModelData_Appearance(new ModelData_Material(aGrey, aGrey, aGrey, aGrey, 64)));
 
-    var aPart = new ModelData_Part(new ModelData_BRepRepresentation(aBody), new ModelData_PolyRepresentation(aTriangle), S("Bracket"));
+    var aBRep = new ModelData_BRepRepresentation(aBody);
+    aBRep.SetAppearance(aCylinder, new ModelData_Appearance(new ModelData_Color(0, 0, 1, 1)));
+    var aPart = new ModelData_Part(aBRep, new ModelData_PolyRepresentation(aTriangle), S("Bracket"));
     var anElement = new ModelData_PMIGraphicalElement(new ModelData_PMIPlane(new ModelData_Plane(anAxis)));
     anElement.AddComponent(new ModelData_PMITextComponent(Pt(0, 0, 1), S("R2"), 3.6));
     anElement.AddComponent(new ModelData_PMITriangulatedComponent(aTriangle));
@@ -91,7 +94,7 @@ public class EyeshotTests {
     Assert.Single(anInstances.Select(r => r.BlockName).Distinct());
     // Each instance's appearance stays on its own reference; the shared part block takes neither,
     // and gets the part's PMI once.
-    Assert.Equal(new[] { "Material_0", "Material_1" }, anInstances.Select(r => r.MaterialName));
+    Assert.Equal(new[] { "Material_1", "Material_2" }, anInstances.Select(r => r.MaterialName));
     var aPartBlock = aContext.GetBlock(anInstances[0].BlockName).Entities.Cast<BlockReference>().ToList();
     Assert.All(aPartBlock, r => Assert.Null(r.MaterialName));
     Assert.Single(aPartBlock, r => r.BlockName.StartsWith("PMI"));
@@ -99,11 +102,12 @@ public class EyeshotTests {
     // Both representations of the part: B-rep (three faces) and meshes (the given triangle).
     Brep aBrep = All<Brep>(aContext).Single();
     Assert.Equal(3, aBrep.Faces.Length);
+    Assert.Equal(System.Drawing.Color.Blue.ToArgb(), aBrep.Faces[1].Color.ToArgb());
     Assert.Equal(4, aBrep.Vertices.Length);
     var aMesh = (Mesh)aContext.GetBlock("PolyPrs").Entities.Single();
     Assert.Equal(Mesh.natureType.MulticolorPlain, aMesh.NatureType);
-    Assert.Equal("Material", aMesh.MaterialName);
-    Assert.Equal(64 / 128f, ((Material)aContext.GetAppearance("Material")).Shininess);
+    Assert.Equal("Material_0", aMesh.MaterialName);
+    Assert.Equal(64 / 128f, ((Material)aContext.GetAppearance("Material_0")).Shininess);
     // PMI: the text and the triangulated component, in a block of the part's block.
     var aPMI = aContext.GetBlock("Graphical PMI").Entities;
     Assert.Equal(new[] { "Text", "Mesh" }, aPMI.Select(e => e.GetType().Name));
@@ -133,7 +137,7 @@ public class EyeshotTests {
     anImpl.AddTo(aLater);
     Assert.Equal(anImpl.myContext.GetBlocks().Count, aDoc.Blocks.Count);
     Assert.Equal(aDoc.Blocks.Select(b => b.Name), aLater.Blocks.Select(b => b.Name));
-    Assert.Equal("Material", aLater.Materials.Single().Name);
+    Assert.Equal("Material_0", aLater.Materials.Single().Name);
   }
 
   [Fact]
@@ -175,6 +179,7 @@ public class EyeshotTests {
     // The status and its observer are kept for the next conversion.
     anObserver.Values.Clear();
     Assert.NotNull(anImpl.Perform(Model(), null));
+    Assert.True(anObserver.Values.First() < 100);
     Assert.Equal(100, anObserver.Values.Last());
 
     // Cancelled once meshing (the first 30 of 100) is done: no conversion result and no context.
