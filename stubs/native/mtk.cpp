@@ -16,10 +16,9 @@ static double val(const P& x, const char* k) { if (!x) return 0; auto i = x->n.f
 static void* lazy(void* h, const char* key, const char* kind) { P& p = O(h)->o[key]; if (!p) p = make(kind); return ret(p); }
 static bool isk(const P& x, const char* cls) { return x && evx_isa(x->kind, cls); }
 
-// Frame of a surface's Position: location, X, Y (axis x X unless given), axis.
+// Frame of an axis placement (of a surface's Position): location, X, Y (axis x X unless given), axis.
 struct Frame { V3 l, x, y, z; };
-static Frame frame(const P& s) {
-  P a = s ? sub(s, "Position") : P();
+static Frame place(const P& a) {
   Frame f{{0, 0, 0}, {1, 0, 0}, {0, 1, 0}, {0, 0, 1}};
   if (!a) return f;
   f.l = xyz(sub(a, "Location"));
@@ -28,6 +27,7 @@ static Frame frame(const P& s) {
   f.y = sub(a, "YDirection") ? xyz(sub(a, "YDirection")) : cross(f.z, f.x);
   return f;
 }
+static Frame frame(const P& s) { return place(s ? sub(s, "Position") : P()); }
 // Point of a surface at (u, v), by the core's rule (ModelData_Surface::Value).
 API void* CSharp_ModelData_Surface_Value(void* h, double u, double v);
 static V3 eval(P s, double u, double v) { void* q = CSharp_ModelData_Surface_Value(&s, u, v); V3 p = xyz(R(q)); del(q); return p; }
@@ -39,39 +39,68 @@ static void faces(const P& x, std::vector<P>& out) {
   for (auto& c : x->items) faces(c, out);
 }
 
-// Points (and faces) of anything: each face sampled on a 9 x 9 grid of its parameter range, each triangle
-// set's coordinates; walks items and kept objects (once each), so it reaches a model's parts and representations.
-static void points(const P& x, std::vector<V3>& out, std::vector<P>& fs, std::set<Obj*>& seen) {
+// Transformation t (3 x 4 rows, rotation | translation, as the core keeps it) applied to p: w 1 a point, 0 a direction.
+typedef std::vector<double> T;
+static V3 map(const T& t, const V3& p, double w) { V3 q(3); for (int r = 0; r < 3; r++) q[r] = t[4 * r] * p[0] + t[4 * r + 1] * p[1] + t[4 * r + 2] * p[2] + w * t[4 * r + 3]; return q; }
+static T compose(const T& t, const T& m) { T c(12); for (int k = 0; k < 4; k++) { V3 q = map(t, {m[k], m[4 + k], m[8 + k]}, k == 3); for (int r = 0; r < 3; r++) c[4 * r + k] = q[r]; } return c; }
+// Angle a turned by whole turns into [lo, lo + 2 pi), kept when it is not past hi.
+static void wrap(std::vector<double>& out, double a, double lo, double hi) { a = lo + fmod(fmod(a - lo, 2 * M_PI) + 2 * M_PI, 2 * M_PI); if (a <= hi) out.push_back(a); }
+
+// Points of anything, placed in the world by t: each face sampled on a 9 x 9 grid of its parameter range, and
+// for circles (cylinder, cone, sphere, torus) also at their exact extremes along the axes ax: each circle
+// of a surface is extreme along e at u = atan2(e.Y, e.X) (+ pi), each meridian of a sphere or torus at
+// v = atan2(e.Z, e.(X cos u + Y sin u)) (+ pi), taken where they fall in the face's range. Each triangle set's
+// coordinates; each plane face's frame (directions placed by t) with its parameter area. Walks items and kept
+// objects (once each), so it reaches a model's parts and representations; an instance's element is walked
+// with the instance's transformation composed onto t.
+static void points(const P& x, const T& t, const std::vector<V3>& ax, std::vector<V3>& out, std::vector<std::pair<double, Frame>>& pl, std::set<Obj*>& seen) {
   if (!x || !seen.insert(x.get()).second) return;
+  if (isk(x, "ModelData_Instance")) {
+    P m = sub(x, "Transformation");
+    std::set<Obj*> once;
+    points(sub(x, "Reference"), m && m->v.size() == 12 ? compose(t, m->v) : t, ax, out, pl, once);
+    return;
+  }
   if (isk(x, "ModelData_Face")) {
-    fs.push_back(x);
     P s = sub(x, "Surface");
     if (!s) return;
     double u0 = val(x, "UMin"), u1 = val(x, "UMax"), v0 = val(x, "VMin"), v1 = val(x, "VMax");
-    for (int i = 0; i <= 8; i++)
-      for (int j = 0; j <= 8; j++) out.push_back(eval(s, u0 + (u1 - u0) * i / 8, v0 + (v1 - v0) * j / 8));
+    std::vector<double> us, vs;
+    for (int i = 0; i <= 8; i++) us.push_back(u0 + (u1 - u0) * i / 8), vs.push_back(v0 + (v1 - v0) * i / 8);
+    Frame f = frame(s);
+    bool round = isk(s, "ModelData_SphericalSurface") || isk(s, "ModelData_ToroidalSurface");
+    std::vector<V3> es;  // the axes in the surface's frame
+    for (auto& e : ax) { V3 l{dot(e, {t[0], t[4], t[8]}), dot(e, {t[1], t[5], t[9]}), dot(e, {t[2], t[6], t[10]})}; es.push_back({dot(l, f.x), dot(l, f.y), dot(l, f.z)}); }
+    if (round || isk(s, "ModelData_CylindricalSurface") || isk(s, "ModelData_ConicalSurface"))
+      for (auto& e : es) for (double a : {0.0, M_PI}) wrap(us, atan2(e[1], e[0]) + a, u0, u1);
+    if (round)
+      for (auto& e : es) for (double u : us) for (double a : {0.0, M_PI}) wrap(vs, atan2(e[2], e[0] * cos(u) + e[1] * sin(u)) + a, v0, v1);
+    for (double u : us) for (double v : vs) out.push_back(map(t, eval(s, u, v), 1));
+    if (isk(s, "ModelData_Plane")) pl.push_back({fabs((u1 - u0) * (v1 - v0)), Frame{f.l, map(t, f.x, 0), map(t, f.y, 0), map(t, f.z, 0)}});
     return;
   }
   if (isk(x, "ModelData_PolyVertexSet"))
-    for (size_t i = 0; i + 2 < x->v.size(); i += 3) out.push_back({x->v[i], x->v[i + 1], x->v[i + 2]});
-  for (auto& c : x->items) points(c, out, fs, seen);
-  for (auto& c : x->o) points(c.second, out, fs, seen);
+    for (size_t i = 0; i + 2 < x->v.size(); i += 3) out.push_back(map(t, {x->v[i], x->v[i + 1], x->v[i + 2]}, 1));
+  for (auto& c : x->items) points(c, t, ax, out, pl, seen);
+  for (auto& c : x->o) points(c.second, t, ax, out, pl, seen);
 }
 
 // Bounding box along the largest flat face: the frame is that of the planar face with the largest
-// parameter area (world axes when there is none); the box spans all points in that frame, and the
-// transformation (v: 3 x 4 rows, rotation | translation, as the core keeps it) maps the frame to the world.
+// parameter area (world axes when there is none), its directions as the instances place it, its origin the
+// location its plane keeps (the transformation carries the origin, so any serves); the box spans all points
+// in that frame, and the transformation (v: 3 x 4 rows, rotation | translation, as the core keeps it) maps
+// the frame to the world.
 static void bbox(void* in, void* box, void* tr) {
   P x = R(in);
   if (!x) { pend("null handle"); return; }
-  std::vector<V3> pts; std::vector<P> fs; std::set<Obj*> seen;
-  points(x, pts, fs, seen);
+  const T id{1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0};
+  std::vector<V3> pts; std::vector<std::pair<double, Frame>> pl; std::set<Obj*> seen;
+  points(x, id, {}, pts, pl, seen);
   Frame f{{0, 0, 0}, {1, 0, 0}, {0, 1, 0}, {0, 0, 1}};
   double best = -1;
-  for (auto& c : fs) {
-    double a = fabs((val(c, "UMax") - val(c, "UMin")) * (val(c, "VMax") - val(c, "VMin")));
-    if (isk(sub(c, "Surface"), "ModelData_Plane") && a > best) best = a, f = frame(sub(c, "Surface"));
-  }
+  for (auto& c : pl) if (c.first > best) best = c.first, f = c.second;
+  pts.clear(); seen.clear();
+  points(x, id, {f.x, f.y, f.z}, pts, pl, seen);
   V3 lo{0, 0, 0}, hi{0, 0, 0};
   for (size_t k = 0; k < pts.size(); k++) {
     V3 d{pts[k][0] - f.l[0], pts[k][1] - f.l[1], pts[k][2] - f.l[2]}, q{dot(d, f.x), dot(d, f.y), dot(d, f.z)};
@@ -93,40 +122,84 @@ API double CSharp_Measurements_Volume_Compute__SWIG_0(void* h) { return M_PI * p
 API double CSharp_Measurements_Volume_Compute__SWIG_1(void* h) { return M_PI * pow(num(h, "Radius"), 2) * num(h, "Depth") / 3; }
 API double CSharp_Measurements_Volume_Compute__SWIG_2(void* h) { return num(h, "Width") * num(h, "Length") * num(h, "Depth"); }
 
-// Recognition: each face of the solid on a cylindrical surface becomes a Machining_Hole of the surface's
-// radius, the face's V range as depth, the surface position as axis and the face as shape. The hole is
-// flat-bottom when the solid has a plane face perpendicular to the axis with its location on the axis
-// line, else through. A solid without cylindrical faces gives no features.
-static void recognize(void* solid, const P& list) {
+static bool cyl(const P& f) { return isk(sub(f, "Surface"), "ModelData_CylindricalSurface"); }
+// Coaxial: b's axis parallel to a's and b's location on a's axis line.
+static bool coaxial(const Frame& a, const Frame& b) {
+  V3 d{b.l[0] - a.l[0], b.l[1] - a.l[1], b.l[2] - a.l[2]}, off = cross(d, a.z), par = cross(b.z, a.z);
+  return dot(off, off) < 1e-12 && dot(par, par) < 1e-12;
+}
+// Hole type of cylinder face f (frame a, radius r): flat-bottom when a plane face perpendicular to the axis
+// closes one end of the cylinder (a corner of its parameter range lies at the axial position of an end,
+// VMin or VMax) and lies within its radius (each corner within r of the axis along the plane's own X and
+// Y, so a disc's bounding square counts); blind when a coaxial cone face closes an end so (its end circles,
+// through the corners, within r of the axis); else through.
+static int holeType(const P& f, const Frame& a, double r, const std::vector<P>& fs) {
+  int type = 0;
+  for (auto& g : fs) {
+    P s = sub(g, "Surface");
+    bool plane = isk(s, "ModelData_Plane");
+    Frame p = frame(s);
+    V3 par = cross(p.z, a.z);
+    if (plane ? dot(par, par) > 1e-12 : !isk(s, "ModelData_ConicalSurface") || !coaxial(a, p)) continue;
+    bool end = false, within = true;
+    for (const char* u : {"UMin", "UMax"})
+      for (const char* v : {"VMin", "VMax"}) {
+        V3 q = eval(s, val(g, u), val(g, v)), d{q[0] - a.l[0], q[1] - a.l[1], q[2] - a.l[2]}, off = cross(d, a.z);
+        within = within && (plane ? fabs(dot(d, p.x)) <= r + 1e-9 && fabs(dot(d, p.y)) <= r + 1e-9 : dot(off, off) <= r * r + 1e-9);
+        end = end || fabs(dot(d, a.z) - val(f, "VMin")) < 1e-9 || fabs(dot(d, a.z) - val(f, "VMax")) < 1e-9;
+      }
+    if (end && within) type = plane ? 1 : 2;
+  }
+  return type;
+}
+
+// Recognition by the recognizer's parameters. Milling: each face of the solid on a cylindrical surface
+// becomes a Machining_Hole of the surface's radius, the face's V range as depth, the surface position as
+// axis, the face as shape and its type by holeType. Lathe (operation LatheMilling): each cylindrical face
+// coaxial with the turning axis (the parameters' Axis when defined, else the axis that the most cylindrical
+// faces share) becomes a Machining_TurningFace (type TurnDiameter) of the surface's radius with the face;
+// the others are holes as with milling. A solid without cylindrical faces gives no features.
+static void recognize(void* r, void* solid, const P& list) {
   P s = R(solid);
   if (!s) { pend("null handle"); return; }
   std::vector<P> fs;
   faces(s, fs);
+  P prm = R(r) ? sub(R(r), "Parameters") : P(), axis = prm ? sub(prm, "Axis") : P();
+  bool lathe = val(prm, "Operation") == 1;
+  Frame turn = place(axis);
+  size_t most = 0;
+  for (auto& f : fs)
+    if (lathe && !axis && cyl(f)) {
+      size_t k = 0;
+      for (auto& g : fs) k += cyl(g) && coaxial(frame(sub(f, "Surface")), frame(sub(g, "Surface")));
+      if (k > most) most = k, turn = frame(sub(f, "Surface"));
+    }
   for (auto& f : fs) {
     P c = sub(f, "Surface");
-    if (!isk(c, "ModelData_CylindricalSurface")) continue;
+    if (!cyl(f)) continue;
+    Frame a = frame(c);
+    if (lathe && coaxial(turn, a)) {
+      P t = make("Machining_TurningFace");
+      t->n["Radius"] = val(c, "Radius");
+      t->n["Type"] = 9;
+      t->o["Face"] = t->o["Shape"] = f;
+      list->items.push_back(t);
+      continue;
+    }
     P h = make("Machining_Hole");
     h->n["Radius"] = val(c, "Radius");
     h->n["Depth"] = fabs(val(f, "VMax") - val(f, "VMin"));
     if (sub(c, "Position")) h->o["Axis"] = sub(c, "Position");
     h->o["Shape"] = f;
-    Frame a = frame(c);
-    int type = 0;
-    for (auto& g : fs) {
-      if (!isk(sub(g, "Surface"), "ModelData_Plane")) continue;
-      Frame p = frame(sub(g, "Surface"));
-      V3 d{p.l[0] - a.l[0], p.l[1] - a.l[1], p.l[2] - a.l[2]}, off = cross(d, a.z);
-      if (dot(off, off) < 1e-12 && dot(cross(p.z, a.z), cross(p.z, a.z)) < 1e-12) type = 1;
-    }
-    h->n["Type"] = type;
+    h->n["Type"] = holeType(f, a, val(c, "Radius"), fs);
     list->items.push_back(h);
   }
 }
 static P data_list(void* d) { P& l = O(d)->o["FeatureList"]; if (!l) l = make("MTKBase_FeatureList"); return l; }
-API void* CSharp_Machining_FeatureRecognizer_Perform__SWIG_0(void* r, void* s, void*) { P l = make("MTKBase_FeatureList"); recognize(s, l); return ret(l); }
-API void* CSharp_Machining_FeatureRecognizer_Perform__SWIG_1(void* r, void* s) { P l = make("MTKBase_FeatureList"); recognize(s, l); return ret(l); }
-API void CSharp_Machining_FeatureRecognizer_Perform__SWIG_2(void* r, void* s, void* d, void*) { recognize(s, data_list(d)); }
-API void CSharp_Machining_FeatureRecognizer_Perform__SWIG_3(void* r, void* s, void* d) { recognize(s, data_list(d)); }
+API void* CSharp_Machining_FeatureRecognizer_Perform__SWIG_0(void* r, void* s, void*) { P l = make("MTKBase_FeatureList"); recognize(r, s, l); return ret(l); }
+API void* CSharp_Machining_FeatureRecognizer_Perform__SWIG_1(void* r, void* s) { P l = make("MTKBase_FeatureList"); recognize(r, s, l); return ret(l); }
+API void CSharp_Machining_FeatureRecognizer_Perform__SWIG_2(void* r, void* s, void* d, void*) { recognize(r, s, data_list(d)); }
+API void CSharp_Machining_FeatureRecognizer_Perform__SWIG_3(void* r, void* s, void* d) { recognize(r, s, data_list(d)); }
 API void* CSharp_Machining_FeatureRecognizer_Parameters__SWIG_0(void* r) { return lazy(r, "Parameters", "Machining_FeatureRecognizerParameters"); }
 
 // The analyzer keeps its tools in order and runs each on the solid into one Machining_Data:
@@ -135,7 +208,7 @@ API void CSharp_Machining_Analyzer_AddTool(void* a, void* t) { if (!R(t)) { pend
 static void analyze(void* a, void* s, void* d) {
   if (!R(s)) { pend("null handle"); return; }
   for (auto& t : O(a)->items)
-    if (isk(t, "Machining_FeatureRecognizer")) recognize(s, data_list(d));
+    if (isk(t, "Machining_FeatureRecognizer")) recognize(&t, s, data_list(d));
 }
 API void* CSharp_Machining_Analyzer_Perform__SWIG_0(void* a, void* s, void*) { void* d = mk("Machining_Data"); analyze(a, s, d); return d; }
 API void* CSharp_Machining_Analyzer_Perform__SWIG_1(void* a, void* s) { void* d = mk("Machining_Data"); analyze(a, s, d); return d; }
@@ -149,13 +222,24 @@ API void* CSharp_MTKBase_CompositeFeature_FeatureList(void* c) { return ret(data
 API void CSharp_MTKBase_CompositeFeature_AddFeature(void* c, void* f) { if (!R(f)) { pend("null feature"); return; } data_list(c)->items.push_back(R(f)); }
 API void CSharp_MTKBase_CompositeFeature_AddFeatures(void* c, void* l) { P d = data_list(c); for (auto& f : O(l)->items) d->items.push_back(f); }
 
-// Feature order: by kind name, then by the kept numbers (name by name). Hash: of the kind and the same
-// numbers, so features the comparator finds equal hash alike.
-API B CSharp_MTKBase_FeatureComparator_Apply(void*, void* a, void* b) { Obj *x = O(a), *y = O(b); return std::tie(x->kind, x->n) < std::tie(y->kind, y->n); }
+// What a feature's getters read: its kind, each kept number (a number never set reads 0, so zeros are left
+// out), then the same of each kept object (an issue's hole, whose values give the actual sizes; an
+// axis; a shape) and of each list element, by key and position.
+typedef std::vector<std::pair<std::string, double>> Sig;
+static void sig(const P& x, const std::string& at, Sig& out) {
+  if (!x) return;
+  out.push_back({at + x->kind, 0});
+  for (auto& i : x->n) if (i.second) out.push_back({at + i.first, i.second});
+  for (auto& i : x->o) sig(i.second, at + i.first + ".", out);
+  for (size_t k = 0; k < x->items.size(); k++) sig(x->items[k], at + std::to_string(k) + ".", out);
+}
+static Sig sig(void* f) { Sig s; O(f); sig(R(f), "", s); return s; }
+// Feature order: by those values in turn (the kind first). Hash: of the same values, so features the
+// comparator finds equal hash alike.
+API B CSharp_MTKBase_FeatureComparator_Apply(void*, void* a, void* b) { return sig(a) < sig(b); }
 API unsigned CSharp_MTKBase_FeatureHash_Apply(void*, void* f) {
-  Obj* x = O(f);
-  size_t h = std::hash<std::string>()(x->kind);
-  for (auto& i : x->n) h = h * 31 + std::hash<std::string>()(i.first) * 7 + std::hash<double>()(i.second);
+  size_t h = 0;
+  for (auto& i : sig(f)) h = h * 31 + std::hash<std::string>()(i.first) * 7 + std::hash<double>()(i.second);
   return (unsigned)h;
 }
 

@@ -969,15 +969,16 @@ DEL(delete_WallThickness_Analyzer)
 DEL(delete_WallThickness_Data)
 NEW(new_DFMMachining_DeepBoredHoleIssue, DFMMachining_DeepBoredHoleIssue)
 NEW(new_DFMMachining_DeepHoleIssue__SWIG_0, DFMMachining_DeepHoleIssue)
-API void* CSharp_new_DFMMachining_DeepHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_DeepHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+// A hole issue made from a hole refuses a null one (a pending exception), here and below.
+API void* CSharp_new_DFMMachining_DeepHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_DeepHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_DeepPocketIssue, DFMMachining_DeepPocketIssue)
 NEW(new_DFMMachining_DrillingAnalyzerParameters, DFMMachining_DrillingAnalyzerParameters)
 NEW(new_DFMMachining_FlatBottomHoleIssue__SWIG_0, DFMMachining_FlatBottomHoleIssue)
-API void* CSharp_new_DFMMachining_FlatBottomHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_FlatBottomHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_FlatBottomHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_FlatBottomHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_HighBossIssue, DFMMachining_HighBossIssue)
 NEW(new_DFMMachining_InconsistentRadiusMilledPartFloorFilletIssue, DFMMachining_InconsistentRadiusMilledPartFloorFilletIssue)
 NEW(new_DFMMachining_IntersectingCavityHoleIssue__SWIG_0, DFMMachining_IntersectingCavityHoleIssue)
-API void* CSharp_new_DFMMachining_IntersectingCavityHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_IntersectingCavityHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_IntersectingCavityHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_IntersectingCavityHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_IrregularTurnedPartOuterDiameterProfileReliefIssue, DFMMachining_IrregularTurnedPartOuterDiameterProfileReliefIssue)
 NEW(new_DFMMachining_LargeDifferenceRegionsSizeInPocketIssue, DFMMachining_LargeDifferenceRegionsSizeInPocketIssue)
 NEW(new_DFMMachining_LargeMilledPartIssue, DFMMachining_LargeMilledPartIssue)
@@ -989,20 +990,20 @@ API void* CSharp_new_DFMMachining_MilledPartSize__SWIG_1(double a0, double a1, d
 NEW(new_DFMMachining_MillingAnalyzerParameters, DFMMachining_MillingAnalyzerParameters)
 NEW(new_DFMMachining_NarrowRegionInPocketIssue, DFMMachining_NarrowRegionInPocketIssue)
 NEW(new_DFMMachining_NonPerpendicularHoleIssue__SWIG_0, DFMMachining_NonPerpendicularHoleIssue)
-API void* CSharp_new_DFMMachining_NonPerpendicularHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_NonPerpendicularHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_NonPerpendicularHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_NonPerpendicularHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_NonPerpendicularMilledPartShapeIssue, DFMMachining_NonPerpendicularMilledPartShapeIssue)
 NEW(new_DFMMachining_NonStandardDiameterHoleIssue__SWIG_0, DFMMachining_NonStandardDiameterHoleIssue)
-API void* CSharp_new_DFMMachining_NonStandardDiameterHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_NonStandardDiameterHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_NonStandardDiameterHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_NonStandardDiameterHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_NonStandardDrillPointAngleBlindHoleIssue__SWIG_0, DFMMachining_NonStandardDrillPointAngleBlindHoleIssue)
-API void* CSharp_new_DFMMachining_NonStandardDrillPointAngleBlindHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_NonStandardDrillPointAngleBlindHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_NonStandardDrillPointAngleBlindHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_NonStandardDrillPointAngleBlindHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_NonStandardRadiusMilledPartFloorFilletIssue, DFMMachining_NonStandardRadiusMilledPartFloorFilletIssue)
 NEW(new_DFMMachining_NonSymmetricalAxialSlotIssue__SWIG_0, DFMMachining_NonSymmetricalAxialSlotIssue)
 API void* CSharp_new_DFMMachining_NonSymmetricalAxialSlotIssue__SWIG_1(void* a0) { P x = make("DFMMachining_NonSymmetricalAxialSlotIssue"); x->o["AxialSlot"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_PartialHoleIssue__SWIG_0, DFMMachining_PartialHoleIssue)
-API void* CSharp_new_DFMMachining_PartialHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_PartialHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_PartialHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_PartialHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_SmallDepthBlindBoredHoleReliefIssue, DFMMachining_SmallDepthBlindBoredHoleReliefIssue)
 NEW(new_DFMMachining_SmallDiameterHoleIssue__SWIG_0, DFMMachining_SmallDiameterHoleIssue)
-API void* CSharp_new_DFMMachining_SmallDiameterHoleIssue__SWIG_1(void* a0) { P x = make("DFMMachining_SmallDiameterHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMMachining_SmallDiameterHoleIssue__SWIG_1(void* a0) { if (!R(a0)) { pend("null hole"); return nullptr; } P x = make("DFMMachining_SmallDiameterHoleIssue"); x->o["MachiningHole"] = R(a0); return ret(x); }
 NEW(new_DFMMachining_SmallRadiusMilledPartInternalCornerIssue, DFMMachining_SmallRadiusMilledPartInternalCornerIssue)
 NEW(new_DFMMachining_SmallRadiusTurnedPartInternalCornerIssue, DFMMachining_SmallRadiusTurnedPartInternalCornerIssue)
 NEW(new_DFMMachining_SquareEndKeywayIssue__SWIG_0, DFMMachining_SquareEndKeywayIssue)
@@ -1102,7 +1103,8 @@ NEW(new_Machining_Face__SWIG_0, Machining_Face)
 API void* CSharp_new_Machining_Face__SWIG_1(void* a0, int a1) { P x = make("Machining_Face"); x->o["Face"] = R(a0); x->n["Type"] = a1; return ret(x); }
 NEW(new_Machining_FeatureRecognizerParameters, Machining_FeatureRecognizerParameters)
 NEW(new_Machining_FeatureRecognizer__SWIG_0, Machining_FeatureRecognizer)
-API void* CSharp_new_Machining_FeatureRecognizer__SWIG_1(void* a0) { P x = make("Machining_FeatureRecognizer"); x->o["Parameters"] = R(a0); return ret(x); }
+// A recognizer made from parameters refuses null ones.
+API void* CSharp_new_Machining_FeatureRecognizer__SWIG_1(void* a0) { if (!R(a0)) { pend("null parameters"); return nullptr; } P x = make("Machining_FeatureRecognizer"); x->o["Parameters"] = R(a0); return ret(x); }
 NEW(new_Machining_Hole__SWIG_0, Machining_Hole)
 API void* CSharp_new_Machining_Hole__SWIG_1(double a0, double a1, int a2) { P x = make("Machining_Hole"); x->n["Radius"] = a0; x->n["Depth"] = a1; x->n["Type"] = a2; return ret(x); }
 API void* CSharp_new_Machining_Hole__SWIG_2(double a0, double a1, void* a2, int a3) { P x = make("Machining_Hole"); x->n["Radius"] = a0; x->n["Depth"] = a1; x->o["Axis"] = R(a2); x->n["Type"] = a3; return ret(x); }

@@ -7,11 +7,13 @@ public class MtkTests {
   static ModelData_Axis3Placement Axis(double x, double y, double z) =>
     new ModelData_Axis3Placement(new ModelData_Point(x, y, z), new ModelData_Direction(0, 0, 1), new ModelData_Direction(1, 0, 0));
 
-  // A solid whose shell has a cylinder of radius 2 and height 10 on the axis through (1, 2, 0), and a square plane at z = 0.
-  static ModelData_Solid Solid(bool withCylinder, double planeX = 1) {
+  // A solid whose shell has a cylinder of radius 2 and height 10 on the axis through (1, 2, 0), a square plane at z = 0
+  // (half side 5 unless given), and a 45 degree cone closing the cylinder's bottom end when asked.
+  static ModelData_Solid Solid(bool withCylinder, double planeX = 1, double half = 5, bool cone = false) {
     var aShell = new ModelData_Shell();
     if (withCylinder) aShell.Append(new ModelData_Face(new ModelData_CylindricalSurface(Axis(1, 2, 0), 2), 0, 2 * Math.PI, 0, 10));
-    aShell.Append(new ModelData_Face(new ModelData_Plane(Axis(planeX, 2, 0)), -5, 5, -5, 5));
+    aShell.Append(new ModelData_Face(new ModelData_Plane(Axis(planeX, 2, 0)), -half, half, -half, half));
+    if (cone) aShell.Append(new ModelData_Face(new ModelData_ConicalSurface(Axis(1, 2, -2), 0, Math.PI / 4), 0, 2 * Math.PI, 0, 2 * Math.Sqrt(2)));
     var aSolid = new ModelData_Solid();
     aSolid.Append(aShell);
     return aSolid;
@@ -26,7 +28,7 @@ public class MtkTests {
     Assert.Equal(2, aHole.Radius());
     Assert.Equal(10, aHole.Depth());
     Assert.Equal(1, aHole.Axis().Location().X());
-    Assert.Equal(Machining_HoleType.Machining_HT_FlatBottom, aHole.Type());
+    Assert.Equal(Machining_HoleType.Machining_HT_Through, aHole.Type());  // the plane at its end reaches past its radius
 
     var anAnalyzer = new Machining_Analyzer();
     anAnalyzer.AddTool(new Machining_FeatureRecognizer());
@@ -43,10 +45,23 @@ public class MtkTests {
     Assert.True(anAnalyzer.Perform(Solid(false)).IsEmpty());
   }
 
+  static Machining_HoleType HoleType(ModelData_Solid theSolid) => Machining_Hole.Cast(new Machining_FeatureRecognizer().Perform(theSolid).Feature(0)).Type();
+
   [Fact]
-  public void HoleWithoutPlaneOnItsAxisIsThrough() {
-    var aHole = Machining_Hole.Cast(new Machining_FeatureRecognizer().Perform(Solid(true, 4)).Feature(0));
-    Assert.Equal(Machining_HoleType.Machining_HT_Through, aHole.Type());
+  public void HoleTypeFollowsTheFaceClosingAnEnd() {
+    Assert.Equal(Machining_HoleType.Machining_HT_Through, HoleType(Solid(true, 4)));
+    Assert.Equal(Machining_HoleType.Machining_HT_FlatBottom, HoleType(Solid(true, 1, 1.5)));
+    Assert.Equal(Machining_HoleType.Machining_HT_Blind, HoleType(Solid(true, 1, 5, true)));
+  }
+
+  [Fact]
+  public void LatheRecognizerTurnsCylindersCoaxialWithTheTurningAxis() {
+    var aRecognizer = new Machining_FeatureRecognizer();
+    aRecognizer.Parameters().SetOperation(Machining_OperationType.Machining_OT_LatheMilling);
+    var aFace = Machining_TurningFace.Cast(aRecognizer.Perform(Solid(true)).Feature(0));
+    Assert.Equal(2, aFace.Radius());
+    aRecognizer.Parameters().SetAxis(new ModelData_Axis1Placement(new ModelData_Point(0, 0, 0), new ModelData_Direction(0, 0, 1)));
+    Assert.True(Machining_Hole.CompareType(aRecognizer.Perform(Solid(true)).Feature(0)));
   }
 
   [Fact]
@@ -58,6 +73,7 @@ public class MtkTests {
     Assert.True(aData.IsEmpty());
     Assert.ThrowsAny<Exception>(() => anAnalyzer.Perform(null, aData));
     Assert.ThrowsAny<Exception>(() => new Machining_FeatureRecognizer().Perform(null, aData));
+    Assert.ThrowsAny<Exception>(() => new Machining_FeatureRecognizer(null));
   }
 
   [Fact]
@@ -85,6 +101,7 @@ public class MtkTests {
     Assert.Equal(30, aDeep.ActualDepth());
     Assert.Equal(20, aDeep.ExpectedMaxDepth());
     Assert.Equal(30, aDeep.MachiningHole().Depth());
+    Assert.ThrowsAny<Exception>(() => new DFMMachining_DeepHoleIssue(null));
 
     var aPocket = new DFMMachining_DeepPocketIssue();
     aPocket.SetPocket(new Machining_Pocket(4, 8, 20));
@@ -115,6 +132,18 @@ public class MtkTests {
     Measurements_BoundingBox.ComputeAlongLargestFlatFace(aPart, aBox, aTrsf);
     Assert.Equal(4, aBox.MaxCorner().Y());
     Assert.Equal(0, aTrsf.Data(1, 3));
+
+    // A cylinder of radius 10 whose X direction is at 30 degrees, in a part placed by an instance moved +100 in X.
+    var aShell = new ModelData_Shell();
+    var aX = new ModelData_Direction(Math.Cos(Math.PI / 6), Math.Sin(Math.PI / 6), 0);
+    aShell.Append(new ModelData_Face(new ModelData_CylindricalSurface(new ModelData_Axis3Placement(new ModelData_Point(0, 0, 0), new ModelData_Direction(0, 0, 1), aX), 10), 0, 2 * Math.PI, 0, 1));
+    var anAssembly = new ModelData_Assembly(new Base_UTF16String("a"));
+    anAssembly.AddInstance(new ModelData_Part(new ModelData_BRepRepresentation(aShell)), new ModelData_Transformation(100, 0, 0), new Base_UTF16String("i"));
+    var aModel = new ModelData_Model(new Base_UTF16String("m"));
+    aModel.AddRoot(anAssembly);
+    Measurements_BoundingBox.ComputeAlongLargestFlatFace(aModel, aBox, aTrsf);
+    Assert.Equal(90, aBox.MinCorner().X(), 9);
+    Assert.Equal(10, aBox.MaxCorner().Y(), 9);
     Assert.ThrowsAny<Exception>(() => Measurements_BoundingBox.ComputeAlongLargestFlatFace((ModelData_Shape)null, aBox, aTrsf));
   }
 
@@ -138,6 +167,15 @@ public class MtkTests {
     var aHash = new MTKBase_FeatureHash();
     Assert.Equal(aHash.Apply(aList.Feature(0)), aHash.Apply(new Machining_Hole(2, 10, Machining_HoleType.Machining_HT_Through)));
     Assert.NotEqual(aHash.Apply(aList.Feature(0)), aHash.Apply(aList.Feature(1)));
+    var aDefault = new Machining_Hole();  // its type reads Through without being set
+    aDefault.SetRadius(2);
+    aDefault.SetDepth(10);
+    Assert.False(aLess.Apply(aDefault, aList.Feature(0)) || aLess.Apply(aList.Feature(0), aDefault));
+    Assert.Equal(aHash.Apply(aDefault), aHash.Apply(aList.Feature(0)));
+    var aShallow = new DFMMachining_DeepHoleIssue(new Machining_Hole(2, 20, Machining_HoleType.Machining_HT_Blind));
+    var aDeep = new DFMMachining_DeepHoleIssue(new Machining_Hole(2, 35, Machining_HoleType.Machining_HT_Blind));
+    Assert.True(aLess.Apply(aShallow, aDeep));
+    Assert.NotEqual(aHash.Apply(aShallow), aHash.Apply(aDeep));
     Assert.ThrowsAny<Exception>(() => aHash.Apply(null));
   }
 }
