@@ -21,28 +21,51 @@ P surf(const P& f) { return ob(f, "Surface"); }
 bool planar(const P& f) { return isa(surf(f), "ModelData_Plane"); }
 bool cylinder(const P& f) { return isa(surf(f), "ModelData_CylindricalSurface"); }
 // Point of a plane face at (u, v): location + u * XDirection + v * (Axis x XDirection); normal: Axis.
+// A cylindrical face's point: location + r cos u * XDirection + r sin u * (Axis x XDirection) + v * Axis.
 V axis(const P& f) { return unit(vec(ob(ob(surf(f), "Position"), "Axis"), {0, 0, 1})); }
+V loc(const P& f) { return vec(ob(ob(surf(f), "Position"), "Location"), {0, 0, 0}); }
 V onPlane(const P& f, double u, double v) {
   P pos = ob(surf(f), "Position");
   V n = axis(f), x = unit(vec(ob(pos, "XDirection"), std::fabs(n.x) < 0.9 ? V{1, 0, 0} : V{0, 1, 0}));
   x = unit(x - n * dot(x, n));
-  return vec(ob(pos, "Location"), {0, 0, 0}) + x * u + cross(n, x) * v;
+  if (cylinder(f)) { double r = nv(surf(f), "Radius"); return loc(f) + x * (r * std::cos(u)) + cross(n, x) * (r * std::sin(u)) + n * v; }
+  return loc(f) + x * u + cross(n, x) * v;
 }
+// Two cylindrical faces are coaxial when their axes lie on one line.
+bool coaxial(const P& f, const P& g) { V c = cross(axis(f), axis(g)), e = cross(loc(g) - loc(f), axis(f)); return dot(c, c) < 1e-12 && dot(e, e) < 1e-12; }
+// The outer side of a bend: a cylindrical face coaxial with one of smaller radius in the same shape.
+bool outer(const P& f, const std::vector<P>& fs) {
+  for (auto& g : fs) if (cylinder(g) && coaxial(f, g) && nv(surf(g), "Radius") < nv(surf(f), "Radius")) return true;
+  return false;
+}
+bool fullTurn(const P& f) { return nv(f, "UMax") - nv(f, "UMin") >= 2 * M_PI - 1e-9; }
 double sub(void* h, const char* o, const char* k) { return nv(ob(R(h), o), k); }
 void faces(const P& s, std::vector<P>& out) {
   if (isa(s, "ModelData_Face")) out.push_back(s);
   else if (s) for (auto& c : s->items) faces(c, out);
 }
 
-// Wall thickness. Each planar face (or triangle) is a wall with a point c and outward normal n
-// (the plane's axis, or the triangle's winding). Its thickness is the distance to the nearest wall
-// behind it that faces the opposite way: min over such b of (c - c_b) . n; its points are c and
-// c projected onto b's plane. Data keeps the min and max over walls, their points, the per-wall list.
-struct Wall { V c, n; };
+// Wall thickness. Each planar face (or triangle) is a wall with a point c, outward normal n (the
+// plane's axis, or the triangle's winding) and its outline p (the face's corners, or the triangle's).
+// Its thickness is the distance to the nearest wall behind it that faces the opposite way and lies
+// across from c (c, moved along n, falls inside b's outline): min over such b of (c - c_b) . n; its
+// points are c and c projected onto b's plane. Data keeps the min and max over walls, their points,
+// the per-wall list.
+struct Wall { V c, n; std::vector<V> p; };
+Wall wall(const P& f) {
+  double u0 = nv(f, "UMin"), u1 = nv(f, "UMax"), v0 = nv(f, "VMin"), v1 = nv(f, "VMax");
+  return {onPlane(f, (u0 + u1) / 2, (v0 + v1) / 2), axis(f), {onPlane(f, u0, v0), onPlane(f, u1, v0), onPlane(f, u1, v1), onPlane(f, u0, v1)}};
+}
 std::vector<Wall> walls(const P& s) {
   std::vector<Wall> w; std::vector<P> fs; faces(s, fs);
-  for (auto& f : fs) if (planar(f)) w.push_back({onPlane(f, (nv(f, "UMin") + nv(f, "UMax")) / 2, (nv(f, "VMin") + nv(f, "VMax")) / 2), axis(f)});
+  for (auto& f : fs) if (planar(f)) w.push_back(wall(f));
   return w;
+}
+// c lies across b when it is on the inner side of each edge of b's outline (counterclockwise about b.n).
+bool across(V c, const Wall& b) {
+  for (size_t i = 0; i < b.p.size(); ++i)
+    if (dot(cross(b.p[(i + 1) % b.p.size()] - b.p[i], c - b.p[i]), b.n) < -1e-9) return false;
+  return true;
 }
 std::vector<Wall> tris(const P& its) {
   std::vector<Wall> w; P ix = ob(its, "Indices");
@@ -51,7 +74,7 @@ std::vector<Wall> tris(const P& its) {
   auto p = [&](double i) { size_t k = (size_t)i * 3; return k + 2 < c.size() ? V{c[k], c[k + 1], c[k + 2]} : V{0, 0, 0}; };
   for (size_t i = 0; i + 2 < ix->v.size(); i += 3) {
     V a = p(ix->v[i]), b = p(ix->v[i + 1]), d = p(ix->v[i + 2]);
-    w.push_back({(a + b + d) * (1.0 / 3), unit(cross(b - a, d - a))});
+    w.push_back({(a + b + d) * (1.0 / 3), unit(cross(b - a, d - a)), {a, b, d}});
   }
   return w;
 }
@@ -59,7 +82,7 @@ double facing(const Wall& a, const std::vector<Wall>& ws) {
   double best = -1;
   for (auto& b : ws) {
     double d = dot(a.c - b.c, a.n);
-    if (dot(a.n, b.n) < -0.999999 && d > 1e-9 && (best < 0 || d < best)) best = d;
+    if (dot(a.n, b.n) < -0.999999 && d > 1e-9 && across(a.c, b) && (best < 0 || d < best)) best = d;
   }
   return best;
 }
@@ -92,40 +115,68 @@ double shellThickness(const P& s) {
   return t < 0 ? 0 : t;
 }
 
-// Recognizer: each cylindrical face whose neighbours in the shape's face order are both planar is a
-// bend: radius of the cylinder, angle its U range, width its V range, length the arc radius * angle.
+// Recognizer: a cylindrical face spanning a full turn is a hole through the sheet: a SheetMetal_Hole of
+// the cylinder's radius, depth its V range, axis the cylinder's position. Any other cylindrical face
+// whose neighbours in the shape's face order are both planar is a bend: radius of the cylinder, angle
+// its U range, width its V range (its length is the arc radius * angle). Of two coaxial cylinders (the
+// two sides of one bend, radii differing by the thickness) only the inner one is the bend.
 P recognize(const P& s) {
   P list = make("MTKBase_FeatureList"); std::vector<P> fs; faces(s, fs);
-  for (size_t i = 1; i + 1 < fs.size(); ++i) {
-    if (!cylinder(fs[i]) || !planar(fs[i - 1]) || !planar(fs[i + 1])) continue;
+  for (size_t i = 0; i < fs.size(); ++i) {
+    if (cylinder(fs[i]) && fullTurn(fs[i])) {
+      P h = make("SheetMetal_Hole"); h->n["Radius"] = nv(surf(fs[i]), "Radius"); h->n["Depth"] = nv(fs[i], "VMax") - nv(fs[i], "VMin");
+      h->o["Axis"] = ob(surf(fs[i]), "Position"); h->o["Shape"] = fs[i];
+      list->items.push_back(h);
+      continue;
+    }
+    if (i == 0 || i + 1 == fs.size() || !cylinder(fs[i]) || !planar(fs[i - 1]) || !planar(fs[i + 1]) || outer(fs[i], fs)) continue;
     P b = make("SheetMetal_Bend"); double r = nv(surf(fs[i]), "Radius"), a = nv(fs[i], "UMax") - nv(fs[i], "UMin");
-    b->n["Radius"] = r; b->n["Angle"] = a; b->n["Width"] = nv(fs[i], "VMax") - nv(fs[i], "VMin"); b->n["Length"] = r * a;
+    b->n["Radius"] = r; b->n["Angle"] = a; b->n["Width"] = nv(fs[i], "VMax") - nv(fs[i], "VMin");
     b->o["Shape"] = fs[i];
     list->items.push_back(b);
   }
   return list;
 }
-// Unfolder: lays the faces flat one after another along X on the plane z = 0: a planar face keeps
-// its U extent, a cylindrical one becomes its developed length angle * (radius + K * thickness);
-// other faces are left out. Each keeps its V range. Length is the sum, width the V span; the flat
-// pattern keeps the input faces (items) in the order of the unfolded shell's faces.
+// The smallest and largest position of face f's corners along direction e.
+void span(const P& f, V e, double& lo, double& hi) {
+  lo = 1e300; hi = -1e300;
+  for (double u : {nv(f, "UMin"), nv(f, "UMax")})
+    for (double v : {nv(f, "VMin"), nv(f, "VMax")}) { double p = dot(onPlane(f, u, v), e); lo = std::min(lo, p); hi = std::max(hi, p); }
+}
+// Unfolder: lays one sheet side flat, face after face along X on the plane z = 0. The flat frame's Y
+// is the V direction w of the first face laid. A face's length is its extent across w: a planar face's
+// in its plane, a cylindrical one's the developed length angle * (radius + K * thickness); its width
+// range is its corners' positions along w. Full-turn cylinders (holes), the outer of two coaxial
+// cylinders and other faces are left out. A closed solid (a planar face has an opposite one across it
+// at the thickness) lays only the first of each such pair in the face order, leaving out the faces
+// without one (end and edge faces). Length is the sum, width the span of the width ranges; the flat
+// pattern keeps the input faces (items) in the order of the unfolded shell's faces, and its drawing
+// holds the unfolded shell.
 P unfold(const P& s, double t, double k) {
   P fp = make("SheetMetal_FlatPattern"), shell = make("ModelData_Shell"), pl = make("ModelData_Plane"), pos = make("ModelData_Axis3Placement");
   pos->o["Location"] = pointObj({0, 0, 0}); pos->o["Axis"] = pointObj({0, 0, 1}, "ModelData_Direction"); pos->o["XDirection"] = pointObj({1, 0, 0}, "ModelData_Direction");
   pl->o["Position"] = pos;
   std::vector<P> fs; faces(s, fs);
-  double x = 0, v0 = 0, v1 = 0;
-  for (auto& f : fs) {
-    double len = nv(f, "UMax") - nv(f, "UMin");
-    if (cylinder(f)) len *= nv(surf(f), "Radius") + k * t;
-    else if (!planar(f)) continue;
+  std::vector<int> side(fs.size());  // 1: first of an opposite pair at the thickness, 2: second
+  for (size_t i = 0; i < fs.size(); ++i)
+    for (size_t j = 0; j < fs.size() && !side[i] && planar(fs[i]); ++j)
+      if (planar(fs[j]) && std::fabs(facing(wall(fs[i]), {wall(fs[j])}) - t) < 1e-6) side[i] = j > i ? 1 : 2;
+  bool closed = std::count(side.begin(), side.end(), 1) > 0;
+  double x = 0, v0 = 0, v1 = 0; V w{0, 1, 0};
+  for (size_t i = 0; i < fs.size(); ++i) {
+    const P& f = fs[i];
+    if (cylinder(f) ? fullTurn(f) || outer(f, fs) : !planar(f) || (closed && side[i] != 1)) continue;
+    if (shell->items.empty()) w = unit(onPlane(f, 0, 1) - onPlane(f, 0, 0));
+    double a, b, lo, hi; span(f, cross(axis(f), w), a, b); span(f, w, lo, hi);
+    double len = cylinder(f) ? (nv(f, "UMax") - nv(f, "UMin")) * (nv(surf(f), "Radius") + k * t) : b - a;
     P g = make("ModelData_Face"); g->o["Surface"] = pl;
-    g->n["UMin"] = x; g->n["UMax"] = x += len; g->n["VMin"] = nv(f, "VMin"); g->n["VMax"] = nv(f, "VMax");
-    if (shell->items.empty() || nv(f, "VMin") < v0) v0 = nv(f, "VMin");
-    if (shell->items.empty() || nv(f, "VMax") > v1) v1 = nv(f, "VMax");
+    g->n["UMin"] = x; g->n["UMax"] = x += len; g->n["VMin"] = lo; g->n["VMax"] = hi;
+    if (shell->items.empty() || lo < v0) v0 = lo;
+    if (shell->items.empty() || hi > v1) v1 = hi;
     shell->items.push_back(g); fp->items.push_back(f);
   }
-  fp->o["MainShape"] = s; fp->o["UnfoldedShell"] = shell;
+  P dw = make("ModelData_Drawing"); dw->items.push_back(shell);
+  fp->o["MainShape"] = s; fp->o["UnfoldedShell"] = shell; fp->o["ToDrawing"] = dw;
   fp->n["Length"] = x; fp->n["Width"] = v1 - v0; fp->n["Thickness"] = t; fp->n["Perimeter"] = 2 * (x + v1 - v0);
   return fp;
 }
@@ -136,23 +187,48 @@ P data(void* s, double t) {
   return d;
 }
 // Analyzer: runs its tools on the data's shape and thickness: a recognizer fills the feature list,
-// an unfolder the flat pattern.
+// an unfolder the flat pattern. Null data is refused.
 void runTools(void* a, void* dh) {
-  P d = R(dh); O(dh);
+  P d = R(dh);
+  if (!d) return pend("null handle");
   for (auto& tool : O(a)->items) {
     if (isa(tool, "SheetMetal_FeatureRecognizer")) d->o["FeatureList"] = recognize(ob(d, "Shape"));
     if (isa(tool, "SheetMetal_Unfolder")) d->o["FlatPattern"] = unfold(ob(d, "Shape"), nv(d, "Thickness"), nv(tool, "KFactor"));
   }
 }
+// Distance between the lines of two axis placements: along their common normal, or from a point of
+// one to the other when they are parallel.
+double apart(const P& a, const P& b) {
+  V d = vec(ob(b, "Location"), {0, 0, 0}) - vec(ob(a, "Location"), {0, 0, 0}), n = unit(vec(ob(a, "Axis"), {0, 0, 1}));
+  V c = cross(n, unit(vec(ob(b, "Axis"), {0, 0, 1}))), e = cross(d, n);
+  return dot(c, c) > 1e-12 ? std::fabs(dot(d, unit(c))) : std::sqrt(dot(e, e));
+}
+// An issue of kind k with the sheet thickness and its limit ratio, appended to l.
+P issue(const P& l, const char* k, double t, const char* ratio, double r) {
+  P i = make(k); i->n["ActualSheetThickness"] = t; i->n[ratio] = r; l->items.push_back(i); return i;
+}
 // DFM: each bend whose radius is below MinBendRadiusToSheetThicknessRatio * thickness gives a
-// small-radius bend issue.
+// small-radius bend issue; each hole whose diameter is below MinHoleDiameterToSheetThicknessRatio *
+// thickness a small-diameter hole issue; each hole and recognized bend whose distance (between the
+// hole's axis and the bend's cylinder axis, less the hole's radius: from the hole's edge to where the
+// bend starts) is below MinDistanceBetweenHoleAndBendToSheetThicknessRatio * thickness a
+// small-distance issue.
 void* dfm(void* a, const P& features, double t) {
   P l = make("MTKBase_FeatureList"); double r = sub(a, "Parameters", "MinBendRadiusToSheetThicknessRatio");
+  double hr = sub(a, "Parameters", "MinHoleDiameterToSheetThicknessRatio"), br = sub(a, "Parameters", "MinDistanceBetweenHoleAndBendToSheetThicknessRatio");
   for (auto& f : features->items) {
+    if (isa(f, "SheetMetal_Hole") && 2 * nv(f, "Radius") < hr * t)
+      issue(l, "DFMSheetMetal_SmallDiameterHoleIssue", t, "ExpectedMinDiameterToSheetThicknessRatio", hr)->o["SheetMetalHole"] = f;
+    for (auto& b : features->items) {
+      P pos = ob(surf(ob(b, "Shape")), "Position");
+      if (!isa(f, "SheetMetal_Hole") || !ob(f, "Axis") || !isa(b, "SheetMetal_Bend") || !pos) continue;
+      double d = apart(ob(f, "Axis"), pos) - nv(f, "Radius");
+      if (d >= br * t) continue;
+      P i = issue(l, "DFMSheetMetal_SmallDistanceBetweenHoleAndBendIssue", t, "ExpectedMinDistanceBetweenFeaturesToSheetThicknessRatio", br);
+      i->o["Hole"] = f; i->o["Bend"] = b; i->n["ActualDistanceBetweenFeatures"] = d;
+    }
     if (!isa(f, "SheetMetal_Bend") || nv(f, "Radius") >= r * t) continue;
-    P i = make("DFMSheetMetal_SmallRadiusBendIssue");
-    i->o["Bend"] = f; i->n["ActualSheetThickness"] = t; i->n["ExpectedMinRadiusToSheetThicknessRatio"] = r;
-    l->items.push_back(i);
+    issue(l, "DFMSheetMetal_SmallRadiusBendIssue", t, "ExpectedMinRadiusToSheetThicknessRatio", r)->o["Bend"] = f;
   }
   return ret(l);
 }
@@ -212,7 +288,7 @@ API void* CSharp_SheetMetal_Analyzer_Perform__SWIG_0(void* h, void* s, double t,
 API void* CSharp_SheetMetal_Analyzer_Perform__SWIG_3(void* h, void* s) { O(s); return CSharp_SheetMetal_Analyzer_Perform__SWIG_1(h, s, shellThickness(R(s))); }
 API void* CSharp_SheetMetal_Analyzer_Perform__SWIG_2(void* h, void* s, void*) { return CSharp_SheetMetal_Analyzer_Perform__SWIG_3(h, s); }
 
-// DFM analyzer: on a solid or shell it recognizes the bends first; on data it uses the data's list.
+// DFM analyzer: on a solid or shell it recognizes the bends and holes first; on data it uses the data's list.
 API void* CSharp_new_DFMSheetMetal_AnalyzerParameters() { return ret(params()); }
 API void* CSharp_new_DFMSheetMetal_Analyzer__SWIG_0() { P a = make("DFMSheetMetal_Analyzer"); a->o["Parameters"] = params(); return ret(a); }
 API void* CSharp_new_DFMSheetMetal_SheetSizeStandardSizeParameters__SWIG_0() { P p = make("DFMSheetMetal_SheetSizeStandardSizeParameters"); p->o["StandardSizeList"] = make("DFMSheetMetal_SheetSizeStandardSizeList"); return ret(p); }
@@ -228,6 +304,8 @@ AT(DFMSheetMetal_SheetSizeStandardSizeList_StandartSize__SWIG_0, unsigned)
 // thickness (or the named size); an actual value is read from the kept feature.
 #define DER(f, e) API double CSharp_##f(void* h) { return e; }
 #define RT(r) num(h, #r) * num(h, "ActualSheetThickness")
+// A bend's length is its arc: radius * angle.
+DER(SheetMetal_Bend_Length, num(h, "Radius") * num(h, "Angle"))
 DER(DFMSheetMetal_SmallRadiusBendIssue_ExpectedMinRadius, RT(ExpectedMinRadiusToSheetThicknessRatio))
 DER(DFMSheetMetal_SmallRadiusBendIssue_ActualRadius, sub(h, "Bend", "Radius"))
 DER(DFMSheetMetal_InconsistentRadiusBendIssue_ActualRadius, sub(h, "Bend", "Radius"))
@@ -286,7 +364,8 @@ API void* CSharp_WallThickness_Data_ThicknessList(void* h) { void* l = get(h, "T
 API void CSharp_WallThickness_Data_PointsOfMinThickness(void* h, void* a, void* b) { O(h); setPoint(a, vec(ob(R(h), "Min1"), {0, 0, 0})); setPoint(b, vec(ob(R(h), "Min2"), {0, 0, 0})); }
 API void CSharp_WallThickness_Data_PointsOfMaxThickness(void* h, void* a, void* b) { O(h); setPoint(a, vec(ob(R(h), "Max1"), {0, 0, 0})); setPoint(b, vec(ob(R(h), "Max2"), {0, 0, 0})); }
 // Thickness at a point of a planar face, or of a triangle of a set: the distance to the nearest
-// opposite wall among the analysed solid's planar faces (or the set's own triangles); 0 if none.
+// opposite wall across from the point among the analysed solid's planar faces (or the set's own
+// triangles); 0 if none.
 static double thick(const Wall& a, const std::vector<Wall>& ws) { return std::max(0.0, facing(a, ws)); }
 API double CSharp_WallThickness_Data_GetThickness__SWIG_0(void* h, void* f, double u, double v) {
   O(h); O(f);

@@ -18,6 +18,18 @@ public class SheetMetalTests {
     aSolid.Append(Plane(At(12, 0, 2, -1, 0, 0, 0, 0, 1), 0, 8, 0, 5));
     return aSolid;
   }
+  // The bent plate closed by its other sheet side 1 below (bend radius 3), a hole of radius 1 through
+  // the first flange and an end face, before the bent plate's faces.
+  static ModelData_Solid ClosedBentPlate() {
+    var aSolid = new ModelData_Solid();
+    aSolid.Append(Plane(At(0, 0, -1, 0, 0, -1, 1, 0, 0), 0, 10, -5, 0));
+    aSolid.Append(new ModelData_Face(new ModelData_CylindricalSurface(At(10, 0, 2, 0, 1, 0, 0, 0, -1), 3), 0, Math.PI / 2, 0, 5));
+    aSolid.Append(Plane(At(13, 0, 2, 1, 0, 0, 0, 0, 1), 0, 8, -5, 0));
+    aSolid.Append(new ModelData_Face(new ModelData_CylindricalSurface(At(5, 2.5, -1, 0, 0, 1, 1, 0, 0), 1), 0, 2 * Math.PI, 0, 1));
+    aSolid.Append(Plane(At(0, 0, -1, 0, -1, 0, 1, 0, 0), 0, 13, 0, 11));
+    aSolid.Append(BentPlate());
+    return aSolid;
+  }
 
   [Fact]
   public void RecognizerAndAnalyzerReportTheBendOfABentPlate() {
@@ -28,6 +40,11 @@ public class SheetMetalTests {
     Assert.Equal(2, aBend.Radius());
     Assert.Equal(Math.PI / 2, aBend.Angle(), 9);
     Assert.Equal(5, aBend.Width());
+    Assert.Equal(Math.PI, aBend.Length(), 9);
+    var aClosed = new SheetMetal_FeatureRecognizer().Perform(ClosedBentPlate(), 1);
+    Assert.Equal(2u, aClosed.Size());
+    Assert.Equal(1, SheetMetal_Hole.Cast(aClosed.Feature(0)).Radius());
+    Assert.Equal(2, SheetMetal_Bend.Cast(aClosed.Feature(1)).Radius());
 
     var anAnalyzer = new SheetMetal_Analyzer();
     anAnalyzer.AddTool(new SheetMetal_FeatureRecognizer());
@@ -35,6 +52,7 @@ public class SheetMetalTests {
     Assert.Equal(1, aData.Thickness());
     Assert.Equal(2, SheetMetal_Bend.Cast(aData.FeatureList().Feature(0)).Radius());
     Assert.True(aData.FlatPattern().IsNull());
+    Assert.Throws<ApplicationException>(() => anAnalyzer.Perform((SheetMetal_Data)null));
   }
 
   [Fact]
@@ -47,6 +65,10 @@ public class SheetMetalTests {
     Assert.False(aPattern.IsNull());
     Assert.NotNull(aPattern.RelatedShape(aBendFace));
     Assert.Null(aPattern.RelatedShape(Plane(At(0, 0, 0, 0, 0, 1, 1, 0, 0), 0, 1, 0, 1)));
+    var aClosed = new SheetMetal_Unfolder(0.3).Perform(ClosedBentPlate(), 1);
+    Assert.Equal(aPattern.Length(), aClosed.Length(), 9);
+    Assert.Equal(5, aClosed.Width(), 9);
+    Assert.NotEqual(IntPtr.Zero, ModelData_Drawing.getCPtr(aClosed.ToDrawing()).Handle);
   }
 
   [Fact]
@@ -63,7 +85,7 @@ public class SheetMetalTests {
   }
 
   [Fact]
-  public void DfmReportsABendBelowTheMinimumRadiusOnly() {
+  public void DfmReportsBendsAndHolesPastTheirLimitsOnly() {
     var aParameters = new DFMSheetMetal_AnalyzerParameters();
     aParameters.SetMinBendRadiusToSheetThicknessRatio(3);
     var anIssues = new DFMSheetMetal_Analyzer(aParameters).Perform(BentPlate(), 1);
@@ -72,8 +94,17 @@ public class SheetMetalTests {
     Assert.Equal(3, anIssue.ExpectedMinRadius());
     Assert.Equal(2, anIssue.ActualRadius());
 
+    aParameters.SetMinHoleDiameterToSheetThicknessRatio(3);
+    aParameters.SetMinDistanceBetweenHoleAndBendToSheetThicknessRatio(5);
+    var aHoleIssues = new DFMSheetMetal_Analyzer(aParameters).Perform(ClosedBentPlate(), 1);
+    Assert.Equal(3u, aHoleIssues.Size());
+    Assert.Equal(2, DFMSheetMetal_SmallDiameterHoleIssue.Cast(aHoleIssues.Feature(0)).ActualDiameter());
+    Assert.Equal(4, DFMSheetMetal_SmallDistanceBetweenHoleAndBendIssue.Cast(aHoleIssues.Feature(1)).ActualDistanceBetweenFeatures(), 9);
+
     aParameters.SetMinBendRadiusToSheetThicknessRatio(1.5);
-    Assert.True(new DFMSheetMetal_Analyzer(aParameters).Perform(BentPlate(), 1).IsEmpty());
+    aParameters.SetMinHoleDiameterToSheetThicknessRatio(2);
+    aParameters.SetMinDistanceBetweenHoleAndBendToSheetThicknessRatio(4);
+    Assert.True(new DFMSheetMetal_Analyzer(aParameters).Perform(ClosedBentPlate(), 1).IsEmpty());
   }
 
   [Fact]
@@ -87,14 +118,16 @@ public class SheetMetalTests {
 
   [Fact]
   public void WallThicknessOfABoxSpansItsSmallestAndLargestSize() {
-    // Box 10 x 20 x 2 with outward plane normals.
+    // Box 10 x 20 x 2 with outward plane normals, and beside it a ledge top at z = 1, across from none of its faces.
     var aBox = new ModelData_Solid();
-    aBox.Append(Plane(At(0, 0, 0, 0, 0, -1, 1, 0, 0), 0, 10, -20, 0));
+    var aBottom = Plane(At(0, 0, 0, 0, 0, -1, 1, 0, 0), 0, 10, -20, 0);
+    aBox.Append(aBottom);
     aBox.Append(Plane(At(0, 0, 2, 0, 0, 1, 1, 0, 0), 0, 10, 0, 20));
     aBox.Append(Plane(At(0, 0, 0, -1, 0, 0, 0, 1, 0), 0, 20, -2, 0));
     aBox.Append(Plane(At(10, 0, 0, 1, 0, 0, 0, 1, 0), 0, 20, 0, 2));
     aBox.Append(Plane(At(0, 0, 0, 0, -1, 0, 1, 0, 0), 0, 10, 0, 2));
     aBox.Append(Plane(At(0, 20, 0, 0, 1, 0, 1, 0, 0), 0, 10, -2, 0));
+    aBox.Append(Plane(At(20, 0, 1, 0, 0, 1, 1, 0, 0), 0, 10, 0, 20));
     var aData = new WallThickness_Analyzer().Perform(aBox, 10);
     Assert.Equal(2, aData.MinThickness(), 9);
     Assert.Equal(20, aData.MaxThickness(), 9);
@@ -102,6 +135,7 @@ public class SheetMetalTests {
     aData.PointsOfMinThickness(aFirst, aSecond);
     Assert.Equal(2, Math.Abs(aFirst.Z() - aSecond.Z()), 9);
     Assert.Equal(6u, aData.ThicknessList().Size());
+    Assert.Equal(2, aData.GetThickness(aBottom, 5, -10), 9);
   }
 
   [Fact]
