@@ -5,6 +5,8 @@
 #include "kernel.h"
 #include <algorithm>
 
+API void* CSharp_ModelData_Surface_Value(void* h, double u, double v);
+
 namespace {
 struct V { double x, y, z; };
 V operator+(V a, V b) { return {a.x + b.x, a.y + b.y, a.z + b.z}; }
@@ -20,17 +22,11 @@ bool isa(const P& x, const char* c) { return x && evx_isa(x->kind, c); }
 P surf(const P& f) { return ob(f, "Surface"); }
 bool planar(const P& f) { return isa(surf(f), "ModelData_Plane"); }
 bool cylinder(const P& f) { return isa(surf(f), "ModelData_CylindricalSurface"); }
-// Point of a plane face at (u, v): location + u * XDirection + v * (Axis x XDirection); normal: Axis.
-// A cylindrical face's point: location + r cos u * XDirection + r sin u * (Axis x XDirection) + v * Axis.
+// Normal of a plane face: its Axis. A face's point at (u, v) is its surface's, by the core's rule
+// (ModelData_Surface::Value).
 V axis(const P& f) { return unit(vec(ob(ob(surf(f), "Position"), "Axis"), {0, 0, 1})); }
 V loc(const P& f) { return vec(ob(ob(surf(f), "Position"), "Location"), {0, 0, 0}); }
-V onPlane(const P& f, double u, double v) {
-  P pos = ob(surf(f), "Position");
-  V n = axis(f), x = unit(vec(ob(pos, "XDirection"), std::fabs(n.x) < 0.9 ? V{1, 0, 0} : V{0, 1, 0}));
-  x = unit(x - n * dot(x, n));
-  if (cylinder(f)) { double r = nv(surf(f), "Radius"); return loc(f) + x * (r * std::cos(u)) + cross(n, x) * (r * std::sin(u)) + n * v; }
-  return loc(f) + x * u + cross(n, x) * v;
-}
+V onFace(const P& f, double u, double v) { P s = surf(f); void* q = CSharp_ModelData_Surface_Value(&s, u, v); V p = vec(R(q), {0, 0, 0}); del(q); return p; }
 // Two cylindrical faces are coaxial when their axes lie on one line.
 bool coaxial(const P& f, const P& g) { V c = cross(axis(f), axis(g)), e = cross(loc(g) - loc(f), axis(f)); return dot(c, c) < 1e-12 && dot(e, e) < 1e-12; }
 // The outer side of a bend: a cylindrical face coaxial with one of smaller radius in the same shape.
@@ -54,7 +50,7 @@ void faces(const P& s, std::vector<P>& out) {
 struct Wall { V c, n; std::vector<V> p; };
 Wall wall(const P& f) {
   double u0 = nv(f, "UMin"), u1 = nv(f, "UMax"), v0 = nv(f, "VMin"), v1 = nv(f, "VMax");
-  return {onPlane(f, (u0 + u1) / 2, (v0 + v1) / 2), axis(f), {onPlane(f, u0, v0), onPlane(f, u1, v0), onPlane(f, u1, v1), onPlane(f, u0, v1)}};
+  return {onFace(f, (u0 + u1) / 2, (v0 + v1) / 2), axis(f), {onFace(f, u0, v0), onFace(f, u1, v0), onFace(f, u1, v1), onFace(f, u0, v1)}};
 }
 std::vector<Wall> walls(const P& s) {
   std::vector<Wall> w; std::vector<P> fs; faces(s, fs);
@@ -141,7 +137,7 @@ P recognize(const P& s) {
 void span(const P& f, V e, double& lo, double& hi) {
   lo = 1e300; hi = -1e300;
   for (double u : {nv(f, "UMin"), nv(f, "UMax")})
-    for (double v : {nv(f, "VMin"), nv(f, "VMax")}) { double p = dot(onPlane(f, u, v), e); lo = std::min(lo, p); hi = std::max(hi, p); }
+    for (double v : {nv(f, "VMin"), nv(f, "VMax")}) { double p = dot(onFace(f, u, v), e); lo = std::min(lo, p); hi = std::max(hi, p); }
 }
 // Unfolder: lays one sheet side flat, face after face along X on the plane z = 0. The flat frame's Y
 // is the V direction w of the first face laid. A face's length is its extent across w: a planar face's
@@ -166,7 +162,7 @@ P unfold(const P& s, double t, double k) {
   for (size_t i = 0; i < fs.size(); ++i) {
     const P& f = fs[i];
     if (cylinder(f) ? fullTurn(f) || outer(f, fs) : !planar(f) || (closed && side[i] != 1)) continue;
-    if (shell->items.empty()) w = unit(onPlane(f, 0, 1) - onPlane(f, 0, 0));
+    if (shell->items.empty()) w = unit(onFace(f, 0, 1) - onFace(f, 0, 0));
     double a, b, lo, hi; span(f, cross(axis(f), w), a, b); span(f, w, lo, hi);
     double len = cylinder(f) ? (nv(f, "UMax") - nv(f, "UMin")) * (nv(surf(f), "Radius") + k * t) : b - a;
     P g = make("ModelData_Face"); g->o["Surface"] = pl;
@@ -370,7 +366,7 @@ static double thick(const Wall& a, const std::vector<Wall>& ws) { return std::ma
 API double CSharp_WallThickness_Data_GetThickness__SWIG_0(void* h, void* f, double u, double v) {
   O(h); O(f);
   if (!planar(R(f))) return 0;
-  return thick({onPlane(R(f), u, v), axis(R(f))}, walls(ob(R(h), "Input")));
+  return thick({onFace(R(f), u, v), axis(R(f))}, walls(ob(R(h), "Input")));
 }
 API double CSharp_WallThickness_Data_GetThickness__SWIG_1(void* h, void* t, int i) {
   O(h); O(t); auto ws = tris(R(t));
