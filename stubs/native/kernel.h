@@ -4,7 +4,7 @@
 //   point, direction, vector: n X Y Z;  point2d: n X Y;  box: o MinCorner MaxCorner
 //   axis placements: o Location, Axis (Direction for Axis1), XDirection, YDirection
 //   surfaces: o Position (axis3); n Radius, SemiAngle, MajorRadius, MinorRadius
-//   face: o Surface; n UMin UMax VMin VMax;  edge: o Curve; n UMin UMax
+//   face: o Surface; n UMin UMax VMin VMax;  edge: o Curve; n First Last
 //   solid/shell/body/wire and every list: items;  triangle set: v coordinates, o Indices (v)
 //   part: items representations, n Name-less; names and text: s
 #pragma once

@@ -6,6 +6,8 @@
 // entries (o Node, items shapes); measurement n Type Value; viewport n Width Height, o Scene,
 // BackgroundStyle (o TopColor BottomColor, n IsGradient), camera o Position Target Up.
 #include "kernel.h"
+#include <algorithm>
+#include <array>
 #include <cstdio>
 
 PENDING(EvdaRexView)
@@ -32,22 +34,14 @@ static double len(V a) { return std::sqrt(dot(a, a)); }
 static P point(V v, const char* k = "ModelData_Point") { P p = make(k); p->n["X"] = v.x; p->n["Y"] = v.y; p->n["Z"] = v.z; return p; }
 
 // ---- points of a shape: vertices' points, and each face's surface at the corners and the middle
-// of its parameter range (plane, cylinder, cone, sphere, torus on their axis placement).
-static V surfacePoint(const P& s, double u, double v) {
-  P a = kid(s, "Position");
-  V o = a ? vec(kid(a, "Location")) : V{0, 0, 0};
-  V z = a && kid(a, "Axis") ? vec(kid(a, "Axis")) : V{0, 0, 1};
-  V x = a && kid(a, "XDirection") ? vec(kid(a, "XDirection")) : V{1, 0, 0};
-  V y = cross(z, x), ring = add(mul(x, std::cos(u)), mul(y, std::sin(u)));
-  double r = nv(s, "Radius");
-  if (isa(s, "ModelData_Plane")) return add(o, add(mul(x, u), mul(y, v)));
-  if (isa(s, "ModelData_CylindricalSurface")) return add(o, add(mul(ring, r), mul(z, v)));
-  if (isa(s, "ModelData_ConicalSurface")) return add(o, add(mul(ring, r + v * std::sin(nv(s, "SemiAngle"))), mul(z, v * std::cos(nv(s, "SemiAngle")))));
-  if (isa(s, "ModelData_SphericalSurface")) return add(o, add(mul(ring, r * std::cos(v)), mul(z, r * std::sin(v))));
-  if (isa(s, "ModelData_ToroidalSurface"))
-    return add(o, add(mul(ring, nv(s, "MajorRadius") + nv(s, "MinorRadius") * std::cos(v)), mul(z, nv(s, "MinorRadius") * std::sin(v))));
-  return o;
-}
+// of its parameter range, by the core's rules.
+API void* CSharp_ModelData_Surface_Value(void* h, double u, double v);
+API void* CSharp_ModelData_Line_Value(void* h, double t);  // the core's curve rule, for any curve kind
+API double CSharp_ModelData_Surface_UMin(void* h);
+API double CSharp_ModelData_Surface_UMax(void* h);
+API double CSharp_ModelData_Surface_VMin(void* h);
+API double CSharp_ModelData_Surface_VMax(void* h);
+static V surfacePoint(const P& s, double u, double v) { void* q = CSharp_ModelData_Surface_Value((void*)&s, u, v); V p = vec(R(q)); del(q); return p; }
 static void points(const P& s, std::vector<V>& out) {
   if (!s) return;
   if (isa(s, "ModelData_Vertex")) out.push_back(vec(kid(s, "Point")));
@@ -74,33 +68,97 @@ static void* measure(int type, double value, std::vector<void*> shapes) {
   for (void* s : shapes) m->items.push_back(R(s));
   return ret(m);
 }
-// A shape's pieces for distances: each planar face, o + u x + v y over its parameter range, and
-// the points of its vertices, edges and other faces (points: x, y and the range zero).
-struct Piece { V o, x, y; double u0, u1, v0, v1; };
+// A shape's pieces for distances: vertices' points, edges' curves over the edge's range and faces'
+// surfaces over the face's range (its surface's natural range when the face gives none).
+struct Piece { int dim; P g; V o; double lo[2], hi[2]; };
 static void pieces(const P& s, std::vector<Piece>& out) {
   if (!s) return;
-  P g = isa(s, "ModelData_Face") ? kid(s, "Surface") : P();
-  if (isa(g, "ModelData_Plane")) {
-    V o = surfacePoint(g, 0, 0);
-    out.push_back({o, sub(surfacePoint(g, 1, 0), o), sub(surfacePoint(g, 0, 1), o), nv(s, "UMin"), nv(s, "UMax"), nv(s, "VMin"), nv(s, "VMax")});
-  } else if (g || s->items.empty()) { std::vector<V> ps; points(s, ps); for (V p : ps) out.push_back({p}); }
-  else for (auto& c : s->items) pieces(c, out);
+  P g = isa(s, "ModelData_Face") ? kid(s, "Surface") : isa(s, "ModelData_Edge") ? kid(s, "Curve") : P();
+  if (isa(s, "ModelData_Vertex")) out.push_back({0, P(), vec(kid(s, "Point"))});
+  else if (isa(s, "ModelData_Edge") && g) out.push_back({1, g, {}, {nv(s, "First")}, {nv(s, "Last")}});
+  else if (g) {
+    bool own = s->n.count("UMin");
+    out.push_back({2, g, {}, {own ? nv(s, "UMin") : CSharp_ModelData_Surface_UMin(&g), own ? nv(s, "VMin") : CSharp_ModelData_Surface_VMin(&g)},
+                   {own ? nv(s, "UMax") : CSharp_ModelData_Surface_UMax(&g), own ? nv(s, "VMax") : CSharp_ModelData_Surface_VMax(&g)}});
+  } else for (auto& c : s->items) pieces(c, out);
 }
-// The point of a piece nearest to p: p projected onto its plane, clamped to its range.
-static V nearest(const Piece& f, V p) {
-  double u = std::fmax(f.u0, std::fmin(f.u1, dot(sub(p, f.o), f.x))), v = std::fmax(f.v0, std::fmin(f.v1, dot(sub(p, f.o), f.y)));
-  return add(f.o, add(mul(f.x, u), mul(f.y, v)));
+// A piece's point at t (its curve's or surface's value by the core's rules), and its first and second
+// derivatives by central differences, the steps kept inside the piece's range.
+static V at(const Piece& f, const double* t) {
+  if (f.dim < 2) { void* q = f.dim ? CSharp_ModelData_Line_Value((void*)&f.g, t[0]) : nullptr; V p = q ? vec(R(q)) : f.o; del(q); return p; }
+  return surfacePoint(f.g, t[0], t[1]);
 }
-// Distance: between the nearest points of the two shapes, the least over their pieces' pairs; a
-// pair's nearest points are found by projecting onto each piece in turn until they stay put (a
-// point onto a face at once; two parallel faces facing each other end their planes' offset apart).
+struct Jet { V p, d[2], dd[2][2]; };
+static Jet jet(const Piece& f, const double* t) {
+  Jet j{}; double c[2] = {t[0], t[1]}, h[2];
+  for (int i = 0; i < f.dim; ++i) { h[i] = 1e-5 * std::fmax(1, f.hi[i] - f.lo[i]); c[i] = std::fmax(f.lo[i] + h[i], std::fmin(f.hi[i] - h[i], c[i])); }
+  auto pt = [&](int i, double si, int k, double sk) { double x[2] = {c[0], c[1]}; if (i >= 0) x[i] += si * h[i]; if (k >= 0) x[k] += sk * h[k]; return at(f, x); };
+  j.p = at(f, t); V m = pt(-1, 0, -1, 0);
+  for (int i = 0; i < f.dim; ++i) {
+    V a = pt(i, 1, -1, 0), b = pt(i, -1, -1, 0);
+    j.d[i] = mul(sub(a, b), 0.5 / h[i]); j.dd[i][i] = mul(sub(add(a, b), mul(m, 2)), 1 / (h[i] * h[i]));
+  }
+  if (f.dim == 2) j.dd[0][1] = j.dd[1][0] = mul(sub(add(pt(0, 1, 1, 1), pt(0, -1, 1, -1)), add(pt(0, 1, 1, -1), pt(0, -1, 1, 1))), 0.25 / (h[0] * h[1]));
+  return j;
+}
+// Least squared distance between two pieces from a start: damped Newton steps on |A(s) - B(t)|^2 over
+// both parameters, a parameter at a bound that the gradient pushes outwards held there.
+static double descend(const Piece& a, const Piece& b, double* x) {
+  int na = a.dim, n = na + b.dim;
+  auto split = [&](const double* y, double* s, double* t) { for (int i = 0; i < 2; ++i) { s[i] = i < na ? y[i] : 0; t[i] = i < b.dim ? y[na + i] : 0; } };
+  auto value = [&](const double* y) { double s[2], t[2]; split(y, s, t); V r = sub(at(a, s), at(b, t)); return dot(r, r); };
+  double lo[4], hi[4], lambda = 1e-3, f = value(x);
+  for (int i = 0; i < n; ++i) { lo[i] = i < na ? a.lo[i] : b.lo[i - na]; hi[i] = i < na ? a.hi[i] : b.hi[i - na]; }
+  for (int it = 0; it < 200 && lambda < 1e12; ++it) {
+    double s[2], t[2]; split(x, s, t);
+    Jet ja = jet(a, s), jb = jet(b, t); V r = sub(ja.p, jb.p), d[4]; double g[4], H[4][4];
+    auto dd = [&](int i, int k) { return i < na ? (k < na ? ja.dd[i][k] : V{0, 0, 0}) : (k < na ? V{0, 0, 0} : mul(jb.dd[i - na][k - na], -1)); };
+    for (int i = 0; i < n; ++i) d[i] = i < na ? ja.d[i] : mul(jb.d[i - na], -1);
+    for (int i = 0; i < n; ++i) { g[i] = dot(d[i], r); for (int k = 0; k < n; ++k) H[i][k] = dot(d[i], d[k]) + dot(r, dd(i, k)); }
+    bool held[4];
+    for (int i = 0; i < n; ++i) held[i] = (x[i] <= lo[i] && g[i] > 0) || (x[i] >= hi[i] && g[i] < 0);
+    double A[4][4] = {}, L[4][4] = {}, y[4] = {}, step[4] = {}; bool ok = true;
+    for (int i = 0; i < n; ++i) for (int k = 0; k < n; ++k) A[i][k] = held[i] || held[k] ? (i == k) : H[i][k] + (i == k) * lambda * (std::fabs(H[i][i]) + 1e-12);
+    for (int i = 0; i < n && ok; ++i) for (int k = 0; k <= i; ++k) {  // Cholesky: A = L L^T, else more damping
+      double q = A[i][k]; for (int m = 0; m < k; ++m) q -= L[i][m] * L[k][m];
+      if (i == k) { ok = q > 0; L[i][i] = ok ? std::sqrt(q) : 0; } else L[i][k] = q / L[k][k];
+    }
+    if (!ok) { lambda *= 4; continue; }
+    for (int i = 0; i < n; ++i) { double q = held[i] ? 0 : -g[i]; for (int m = 0; m < i; ++m) q -= L[i][m] * y[m]; y[i] = q / L[i][i]; }
+    for (int i = n - 1; i >= 0; --i) { double q = y[i]; for (int m = i + 1; m < n; ++m) q -= L[m][i] * step[m]; step[i] = q / L[i][i]; }
+    double z[4], moved = 0;
+    for (int i = 0; i < n; ++i) { z[i] = std::fmax(lo[i], std::fmin(hi[i], x[i] + step[i])); moved += std::fabs(z[i] - x[i]); }
+    double fz = value(z);
+    if (fz <= f) { bool done = f - fz <= 1e-15 * f + 1e-30 && moved < 1e-9; std::copy(z, z + n, x); f = fz; lambda = std::fmax(lambda / 4, 1e-9); if (done) break; }
+    else lambda *= 4;
+  }
+  return f;
+}
+// Distance: between the nearest points of the two shapes, the least over their pieces' pairs. Each pair
+// is sampled on a grid (48 points along a curve, 20 x 20 over a surface); the three closest sample pairs
+// start the descent, so a pair's nearest points are found wherever they lie on curved pieces.
+static void grid(const Piece& f, std::vector<std::pair<std::array<double, 2>, V>>& out) {
+  int m = f.dim == 1 ? 48 : 20;
+  for (int i = 0; i < (f.dim > 0 ? m : 1); ++i) for (int k = 0; k < (f.dim > 1 ? m : 1); ++k) {
+    std::array<double, 2> t{f.lo[0] + (f.hi[0] - f.lo[0]) * i / (m - 1), f.lo[1] + (f.hi[1] - f.lo[1]) * k / (m - 1)};
+    out.push_back({t, at(f, t.data())});
+  }
+}
 API void* CSharp_ModelPrs_MeasurementFactory_CreateDistance(void*, void* a, void* b) {
   std::vector<Piece> pa, pb; pieces(R(a), pa); pieces(R(b), pb);
   double d = NAN;
   for (auto& f : pa) for (auto& g : pb) {
-    V p = f.o, q = p;
-    for (int i = 0; i < 1000; ++i) { V r = nearest(f, q = nearest(g, p)); if (len(sub(r, p)) < 1e-12) break; p = r; }
-    double l = len(sub(p, q)); if (!(l >= d)) d = l;
+    std::vector<std::pair<std::array<double, 2>, V>> sf, sg; grid(f, sf); grid(g, sg);
+    std::vector<std::pair<double, std::array<double, 4>>> best;
+    for (auto& p : sf) for (auto& q : sg) {
+      V r = sub(p.second, q.second); double l = dot(r, r);
+      if (best.size() < 3 || l < best.back().first) {
+        std::array<double, 4> x{}; for (int i = 0; i < f.dim; ++i) x[i] = p.first[i]; for (int i = 0; i < g.dim; ++i) x[f.dim + i] = q.first[i];
+        if (best.size() == 3) best.pop_back();
+        best.insert(std::upper_bound(best.begin(), best.end(), l, [](double v, const std::pair<double, std::array<double, 4>>& e) { return v < e.first; }), {l, x});
+      }
+    }
+    for (auto& e : best) { double l = std::sqrt(descend(f, g, e.second.data())); if (!(l >= d)) d = l; }
   }
   return measure(0, d, {a, b});
 }

@@ -136,6 +136,12 @@ public class ViewTests {
     Assert.Equal(5, aDistance.Value(), 9);
     var aVertex = new ModelData_Edge(new ModelData_Line(new ModelData_Point(0.3, 0.4, 3), D(1, 0, 0)), 0, 1).StartVertex();
     Assert.Equal(3, aFactory.CreateDistance(aVertex, Square(0)).Value(), 9);
+    // An edge counts along its curve, a curved face over its surface (a cylinder of radius 1.5 about Z through (2, 1)).
+    var anEdge = new ModelData_Edge(new ModelData_Line(new ModelData_Point(0, 0, 0), D(4, 0, 0)), 0, 1);
+    Assert.Equal(3, aFactory.CreateDistance(anEdge, new ModelData_Edge(new ModelData_Line(new ModelData_Point(2, -1, 3), D(0, 6, 0)), 0, 1)).Value(), 9);
+    var aCylinder = new ModelData_Face(new ModelData_CylindricalSurface(new ModelData_Axis3Placement(new ModelData_Point(2, 1, 0), D(0, 0, 1), D(1, 0, 0)), 1.5), 0, 2 * Math.PI, 0, 3);
+    var anOutside = new ModelData_Edge(new ModelData_Line(new ModelData_Point(2 + 3 * Math.Cos(Math.PI / 4), 1 + 3 * Math.Sin(Math.PI / 4), 1.3), D(1, 0, 0)), 0, 1).StartVertex();
+    Assert.Equal(1.5, aFactory.CreateDistance(anOutside, aCylinder).Value(), 9);
     Assert.True(double.IsNaN(aFactory.CreateAngle(aVertex, null, aVertex).Value()));
     Assert.Equal(ModelPrs_MeasurementType.ModelPrs_MeasurementType_Distance, aDistance.Type());
     Assert.Equal(2, aFactory.CreateMajorRadius(Cylinder(2)).Value(), 9);
