@@ -33,8 +33,7 @@ static V cross(V a, V b) { return {a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z,
 static double len(V a) { return std::sqrt(dot(a, a)); }
 static P point(V v, const char* k = "ModelData_Point") { P p = make(k); p->n["X"] = v.x; p->n["Y"] = v.y; p->n["Z"] = v.z; return p; }
 
-// ---- points of a shape: vertices' points, and each face's surface at the corners and the middle
-// of its parameter range, by the core's rules.
+// ---- geometry by the core's rules
 API void* CSharp_ModelData_Surface_Value(void* h, double u, double v);
 API void* CSharp_ModelData_Line_Value(void* h, double t);  // the core's curve rule, for any curve kind
 API double CSharp_ModelData_Surface_UMin(void* h);
@@ -42,16 +41,6 @@ API double CSharp_ModelData_Surface_UMax(void* h);
 API double CSharp_ModelData_Surface_VMin(void* h);
 API double CSharp_ModelData_Surface_VMax(void* h);
 static V surfacePoint(const P& s, double u, double v) { void* q = CSharp_ModelData_Surface_Value((void*)&s, u, v); V p = vec(R(q)); del(q); return p; }
-static void points(const P& s, std::vector<V>& out) {
-  if (!s) return;
-  if (isa(s, "ModelData_Vertex")) out.push_back(vec(kid(s, "Point")));
-  if (isa(s, "ModelData_Face") && kid(s, "Surface")) {
-    double u0 = nv(s, "UMin"), u1 = nv(s, "UMax"), v0 = nv(s, "VMin"), v1 = nv(s, "VMax");
-    for (double u : {u0, (u0 + u1) / 2, u1}) for (double v : {v0, (v0 + v1) / 2, v1}) out.push_back(surfacePoint(kid(s, "Surface"), u, v));
-  }
-  for (auto& c : s->items) points(c, out);
-  if (isa(s, "ModelData_Edge")) { points(kid(s, "StartVertex"), out); points(kid(s, "EndVertex"), out); }
-}
 // First circular surface or curve found in a shape (faces, then children).
 static P circular(const P& s) {
   if (!s) return P();
@@ -134,21 +123,28 @@ static double descend(const Piece& a, const Piece& b, double* x) {
   }
   return f;
 }
-// Distance: between the nearest points of the two shapes, the least over their pieces' pairs. Each pair
-// is sampled on a grid (48 points along a curve, 20 x 20 over a surface); the three closest sample pairs
-// start the descent, so a pair's nearest points are found wherever they lie on curved pieces.
-static void grid(const Piece& f, std::vector<std::pair<std::array<double, 2>, V>>& out) {
-  int m = f.dim == 1 ? 48 : 20;
+// A piece sampled at m points evenly over each of its ranges, with their parameters.
+static void grid(const Piece& f, int m, std::vector<std::pair<std::array<double, 2>, V>>& out) {
   for (int i = 0; i < (f.dim > 0 ? m : 1); ++i) for (int k = 0; k < (f.dim > 1 ? m : 1); ++k) {
     std::array<double, 2> t{f.lo[0] + (f.hi[0] - f.lo[0]) * i / (m - 1), f.lo[1] + (f.hi[1] - f.lo[1]) * k / (m - 1)};
     out.push_back({t, at(f, t.data())});
   }
 }
+// Points of a shape: each piece at the ends and the middle of its ranges.
+static void points(const P& s, std::vector<V>& out) {
+  std::vector<Piece> ps; pieces(s, ps);
+  std::vector<std::pair<std::array<double, 2>, V>> g;
+  for (auto& f : ps) grid(f, 3, g);
+  for (auto& e : g) out.push_back(e.second);
+}
+// Distance: between the nearest points of the two shapes, the least over their pieces' pairs. Each pair
+// is sampled on a grid (48 points along a curve, 20 x 20 over a surface); the three closest sample pairs
+// start the descent, so a pair's nearest points are found wherever they lie on curved pieces.
 API void* CSharp_ModelPrs_MeasurementFactory_CreateDistance(void*, void* a, void* b) {
   std::vector<Piece> pa, pb; pieces(R(a), pa); pieces(R(b), pb);
   double d = NAN;
   for (auto& f : pa) for (auto& g : pb) {
-    std::vector<std::pair<std::array<double, 2>, V>> sf, sg; grid(f, sf); grid(g, sg);
+    std::vector<std::pair<std::array<double, 2>, V>> sf, sg; grid(f, f.dim == 1 ? 48 : 20, sf); grid(g, g.dim == 1 ? 48 : 20, sg);
     std::vector<std::pair<double, std::array<double, 4>>> best;
     for (auto& p : sf) for (auto& q : sg) {
       V r = sub(p.second, q.second); double l = dot(r, r);
