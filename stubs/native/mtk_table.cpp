@@ -1010,7 +1010,7 @@ API void* CSharp_new_DFMMachining_SquareEndKeywayIssue__SWIG_1(void* a0) { P x =
 NEW(new_DFMMachining_TurnedPartSize__SWIG_0, DFMMachining_TurnedPartSize)
 API void* CSharp_new_DFMMachining_TurnedPartSize__SWIG_1(double a0, double a1) { P x = make("DFMMachining_TurnedPartSize"); x->n["Radius"] = a0; x->n["Length"] = a1; return ret(x); }
 NEW(new_DFMMachining_TurningAnalyzerParameters, DFMMachining_TurningAnalyzerParameters)
-API void* CSharp_new_DFMSheetMetal_Analyzer__SWIG_1(void* a0) { P x = make("DFMSheetMetal_Analyzer"); x->o["Parameters"] = R(a0); return ret(x); }
+API void* CSharp_new_DFMSheetMetal_Analyzer__SWIG_1(void* a0) { if (!R(a0)) { pend("null parameters"); return nullptr; } P x = make("DFMSheetMetal_Analyzer"); x->o["Parameters"] = R(a0); return ret(x); }
 NEW(new_DFMSheetMetal_BendReliefParameters__SWIG_0, DFMSheetMetal_BendReliefParameters)
 API void* CSharp_new_DFMSheetMetal_BendReliefParameters__SWIG_1(double a0, double a1) { P x = make("DFMSheetMetal_BendReliefParameters"); x->n["MinWidthToSheetThicknessRatio"] = a0; x->n["MinLengthToBendRadiusRatio"] = a1; return ret(x); }
 NEW(new_DFMSheetMetal_FlatPatternInterferenceIssue__SWIG_0, DFMSheetMetal_FlatPatternInterferenceIssue)

@@ -105,6 +105,7 @@ public class SheetMetalTests {
     aParameters.SetMinHoleDiameterToSheetThicknessRatio(2);
     aParameters.SetMinDistanceBetweenHoleAndBendToSheetThicknessRatio(4);
     Assert.True(new DFMSheetMetal_Analyzer(aParameters).Perform(ClosedBentPlate(), 1).IsEmpty());
+    Assert.Throws<ApplicationException>(() => new DFMSheetMetal_Analyzer(null));
   }
 
   [Fact]
