@@ -384,7 +384,7 @@ API void CSharp_ModelAlgo_BRepMesher_Compute(void* h, void* model) {
   for (auto& r : O(model)->items) meshAll(r, g, merge, done);
 }
 
-// Progress: a root scope starts its status over and spans its 0..100 range; a child scope takes
+// Progress: a root scope starts its status over (at 0, not cancelled) and spans its 0..100 range; a child scope takes
 // `weight` percent of its parent's span from where the parent stands (a negative weight takes the
 // rest). Closing a scope moves the status to the scope's end and tells each registered observer the
 // new value (director slot 0).
@@ -393,7 +393,7 @@ static void notify(const P& st) {
 }
 API void* CSharp_new_Base_ProgressScope__SWIG_1(void* st) {
   if (!R(st)) { O(st); return nullptr; }
-  P x = make("Base_ProgressScope"); x->o["Owner"] = R(st); x->n["Start"] = R(st)->n["Value"] = 0; x->n["End"] = 100;
+  P x = make("Base_ProgressScope"); x->o["Owner"] = R(st); x->n["Start"] = R(st)->n["Value"] = R(st)->n["WasCanceled"] = 0; x->n["End"] = 100;
   return ret(x);
 }
 API void* CSharp_new_Base_ProgressScope__SWIG_0(void* parent, float weight) {

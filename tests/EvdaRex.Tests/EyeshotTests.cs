@@ -188,6 +188,9 @@ public class EyeshotTests {
     aCancelled.SetProgressStatusObserver(aCanceller);
     Assert.Null(aCancelled.Perform(Model(), null));
     Assert.Null(aCancelled.myContext);
+    // A cancelled status does not stop the next conversion.
+    aCanceller.CancelAt = 101;
+    Assert.NotNull(aCancelled.Perform(Model(), null));
   }
 }
 }
