@@ -36,10 +36,7 @@ static P point(V v, const char* k = "ModelData_Point") { P p = make(k); p->n["X"
 // ---- geometry by the core's rules
 API void* CSharp_ModelData_Surface_Value(void* h, double u, double v);
 API void* CSharp_ModelData_Line_Value(void* h, double t);  // the core's curve rule, for any curve kind
-API double CSharp_ModelData_Surface_UMin(void* h);
-API double CSharp_ModelData_Surface_UMax(void* h);
-API double CSharp_ModelData_Surface_VMin(void* h);
-API double CSharp_ModelData_Surface_VMax(void* h);
+API void CSharp_ModelAlgo_BoundingBox_Compute(void* face, void* box);  // a face's UV range
 static V surfacePoint(const P& s, double u, double v) { void* q = CSharp_ModelData_Surface_Value((void*)&s, u, v); V p = vec(R(q)); del(q); return p; }
 // First circular surface or curve found in a shape (faces, then children).
 static P circular(const P& s) {
@@ -66,9 +63,9 @@ static void pieces(const P& s, std::vector<Piece>& out) {
   if (isa(s, "ModelData_Vertex")) out.push_back({0, P(), vec(kid(s, "Point"))});
   else if (isa(s, "ModelData_Edge") && g) out.push_back({1, g, {}, {nv(s, "First")}, {nv(s, "Last")}});
   else if (g) {
-    bool own = s->n.count("UMin");
-    out.push_back({2, g, {}, {own ? nv(s, "UMin") : CSharp_ModelData_Surface_UMin(&g), own ? nv(s, "VMin") : CSharp_ModelData_Surface_VMin(&g)},
-                   {own ? nv(s, "UMax") : CSharp_ModelData_Surface_UMax(&g), own ? nv(s, "VMax") : CSharp_ModelData_Surface_VMax(&g)}});
+    P box = make("ModelData_Box2d"); CSharp_ModelAlgo_BoundingBox_Compute((void*)&s, &box);
+    V lo = vec(kid(box, "MinCorner")), hi = vec(kid(box, "MaxCorner"));
+    out.push_back({2, g, {}, {lo.x, lo.y}, {hi.x, hi.y}});
   } else for (auto& c : s->items) pieces(c, out);
 }
 // A piece's point at t (its curve's or surface's value by the core's rules), and its first and second
@@ -145,16 +142,14 @@ API void* CSharp_ModelPrs_MeasurementFactory_CreateDistance(void*, void* a, void
   double d = NAN;
   for (auto& f : pa) for (auto& g : pb) {
     std::vector<std::pair<std::array<double, 2>, V>> sf, sg; grid(f, f.dim == 1 ? 48 : 20, sf); grid(g, g.dim == 1 ? 48 : 20, sg);
-    std::vector<std::pair<double, std::array<double, 4>>> best;
+    std::array<std::pair<double, std::array<double, 4>>, 3> best; best.fill({INFINITY, {}});
     for (auto& p : sf) for (auto& q : sg) {
       V r = sub(p.second, q.second); double l = dot(r, r);
-      if (best.size() < 3 || l < best.back().first) {
-        std::array<double, 4> x{}; for (int i = 0; i < f.dim; ++i) x[i] = p.first[i]; for (int i = 0; i < g.dim; ++i) x[f.dim + i] = q.first[i];
-        if (best.size() == 3) best.pop_back();
-        best.insert(std::upper_bound(best.begin(), best.end(), l, [](double v, const std::pair<double, std::array<double, 4>>& e) { return v < e.first; }), {l, x});
-      }
+      if (!(l < best[2].first)) continue;
+      best[2] = {l, {p.first[0], p.first[1], 0, 0}}; for (int i = 0; i < g.dim; ++i) best[2].second[f.dim + i] = q.first[i];
+      std::sort(best.begin(), best.end());
     }
-    for (auto& e : best) { double l = std::sqrt(descend(f, g, e.second.data())); if (!(l >= d)) d = l; }
+    for (auto& e : best) if (e.first < INFINITY) { double l = std::sqrt(descend(f, g, e.second.data())); if (!(l >= d)) d = l; }
   }
   return measure(0, d, {a, b});
 }
