@@ -719,6 +719,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Material__SWIG_0")] public static extern IntPtr new_ModelData_Material__SWIG_0(HandleRef a1, HandleRef a2, HandleRef a3, HandleRef a4, float a5);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Model_VoidElementVisitor__SWIG_0")] public static extern IntPtr new_ModelData_Model_VoidElementVisitor__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Model__SWIG_0")] public static extern IntPtr new_ModelData_Model__SWIG_0(HandleRef a1);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_OffsetCurve__SWIG_0")] public static extern IntPtr new_ModelData_OffsetCurve__SWIG_0(HandleRef a1, double a2, HandleRef a3);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIAngleUnitAttribute__SWIG_0")] public static extern IntPtr new_ModelData_PMIAngleUnitAttribute__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMICamera__SWIG_0")] public static extern IntPtr new_ModelData_PMICamera__SWIG_0(HandleRef a1, HandleRef a2);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_PMIConverter__SWIG_0")] public static extern IntPtr new_ModelData_PMIConverter__SWIG_0();
@@ -787,6 +788,7 @@ internal class EvdaRexCorePINVOKE {
   [DllImport(L, EntryPoint="CSharp_new_ModelData_TextureVisitor__SWIG_0")] public static extern IntPtr new_ModelData_TextureVisitor__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_ToroidalSurface__SWIG_0")] public static extern IntPtr new_ModelData_ToroidalSurface__SWIG_0(HandleRef a1, double a2, double a3);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Transformation__SWIG_0")] public static extern IntPtr new_ModelData_Transformation__SWIG_0(double a1, double a2, double a3);
+  [DllImport(L, EntryPoint="CSharp_new_ModelData_TrimmedCurve__SWIG_0")] public static extern IntPtr new_ModelData_TrimmedCurve__SWIG_0(HandleRef a1, double a2, double a3);
   [DllImport(L, EntryPoint="CSharp_new_ModelData_UnorientedShapeEqual__SWIG_0")] public static extern IntPtr new_ModelData_UnorientedShapeEqual__SWIG_0();
   [DllImport(L, EntryPoint="CSharp_new_ModelData_Wire__SWIG_0")] public static extern IntPtr new_ModelData_Wire__SWIG_0();
 }

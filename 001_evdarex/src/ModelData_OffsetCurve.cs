@@ -51,6 +51,10 @@ public class ModelData_OffsetCurve : ModelData_Curve {
     return ret;
   }
 
+  public ModelData_OffsetCurve(ModelData_Curve theBasisCurve, double theOffset, ModelData_Direction theDirection) : this(EvdaRexCorePINVOKE.new_ModelData_OffsetCurve__SWIG_0(ModelData_Curve.getCPtr(theBasisCurve), theOffset, ModelData_Direction.getCPtr(theDirection)), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

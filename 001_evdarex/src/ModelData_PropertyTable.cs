@@ -115,6 +115,7 @@ public class ModelData_PropertyTable : ModelData_BaseObject {
   /// </summary>
   public void Add(ModelData_PropertyTable theTable) {
     EvdaRexCorePINVOKE.ModelData_PropertyTable_Add__SWIG_8(swigCPtr, ModelData_PropertyTable.getCPtr(theTable));
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
   /// <summary>

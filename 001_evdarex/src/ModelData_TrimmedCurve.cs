@@ -51,6 +51,10 @@ public class ModelData_TrimmedCurve : ModelData_Curve {
     return ret;
   }
 
+  public ModelData_TrimmedCurve(ModelData_Curve theBasisCurve, double theUMin, double theUMax) : this(EvdaRexCorePINVOKE.new_ModelData_TrimmedCurve__SWIG_0(ModelData_Curve.getCPtr(theBasisCurve), theUMin, theUMax), true) {
+    if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -219,7 +219,7 @@ namespace evdarex {
 			if (aResult != null) {
 				// The offset is taken in Eyeshot after conversion, with the source direction as
 				// the reference normal and a tolerance of 1e-6.
-				aResult.Offset(theSource.Offset(), Eyeshot_EntityFactoryHelper.ConvertDirection(theSource.Direction()), Utility.TOL6, false);
+				aResult = aResult.Offset(theSource.Offset(), Eyeshot_EntityFactoryHelper.ConvertDirection(theSource.Direction()), Utility.TOL6, false);
 			}
 
 			return aResult;
@@ -236,12 +236,11 @@ namespace evdarex {
 			}
 
 			ModelData_Curve aBasis = theSource.BasisCurve();
-			// The basis is converted over its full domain and then cut to the trimmed curve's own
-			// bounds; theFirst and theLast are not used here.
+			// The basis is converted over its full domain and then cut to the requested bounds.
 			ICurve aResult = ConvertCurve(aBasis, aBasis.UMin(), aBasis.UMax());
 			if (aResult != null) {
-				aResult.TrimAt(theSource.UMin(), true);
-				aResult.TrimAt(theSource.UMax(), false);
+				aResult.TrimAt(theFirst, true);
+				aResult.TrimAt(theLast, false);
 			}
 
 			return aResult;
@@ -834,7 +833,7 @@ namespace evdarex {
 			}
 
 			// Surface is non-periodic, flags are default.
-			return new ModelData_BSplineSurface(MatrixToArray(aPoints, true), MatrixToArray(aWeights, true),
+			return new ModelData_BSplineSurface(MatrixToArray(aPoints, true), aWeights != null ? MatrixToArray(aWeights, true) : null,
 				aPoints.GetLength(0), aPoints.GetLength(1),
 				aUKnots, aVKnots,
 				aUMults, aVMults,

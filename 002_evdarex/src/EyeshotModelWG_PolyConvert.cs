@@ -370,7 +370,8 @@ namespace evdarex
     {
       BlockReference aPartBlock = BuildPart(thePart, myContext);
 
-      Visit(aPartBlock, thePart, false);
+      if (aPartBlock != null)
+        Visit(aPartBlock, thePart, false);
     }
 
     void ConvertPMI(ModelData_PMITable thePMITable, BlockReference theParent)
@@ -451,8 +452,7 @@ namespace evdarex
     static BlockReference BuildPart(ModelData_Part thePart, Eyeshot_EntityFactoryContext theContext)
     {
       PartObject aPartObject = theContext.GetPart(thePart);
-      // Parts with no prepared part data produce a null reference, which is then passed on to
-      // Visit.
+      // Parts with no prepared part data produce a null reference, and Apply adds nothing for them.
       if (aPartObject == null)
         return null;
 

@@ -110,9 +110,8 @@ namespace evdarex
                     myAppearanceMap.Add(theAppearance, anAppearance, anAppearance.Name);
                 }
             }
-            // If Convert returned null, nothing was stored, and this indexer throws
-            // KeyNotFoundException.
-            return myAppearanceMap[theAppearance];
+            // If Convert returned null, nothing was stored, and null is returned.
+            return myAppearanceMap.TryGetValue(theAppearance, null);
         }
 
         //==================================================================================================

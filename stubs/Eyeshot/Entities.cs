@@ -24,7 +24,7 @@ namespace devDept.Eyeshot.Entities
         public BlockReference(string blockName) { BlockName = blockName; }
     }
 
-    // Curves keep their data and a parameter range [T0, T1] that TrimAt narrows; Offset only adds up the distance asked for.
+    // Curves keep their data and a parameter range [T0, T1] that TrimAt narrows; Offset returns a copy that adds up the distance asked for.
     public class Line : Entity, ICurve
     {
         public Point3D StartPoint { get; }
@@ -35,7 +35,7 @@ namespace devDept.Eyeshot.Entities
         public double T1 { get; private set; }
         public double OffsetDistance { get; private set; }
         public void TrimAt(double t, bool start) { if (start) T0 = t; else T1 = t; }
-        public void Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) => OffsetDistance += amount;
+        public ICurve Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) { var c = (Line)Clone(); c.OffsetDistance += amount; return c; }
     }
 
     public class Arc : Entity, ICurve
@@ -49,7 +49,7 @@ namespace devDept.Eyeshot.Entities
         public double T1 { get; private set; }
         public double OffsetDistance { get; private set; }
         public void TrimAt(double t, bool start) { if (start) T0 = t; else T1 = t; }
-        public void Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) => OffsetDistance += amount;
+        public ICurve Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) { var c = (Arc)Clone(); c.OffsetDistance += amount; return c; }
     }
 
     public class EllipticalArc : Entity, ICurve
@@ -64,7 +64,7 @@ namespace devDept.Eyeshot.Entities
         public double T1 { get; private set; }
         public double OffsetDistance { get; private set; }
         public void TrimAt(double t, bool start) { if (start) T0 = t; else T1 = t; }
-        public void Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) => OffsetDistance += amount;
+        public ICurve Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) { var c = (EllipticalArc)Clone(); c.OffsetDistance += amount; return c; }
     }
 
     public class Curve : Entity, ICurve
@@ -86,7 +86,7 @@ namespace devDept.Eyeshot.Entities
         public double T1 { get; private set; }
         public double OffsetDistance { get; private set; }
         public void TrimAt(double t, bool start) { if (start) T0 = t; else T1 = t; }
-        public void Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) => OffsetDistance += amount;
+        public ICurve Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) { var c = (Curve)Clone(); c.OffsetDistance += amount; return c; }
     }
 
     // Each piece spans one unit of the range: piece i covers [i, i+1].
@@ -98,7 +98,7 @@ namespace devDept.Eyeshot.Entities
         public double T1 { get; private set; }
         public double OffsetDistance { get; private set; }
         public void TrimAt(double t, bool start) { if (start) T0 = t; else T1 = t; }
-        public void Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) => OffsetDistance += amount;
+        public ICurve Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp) { var c = (CompositeCurve)Clone(); c.OffsetDistance += amount; return c; }
     }
 
     public class LinearPath : Entity

@@ -159,7 +159,7 @@ namespace devDept.Geometry
     // TrimAt(t, true) keeps the part from t on, TrimAt(t, false) the part up to t.
     public interface ICurve
     {
-        void Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp);
+        ICurve Offset(double amount, Vector3D planeNormal, double tolerance, bool sharp);
         void TrimAt(double t, bool start);
     }
 

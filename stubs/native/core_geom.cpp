@@ -103,6 +103,8 @@ API double CSharp_ModelData_BSplineCurve_UMin(void* h) { return crange(R(h), fal
 API double CSharp_ModelData_BSplineCurve_UMax(void* h) { return crange(R(h), true); }
 API void* CSharp_ModelData_Line_Value(void* h, double t) { V p = cval(R(h), t); return ret(pt(p[0], p[1], p[2])); }
 API void* CSharp_new_ModelData_Line__SWIG_0(void* p, void* d) { P x = make("ModelData_Line"); x->o["Location"] = R(p); x->o["Direction"] = R(d); return ret(x); }
+API void* CSharp_new_ModelData_OffsetCurve__SWIG_0(void* c, double d, void* dir) { P x = make("ModelData_OffsetCurve"); x->o["BasisCurve"] = R(c); x->n["Offset"] = d; x->o["Direction"] = R(dir); return ret(x); }
+API void* CSharp_new_ModelData_TrimmedCurve__SWIG_0(void* c, double u0, double u1) { P x = make("ModelData_TrimmedCurve"); x->o["BasisCurve"] = R(c); x->n["UMin"] = u0; x->n["UMax"] = u1; return ret(x); }
 
 // Surfaces: value at (u, v) by the kind, on the surface's placement (Position).
 static V sval(const P& s, double u, double w) {

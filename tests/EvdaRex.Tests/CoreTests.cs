@@ -93,6 +93,7 @@ public class CoreTests {
     Assert.Equal(8u, t.Size());
     // A refused call adds nothing.
     Assert.Throws<ApplicationException>(() => t.Add(null, 5));
+    Assert.Throws<ApplicationException>(() => t.Add((ModelData_PropertyTable)null));
     Assert.Equal(8u, t.Size());
 
     int i = 0; long l = 0; float f = 0; double d = 0;

@@ -141,6 +141,30 @@ public class EyeshotTests {
   }
 
   [Fact]
+  public void EdgeCurvesKeepTheirOffsetAndTheEdgesRangeAndAPartWithoutDataIsSkipped() {
+    var aLine = new ModelData_Line(Pt(0, 0, 0), new ModelData_Direction(1, 0, 0));
+    var aWire = new ModelData_Wire();
+    aWire.Append(new ModelData_Edge(new ModelData_OffsetCurve(aLine, 1.5, new ModelData_Direction(0, 0, 1)), 0, 1));
+    aWire.Append(new ModelData_Edge(new ModelData_TrimmedCurve(aLine, 0, 4), 1, 2));
+    var aFace = new ModelData_Face(new ModelData_Plane(new ModelData_Axis3Placement(Pt(0, 0, 0), new ModelData_Direction(0, 0, 1), new ModelData_Direction(1, 0, 0))), 0, 1, 0, 1);
+    aFace.Append(aWire);
+    var aBody = new ModelData_Body();
+    aBody.Append(aFace);
+    var aModel = new ModelData_Model(S("Model"));
+    aModel.AddRoot(new ModelData_Part(new ModelData_BRepRepresentation(aBody), S("Plate")));
+    var anImpl = Impl(ModelData_RepresentationMask.ModelData_RM_BRep);
+    anImpl.Perform(aModel, null);
+    var anEdges = All<Brep>(anImpl.myContext).Single().Edges.Select(e => (Line)e.Curve).ToArray();
+    Assert.Equal(1.5, anEdges[0].OffsetDistance);
+    Assert.Equal((1.0, 2.0), (anEdges[1].T0, anEdges[1].T1));
+
+    // The product structure of a model whose parts were never converted holds no part.
+    var aConverter = new EyeshotModelWG_ProductStructureConverter(new Eyeshot_EntityFactoryParameters(), new Eyeshot_EntityFactoryContext(new Base_ProgressScope(new Base_ProgressStatus())), "Model");
+    aModel.Accept(aConverter);
+    Assert.NotNull(aConverter.Root());
+  }
+
+  [Fact]
   public void MappingRecordsWhereEachReferenceCameFrom() {
     var aMapping = new Eyeshot_EntityMapping();
     Impl(ModelData_RepresentationMask.ModelData_RM_Any).Perform(Model(), null, aMapping);
