@@ -113,9 +113,8 @@ public class DFMMachining_TurningAnalyzerParameters : DFMMachining_BaseAnalyzerP
 
   public ModelData_Axis1Placement Axis() {
     IntPtr cPtr = EvdaRexMTKPINVOKE.DFMMachining_TurningAnalyzerParameters_Axis(swigCPtr);
-    // Unlike Shape() on the issue classes, this wraps the returned pointer as owned without a zero
-    // check.
-    return new ModelData_Axis1Placement(cPtr, true);
+    // As Shape() on the issue classes, a zero pointer (no axis defined) becomes null.
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_Axis1Placement(cPtr, true);
   }
 
   public void SetAxis(ModelData_Axis1Placement theAxis) {

@@ -58,8 +58,8 @@ public class DFMSheetMetal_Analyzer : IDisposable {
   }
 
   /// <summary>
-  /// Only the solid overloads take a caller-supplied thickness. Overloads with a progress status
-  /// rethrow pending native errors after the call.
+  /// Only the solid overloads take a caller-supplied thickness. Every overload rethrows pending
+  /// native errors after the call.
   /// </summary>
   public MTKBase_FeatureList Perform(ModelData_Solid theSolid, double theThickness, Base_ProgressStatus theProgressStatus) {
     MTKBase_FeatureList ret = new MTKBase_FeatureList(EvdaRexMTKPINVOKE.DFMSheetMetal_Analyzer_Perform__SWIG_0(swigCPtr, ModelData_Solid.getCPtr(theSolid), theThickness, Base_ProgressStatus.getCPtr(theProgressStatus)), true);
@@ -67,12 +67,9 @@ public class DFMSheetMetal_Analyzer : IDisposable {
     return ret;
   }
 
-  /// <summary>
-  /// This overload and the shell one below without progress status do not check for a pending
-  /// native exception.
-  /// </summary>
   public MTKBase_FeatureList Perform(ModelData_Solid theSolid, double theThickness) {
     MTKBase_FeatureList ret = new MTKBase_FeatureList(EvdaRexMTKPINVOKE.DFMSheetMetal_Analyzer_Perform__SWIG_1(swigCPtr, ModelData_Solid.getCPtr(theSolid), theThickness), true);
+    if (EvdaRexMTKPINVOKE.SWIGPendingException.Pending) throw EvdaRexMTKPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -84,6 +81,7 @@ public class DFMSheetMetal_Analyzer : IDisposable {
 
   public MTKBase_FeatureList Perform(ModelData_Shell theShell) {
     MTKBase_FeatureList ret = new MTKBase_FeatureList(EvdaRexMTKPINVOKE.DFMSheetMetal_Analyzer_Perform__SWIG_3(swigCPtr, ModelData_Shell.getCPtr(theShell)), true);
+    if (EvdaRexMTKPINVOKE.SWIGPendingException.Pending) throw EvdaRexMTKPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -94,8 +92,6 @@ public class DFMSheetMetal_Analyzer : IDisposable {
   }
 
   public MTKBase_FeatureList Perform(SheetMetal_Data theData) {
-    // Unlike the other overloads without progress status, this one rethrows a pending native
-    // exception.
     MTKBase_FeatureList ret = new MTKBase_FeatureList(EvdaRexMTKPINVOKE.DFMSheetMetal_Analyzer_Perform__SWIG_5(swigCPtr, SheetMetal_Data.getCPtr(theData)), true);
     if (EvdaRexMTKPINVOKE.SWIGPendingException.Pending) throw EvdaRexMTKPINVOKE.SWIGPendingException.Retrieve();
     return ret;

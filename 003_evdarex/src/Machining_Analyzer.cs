@@ -54,6 +54,7 @@ public class Machining_Analyzer : IDisposable {
 
   public Machining_Data Perform(ModelData_Solid theSolid) {
     Machining_Data ret = new Machining_Data(EvdaRexMTKPINVOKE.Machining_Analyzer_Perform__SWIG_1(swigCPtr, ModelData_Solid.getCPtr(theSolid)), true);
+    if (EvdaRexMTKPINVOKE.SWIGPendingException.Pending) throw EvdaRexMTKPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

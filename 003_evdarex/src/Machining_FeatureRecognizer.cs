@@ -58,6 +58,7 @@ public class Machining_FeatureRecognizer : Machining_AnalyzerTool {
 
   public MTKBase_FeatureList Perform(ModelData_Solid theSolid) {
     MTKBase_FeatureList ret = new MTKBase_FeatureList(EvdaRexMTKPINVOKE.Machining_FeatureRecognizer_Perform__SWIG_1(swigCPtr, ModelData_Solid.getCPtr(theSolid)), true);
+    if (EvdaRexMTKPINVOKE.SWIGPendingException.Pending) throw EvdaRexMTKPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -70,11 +70,12 @@ namespace evdarex {
 		}
 
 		/// <summary>
-		/// A null theShape is sent as a zero handle. The result is null when no pointer comes back,
-		/// and owned otherwise.
+		/// A null theShape is refused with an exception. The result is null when no pointer comes
+		/// back, and owned otherwise.
 		/// </summary>
 		public ModelData_Shape RelatedShape(ModelData_Shape theShape) {
 			IntPtr cPtr = EvdaRexMTKPINVOKE.SheetMetal_FlatPattern_RelatedShape(swigCPtr, ModelData_Shape.getCPtr(theShape));
+			if (EvdaRexMTKPINVOKE.SWIGPendingException.Pending) throw EvdaRexMTKPINVOKE.SWIGPendingException.Retrieve();
 			return (cPtr == IntPtr.Zero) ? null : new ModelData_Shape(cPtr, true);
 		}
 

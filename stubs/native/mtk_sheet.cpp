@@ -263,11 +263,12 @@ API void* CSharp_SheetMetal_Unfolder_Perform__SWIG_4(void* h, void* f, void* s, 
 API void CSharp_SheetMetal_Unfolder_Perform__SWIG_7(void* h, void* d) { O(d)->o["FlatPattern"] = unfold(ob(R(d), "Shape"), num(d, "Thickness"), kf(h)); }
 API void CSharp_SheetMetal_Unfolder_Perform__SWIG_6(void* h, void* d, void*) { CSharp_SheetMetal_Unfolder_Perform__SWIG_7(h, d); }
 
-// Flat pattern: null until made from a shape; the related shape of an input face is its unfolded face.
+// Flat pattern: null until made from a shape; the related shape of an input face is its unfolded face
+// (none for a shape not in the pattern; a null shape is refused).
 API void* CSharp_new_SheetMetal_FlatPattern__SWIG_1(void* i) { O(i); return ret(R(i)); }
 API B CSharp_SheetMetal_FlatPattern_IsNull(void* h) { return !ob(R(h), "MainShape"); }
 API void* CSharp_SheetMetal_FlatPattern_RelatedShape(void* h, void* s) {
-  Obj* x = O(h); P u = ob(R(h), "UnfoldedShell");
+  Obj* x = O(h); O(s); P u = ob(R(h), "UnfoldedShell");
   for (size_t i = 0; u && i < x->items.size() && i < u->items.size(); ++i) if (x->items[i] == R(s)) return ret(u->items[i]);
   return nullptr;
 }

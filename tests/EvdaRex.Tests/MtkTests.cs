@@ -72,7 +72,9 @@ public class MtkTests {
     anAnalyzer.Perform(Solid(true), aData);
     Assert.True(aData.IsEmpty());
     Assert.ThrowsAny<Exception>(() => anAnalyzer.Perform(null, aData));
+    Assert.ThrowsAny<Exception>(() => anAnalyzer.Perform(null));
     Assert.ThrowsAny<Exception>(() => new Machining_FeatureRecognizer().Perform(null, aData));
+    Assert.ThrowsAny<Exception>(() => new Machining_FeatureRecognizer().Perform(null));
     Assert.ThrowsAny<Exception>(() => new Machining_FeatureRecognizer(null));
   }
 
@@ -98,6 +100,7 @@ public class MtkTests {
     Assert.Equal(3, aMilling.MaxMilledPartSize().Height());
     var aTurning = new DFMMachining_TurningAnalyzerParameters();
     Assert.False(aTurning.IsAxisDefined());
+    Assert.Null(aTurning.Axis());
     aTurning.SetAxis(new ModelData_Axis1Placement(new ModelData_Point(0, 0, 0), new ModelData_Direction(0, 0, 1)));
     Assert.True(aTurning.IsAxisDefined());
     Assert.Equal(1, aTurning.Axis().Axis().Z());

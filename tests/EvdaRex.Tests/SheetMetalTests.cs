@@ -65,6 +65,7 @@ public class SheetMetalTests {
     Assert.False(aPattern.IsNull());
     Assert.NotNull(aPattern.RelatedShape(aBendFace));
     Assert.Null(aPattern.RelatedShape(Plane(At(0, 0, 0, 0, 0, 1, 1, 0, 0), 0, 1, 0, 1)));
+    Assert.Throws<ApplicationException>(() => aPattern.RelatedShape(null));
     var aClosed = new SheetMetal_Unfolder(0.3).Perform(ClosedBentPlate(), 1);
     Assert.Equal(aPattern.Length(), aClosed.Length(), 9);
     Assert.Equal(5, aClosed.Width(), 9);
@@ -106,6 +107,8 @@ public class SheetMetalTests {
     aParameters.SetMinDistanceBetweenHoleAndBendToSheetThicknessRatio(4);
     Assert.True(new DFMSheetMetal_Analyzer(aParameters).Perform(ClosedBentPlate(), 1).IsEmpty());
     Assert.Throws<ApplicationException>(() => new DFMSheetMetal_Analyzer(null));
+    Assert.Throws<ApplicationException>(() => new DFMSheetMetal_Analyzer().Perform((ModelData_Solid)null, 1));
+    Assert.Throws<ApplicationException>(() => new DFMSheetMetal_Analyzer().Perform((ModelData_Shell)null));
   }
 
   [Fact]
