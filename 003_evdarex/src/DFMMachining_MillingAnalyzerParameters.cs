@@ -114,12 +114,12 @@ public class DFMMachining_MillingAnalyzerParameters : DFMMachining_BaseAnalyzerP
   }
 
   /// <summary>
-  /// Always builds a new owning wrapper, even for a zero pointer, unlike the null-returning shell
+  /// Builds a new owning wrapper; a zero pointer (no axis defined) gives null, like the shell
   /// getters elsewhere.
   /// </summary>
   public ModelData_Axis1Placement Axis() {
     IntPtr cPtr = EvdaRexMTKPINVOKE.DFMMachining_MillingAnalyzerParameters_Axis(swigCPtr);
-    return new ModelData_Axis1Placement(cPtr, true);
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_Axis1Placement(cPtr, true);
   }
 
   /// <summary>

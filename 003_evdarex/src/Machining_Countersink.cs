@@ -72,8 +72,8 @@ public class Machining_Countersink : MTKBase_ShapeFeature {
 
   public ModelData_Axis3Placement Axis() {
     IntPtr cPtr = EvdaRexMTKPINVOKE.Machining_Countersink_Axis(swigCPtr);
-    // The returned axis wrapper owns its native pointer and has no null check, unlike Shape().
-    return new ModelData_Axis3Placement(cPtr, true);
+    // The returned axis wrapper owns its native pointer; a zero pointer gives null, as in Shape().
+    return (cPtr == IntPtr.Zero) ? null : new ModelData_Axis3Placement(cPtr, true);
   }
 
   public void SetAxis(ModelData_Axis3Placement theAxis) {

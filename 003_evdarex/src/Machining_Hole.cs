@@ -80,7 +80,7 @@ public class MTKBase_Hole : MTKBase_ShapeFeature {
   /// </summary>
   public ModelData_Axis3Placement Axis() {
     IntPtr cPtr = EvdaRexMTKPINVOKE.MTKBase_Hole_Axis(swigCPtr);
-    ModelData_Axis3Placement ret = new ModelData_Axis3Placement(cPtr, true);
+    ModelData_Axis3Placement ret = (cPtr == IntPtr.Zero) ? null : new ModelData_Axis3Placement(cPtr, true);
     return ret;
   }
 

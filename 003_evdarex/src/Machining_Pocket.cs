@@ -81,7 +81,7 @@ public class Machining_Pocket : MTKBase_ShapeFeature {
   /// </summary>
   public ModelData_Axis1Placement Axis() {
     IntPtr cPtr = EvdaRexMTKPINVOKE.Machining_Pocket_Axis(swigCPtr);
-    ModelData_Axis1Placement ret = new ModelData_Axis1Placement(cPtr, true);
+    ModelData_Axis1Placement ret = (cPtr == IntPtr.Zero) ? null : new ModelData_Axis1Placement(cPtr, true);
     return ret;
   }
 

@@ -101,6 +101,8 @@ public class MtkTests {
     var aTurning = new DFMMachining_TurningAnalyzerParameters();
     Assert.False(aTurning.IsAxisDefined());
     Assert.Null(aTurning.Axis());
+    Assert.Null(aMilling.Axis()); Assert.Null(new Machining_FeatureRecognizerParameters().Axis());
+    Assert.Null(new Machining_Hole(2, 10, Machining_HoleType.Machining_HT_Through).Axis()); Assert.Null(new Machining_Pocket(1, 1, 1).Axis()); Assert.Null(new Machining_Countersink(3, 2).Axis());
     aTurning.SetAxis(new ModelData_Axis1Placement(new ModelData_Point(0, 0, 0), new ModelData_Direction(0, 0, 1)));
     Assert.True(aTurning.IsAxisDefined());
     Assert.Equal(1, aTurning.Axis().Axis().Z());
