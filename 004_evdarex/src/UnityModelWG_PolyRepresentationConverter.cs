@@ -235,16 +235,13 @@ namespace evdarex
         /// Builds a key from all four attribute indices of corner j of face i, so a corner is
         /// reused only when coordinate, normal, UV and color all match.
         /// </summary>
-        public static long GetFaceIndexKey(int i, int j, ModelData_IndexedTriangleSet theITS, out int theVertIndex, out int theNormalIndex, out int theUVPointIndex, out int theColorIndex)
+        public static (int, int, int, int) GetFaceIndexKey(int i, int j, ModelData_IndexedTriangleSet theITS, out int theVertIndex, out int theNormalIndex, out int theUVPointIndex, out int theColorIndex)
         {
             theVertIndex = theITS.CoordinateIndex(i, j);
             theNormalIndex = theITS.NormalIndex(i, j);
             theUVPointIndex = theITS.UVCoordinateIndex(i, j);
             theColorIndex = theITS.ColorIndex(i, j);
-            // Coordinate and UV indices fill the low and high 32 bits, then normal and color
-            // indices are mixed in with a hash-combine step.
-            long aKey = theVertIndex | (long)theUVPointIndex << 32;
-            return aKey ^= ((long)theNormalIndex | (long)theColorIndex << 32) + unchecked((long)(0x9e3779b9)) + (aKey << 6) + (aKey >> 2);
+            return (theVertIndex, theNormalIndex, theUVPointIndex, theColorIndex);
         }
 
         /// <summary>
@@ -268,7 +265,7 @@ namespace evdarex
             int aIndicesNum = theSource.NumberOfFaces();
             List<int> aIndices = new List<int>(aIndicesNum);
 
-            Dictionary<long, int> searched = new Dictionary<long, int>();
+            Dictionary<(int, int, int, int), int> searched = new Dictionary<(int, int, int, int), int>();
             bool aHasNormals = theSource.HasNormals();
             bool aHasUVCoords = theSource.HasUVCoordinates();
             bool aHasColors = theSource.HasColors();
@@ -286,7 +283,7 @@ namespace evdarex
                 for (int j = 0; j < 3; j++)
                 {
                     int aCoodID, aNormID, aUVCoordID, aColorID;
-                    long aKey = GetFaceIndexKey(i, j, theSource, out aCoodID, out aNormID, out aUVCoordID, out aColorID);
+                    var aKey = GetFaceIndexKey(i, j, theSource, out aCoodID, out aNormID, out aUVCoordID, out aColorID);
                     // A new vertex appends its normal, UV and color together, keeping all arrays
                     // at the same index as the vertex.
                     if (!searched.TryGetValue(aKey, out var aVertID))

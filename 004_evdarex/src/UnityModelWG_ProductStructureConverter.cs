@@ -110,9 +110,7 @@ namespace evdarex
             if (myParameters.ImportPMI())
             {
                 ConvertPMI(theSGE.PMI(), theTarget);
-                // Instance PMI is attached to parts only.
-                if (!theIsAssembly)
-                    ConvertPMI(aPMITable, theTarget);
+                ConvertPMI(aPMITable, theTarget);
             }
             myBuilder.Connect(theTarget, aTransformation, myContext, theIsAssembly);
         }

@@ -110,6 +110,10 @@ public class UnityTests {
     Assert.Equal(("PMI Elements", "Graphical PMI", "R2"), (aPMI.name, anElementT.name, anElementT.GetChild(0).name));
     Assert.Equal(new Vector3(1, 2, 3), anElementT.GetChild(0).localPosition);
     Assert.Equal(3, MeshOf(anElementT, 1).vertices.Length);
+    // An instance's own PMI is kept when it places an assembly too.
+    var anAsm = new ModelData_Assembly(S("Top"));
+    anAsm.AddInstance(new ModelData_Assembly(S("Sub")), new ModelData_Transformation(0, 0, 0), S("Inner")).SetPMI(aTable);
+    Assert.Equal("PMI Elements", aFactory.Create(Model(anAsm)).transform.GetChild(0).GetChild(0).GetChild(0).name);
   }
 
   [Fact]
