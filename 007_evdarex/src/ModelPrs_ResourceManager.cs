@@ -7,7 +7,8 @@ public class ModelPrs_ResourceManager : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   /// <summary>
-  /// Caches the wrapper returned by Instance so every call hands back the same managed object.
+  /// Caches the wrapper returned by Instance so every call hands back the same managed object
+  /// until it is disposed.
   /// </summary>
   private static ModelPrs_ResourceManager theResourceManager = null;
 
@@ -58,10 +59,11 @@ public class ModelPrs_ResourceManager : IDisposable {
   }
 
   /// <summary>
-  /// The first call creates the wrapper; later calls return the cached one.
+  /// The first call creates the wrapper; later calls return the cached one, or a new one once the
+  /// cached one is disposed.
   /// </summary>
   public static ModelPrs_ResourceManager Instance() {
-    if (theResourceManager == null) {
+    if (theResourceManager == null || theResourceManager.swigCPtr.Handle == IntPtr.Zero) {
       theResourceManager = ModelPrs_ResourceManager.InstanceImpl();
     }
     return theResourceManager;

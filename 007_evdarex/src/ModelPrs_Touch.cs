@@ -55,8 +55,8 @@ public class ModelPrs_Touch : IDisposable {
 
   public ModelData_Point2d Position() {
     IntPtr cPtr = EvdaRexViewOpenGlPINVOKE.ModelPrs_Touch_Position__SWIG_0(swigCPtr);
-    // The point wrapper owns its native object.
-    return new ModelData_Point2d(cPtr, true);
+    // The point is the touch's own, so the wrapper does not own it.
+    return new ModelData_Point2d(cPtr, false);
   }
 
 }

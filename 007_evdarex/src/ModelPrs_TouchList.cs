@@ -111,9 +111,10 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
   public void AddFirst(ModelPrs_TouchListNode newNode) {
     ValidateNewNode(newNode);
     // A node from the public constructor is detached (inlist false); its stored value is copied
-    // in, and the node is then bound to the new iterator.
+    // in, and the node is then bound to this list and the new iterator.
     if (newNode.inlist == false) {
       push_front(newNode.csharpvalue);
+      newNode.list   = this;
       newNode.iter   = getFirstIter();
       newNode.inlist = true;
     } else {
@@ -132,6 +133,7 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
     ValidateNewNode(newNode);
     if (newNode.inlist == false) {
       push_back(newNode.csharpvalue);
+      newNode.list   = this;
       newNode.iter   = getLastIter();
       newNode.inlist = true;
     } else {
@@ -149,6 +151,7 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
     ValidateNode(node);
     ValidateNewNode(newNode);
     if (newNode.inlist == false) {
+      newNode.list   = this;
       newNode.iter   = insertNode(node.iter, newNode.csharpvalue);
       newNode.inlist = true;
     } else {
@@ -176,6 +179,7 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
         AddLast(newNode);
       } else {
         node           = node.Next;
+        newNode.list   = this;
         newNode.iter   = insertNode(node.iter, newNode.csharpvalue);
         newNode.inlist = true;
       }
@@ -305,6 +309,7 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
     public void Reset() {
       currentIndex  = -1;
       currentObject = null;
+      currentNode   = collectionRef.First;
       // Reset throws if the element count differs from the snapshot taken at construction.
       if (collectionRef.Count != currentSize) {
         throw new System.InvalidOperationException("Collection modified.");

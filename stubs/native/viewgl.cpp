@@ -180,6 +180,8 @@ API void* CSharp_new_ModelPrs_WheelEvent__SWIG_1(void* p, int d, int m) { return
 API void* CSharp_new_ModelPrs_WheelEvent__SWIG_2(void* p, int d) { return ev("ModelPrs_WheelEvent", p, 0, 0, d); }
 API int CSharp_ModelPrs_WheelEvent_Degrees(void* h) { return (int)O(h)->n["Delta"] / 8; }  // 1/8 degree per delta unit
 API void* CSharp_new_ModelPrs_Touch(void* p, int s) { P x = make("ModelPrs_Touch"); x->o["Position"] = R(p); x->n["State"] = s; return ret(x); }
+// The touch's own point: the handle kept in the touch, not a new one.
+API void* CSharp_ModelPrs_Touch_Position__SWIG_0(void* h) { auto& o = O(h)->o; auto i = o.find("Position"); return i == o.end() ? nullptr : &i->second; }
 API void* CSharp_new_ModelPrs_TouchEvent__SWIG_0() { P x = make("ModelPrs_TouchEvent"); x->o["Touches"] = make("ModelPrs_TouchList"); return ret(x); }
 API void* CSharp_new_ModelPrs_TouchEvent__SWIG_1(void* l) { P x = make("ModelPrs_TouchEvent"); x->o["Touches"] = l ? R(l) : make("ModelPrs_TouchList"); return ret(x); }
 API B CSharp_ModelPrs_TouchEvent_IsEmpty(void* h) { P l = kid(R(h), "Touches"); return !l || l->items.empty(); }
@@ -190,7 +192,7 @@ API void CSharp_ModelPrs_ViewPortNotifyer_Update(void* h) { O(h); }
 API void CSharp_ModelPrs_ViewPortNotifyer_ShowContextMenu(void* h, void*) { O(h); }
 
 // ---- resources: a name resolves to <folder of this library>/resources/<name>.
-API void* CSharp_ModelPrs_ResourceManager_InstanceImpl() { static P m = make("ModelPrs_ResourceManager"); return ret(m); }
+API void* CSharp_ModelPrs_ResourceManager_InstanceImpl() { static P m = make("ModelPrs_ResourceManager"); return &m; }
 API void* CSharp_ModelPrs_ResourceManager_Path(void* h, void* name) {
   O(h); if (!name) { pend("null name"); return nullptr; }
   Dl_info i; std::string dir = ".";

@@ -40,7 +40,6 @@ GETO(ModelPrs_HoverEvent_Position, Position)
 GETV(ModelPrs_MouseEvent_Buttons, Buttons, int)
 UP(ModelPrs_MouseEvent_SWIGUpcast)
 GETO(ModelPrs_TouchEvent_Touches__SWIG_0, Touches)
-GETO(ModelPrs_Touch_Position__SWIG_0, Position)
 GETV(ModelPrs_Touch_State__SWIG_0, State, int)
 SETO(ModelPrs_ViewPortNotifyer_SetCursor, Cursor)
 API void CSharp_ModelPrs_ViewPortNotifyer_director_connect(void* h, void* c0, void* c1, void* c2) { connect(h, {c0, c1, c2}); }

@@ -156,6 +156,11 @@ public class ViewOpenGlTests {
     Assert.Equal(3, aList.Find(c).Value.Position().X());
     aList.RemoveFirst();
     Assert.Single(aList);
+    var aNode = new ModelPrs_TouchList.ModelPrs_TouchListNode(b);
+    aList.AddBefore(aList.First, aNode);
+    Assert.Equal(3, aNode.Next.Value.Position().X());
+    a.Position().Dispose();
+    Assert.Equal(1, a.Position().X());
   }
 
   [Fact]
@@ -165,6 +170,8 @@ public class ViewOpenGlTests {
     string aPath = ModelPrs_ResourceManager.Instance().Path(aCursor.Resource()).ToString();
     Assert.EndsWith("/resources/pan.cur", aPath);
     Assert.True(System.IO.Path.IsPathRooted(aPath));
+    ModelPrs_ResourceManager.Instance().Dispose();
+    Assert.Equal(aPath, ModelPrs_ResourceManager.Instance().Path(aCursor.Resource()).ToString());
   }
 }
 }
