@@ -106,7 +106,8 @@ public class WinFormsTests {
 
   [Fact]
   public void AnUpdateFromTheViewportRepaintsOnTheUiThread() {
-    using (var f = Shown(out var c)) {
+    Probe c;
+    using (var f = Shown(out c)) {
       c.AttachToScene(Scene());
       Pump(() => false, 5);
       int aPaints = c.Paints;
@@ -117,6 +118,15 @@ public class WinFormsTests {
       Pump(() => c.Paints > aPaints);
       Assert.True(c.Paints > aPaints);
     }
+    // The form is closed: the engine's later update and cursor no longer reach the control.
+    Exception aFailure = null;
+    var u = new Thread(() => { try { c.View.FitAll(false); } catch (Exception e) { aFailure = e; } });
+    u.Start();
+    u.Join();
+    Assert.Null(aFailure);
+    c.View.SetMouseMode(ModelPrs_MouseMode.ModelPrs_MouseMode_Pan);
+    c.View.OnMouseDown(new ModelPrs_MouseEvent(new ModelData_Point2d(1, 1), ModelPrs_MouseButton.ModelPrs_MouseButton_Left));
+    Assert.NotSame(Cursors.Cross, c.Cursor);
   }
 
   [Fact]

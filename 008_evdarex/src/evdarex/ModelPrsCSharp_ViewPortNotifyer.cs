@@ -109,9 +109,11 @@ namespace evdarex {
         /// </summary>
         public override void Update () {
             // The engine may call this from a thread other than the UI thread. Subscribers must
-            // marshal to their own thread before touching controls.
-            if (UpdateLater != null) {
-                UpdateLater ();
+            // marshal to their own thread before touching controls. The handler is read once, as
+            // the last subscriber may leave on the UI thread meanwhile.
+            VoidEventHandler anUpdateLater = UpdateLater;
+            if (anUpdateLater != null) {
+                anUpdateLater ();
             }
         }
     }

@@ -251,11 +251,12 @@ namespace evdarex {
                 // A vertical gradient at 90 degrees, from dark blue at the top to light blue at
                 // the bottom. It fills the client area while no scene is attached or no viewport
                 // exists.
-                LinearGradientBrush lgBrush = new LinearGradientBrush (DisplayRectangle, Color.FromArgb (255, 33, 108, 170), 
-                    Color.FromArgb (255, 185, 209, 230), 90f);
-                // OnPaintBackground is empty, so this fill is the only thing that clears the area
-                // before a scene is attached.
-                e.Graphics.FillRectangle (lgBrush, DisplayRectangle);
+                using (LinearGradientBrush lgBrush = new LinearGradientBrush (DisplayRectangle, Color.FromArgb (255, 33, 108, 170), 
+                    Color.FromArgb (255, 185, 209, 230), 90f)) {
+                    // OnPaintBackground is empty, so this fill is the only thing that clears the area
+                    // before a scene is attached.
+                    e.Graphics.FillRectangle (lgBrush, DisplayRectangle);
+                }
             }
         }
 
@@ -271,8 +272,23 @@ namespace evdarex {
         /// </summary>
         protected void OnAsyncPaint () {
             // BeginInvoke queues Refresh on the UI thread without blocking the engine's calling
-            // thread. It throws if the window handle no longer exists.
-            BeginInvoke ((MethodInvoker) (() => { Refresh (); }));
+            // thread. It throws if the window handle no longer exists, so a request that comes
+            // once the form has closed is dropped.
+            if (IsHandleCreated) {
+                BeginInvoke ((MethodInvoker) (() => { Refresh (); }));
+            }
+        }
+
+        /// <summary>
+        /// Unsubscribes from the viewport's notifications, which may outlive this control.
+        /// </summary>
+        /// <param name="disposing">True when called from <c>Dispose</c>.</param>
+        protected override void Dispose (bool disposing) {
+            if (disposing && myViewPortNotifyer != null) {
+                myViewPortNotifyer.UpdateLater -= OnAsyncPaint;
+                myViewPortNotifyer.ChangeCursor -= OnChangeCursor;
+            }
+            base.Dispose (disposing);
         }
 
 	    /// <summary>
@@ -305,12 +321,12 @@ namespace evdarex {
 	    /// <returns>Mouse buttons as a bitfield.</returns>
         private ModelPrs_MouseButton Buttons (MouseEventArgs e) {
             ModelPrs_MouseButton aButtons = ModelPrs_MouseButton.ModelPrs_MouseButton_None;
-            // Equality rather than a flag test means a chord such as left plus right maps to none.
+            // A flag test, so a chord such as left plus right maps to both.
             // Middle and extra buttons are ignored.
-            if (e.Button == MouseButtons.Left) {
+            if ((e.Button & MouseButtons.Left) != 0) {
                 aButtons |= ModelPrs_MouseButton.ModelPrs_MouseButton_Left;
             }
-            if (e.Button == MouseButtons.Right) {
+            if ((e.Button & MouseButtons.Right) != 0) {
                 aButtons |= ModelPrs_MouseButton.ModelPrs_MouseButton_Right;
             }
             return aButtons;
