@@ -1,6 +1,3 @@
-using evdarex;
-using System.Security.Cryptography;
-
 namespace evdarex
 {
     /// <summary>
