@@ -390,9 +390,7 @@ namespace evdarex {
             if (Buttons(e) != ModelPrs_MouseButton.ModelPrs_MouseButton_None) {
                 myViewPort.OnMouseMove (Convert (e));
             } else {
-                // The mouse event is cast to ModelPrs_HoverEvent before being passed to the hover
-                // handler.
-                myViewPort.OnHoverMove((ModelPrs_HoverEvent) Convert(e));
+                myViewPort.OnHoverMove(Convert(e));
             }
         }
 
@@ -411,10 +409,9 @@ namespace evdarex {
         /// <param name="sender">source of the event</param>
         /// <param name="e">Event arguments.</param>
         private void OnHoverEnter (object sender, EventArgs e) {
-            Point aPoint = PointToClient(MousePosition);
             // The pointer position is read at the time the event is handled, because MouseEnter
             // and MouseLeave carry no coordinates.
-            myViewPort.OnHoverEnter((ModelPrs_HoverEvent) CurrentPositionEvent ());
+            myViewPort.OnHoverEnter(CurrentPositionEvent ());
         }
 
         /// <summary>
@@ -423,13 +420,12 @@ namespace evdarex {
         /// <param name="sender">source of the event</param>
         /// <param name="e">Event arguments.</param>
         private void OnHoverLeave (object sender, EventArgs e) {
-            myViewPort.OnHoverLeave ((ModelPrs_HoverEvent) CurrentPositionEvent ());
+            myViewPort.OnHoverLeave (CurrentPositionEvent ());
         }
         
         private ModelPrs_MouseEvent CurrentPositionEvent() {
             Point aPoint = PointToClient(MousePosition);
-            ModelPrs_MouseEvent aMouseEvent = Convert(aPoint);
-            return aMouseEvent;
+            return Convert(aPoint);
         }
 
         /// <summary>
