@@ -444,8 +444,8 @@ namespace evdarex {
         /// <summary>
         /// This sets the control's cursor to the given one.
         /// </summary>
-        void OnChangeCursor(Cursor theCursorType) {
-            Cursor = theCursorType;
+        void OnChangeCursor(Cursor theCursor) {
+            Cursor = theCursor;
         }
     }
 }
