@@ -464,13 +464,13 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
   private ModelPrs_Touch getItem(IntPtr iter) {
     // The returned wrapper does not own the native item (false), so disposing it does not free the
     // element held by the list.
-    ModelPrs_Touch ret = new ModelPrs_Touch(EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_getItem(swigCPtr, (System.IntPtr)iter), false);
+    ModelPrs_Touch ret = new ModelPrs_Touch(EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_getItem(swigCPtr, iter), false);
     return ret;
   }
 
   /// The set item method sets the C# object at the specified iterator location.
   private void setItem(IntPtr iter, ModelPrs_Touch val) {
-    EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_setItem(swigCPtr, (System.IntPtr)iter, ModelPrs_Touch.getCPtr(val));
+    EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_setItem(swigCPtr, iter, ModelPrs_Touch.getCPtr(val));
     if (EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Pending) throw EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Retrieve();
   }
 
@@ -488,13 +488,13 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
 
   /// The getNextIter method returns the value of the next iterator in the container after the specified iterator or zero if last.
   private IntPtr getNextIter(IntPtr iter) {
-    IntPtr ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_getNextIter(swigCPtr, (System.IntPtr)iter);
+    IntPtr ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_getNextIter(swigCPtr, iter);
     return ret;
   }
 
   /// The getPrevIter method returns the value of the previous iterator in the container before the specified iterator or zero if first.
   private IntPtr getPrevIter(IntPtr iter) {
-    IntPtr ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_getPrevIter(swigCPtr, (System.IntPtr)iter);
+    IntPtr ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_getPrevIter(swigCPtr, iter);
     return ret;
   }
 
@@ -502,7 +502,7 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
   public IntPtr insertNode(IntPtr iter, ModelPrs_Touch value) {
     // As AddBefore and AddAfter use it, the new element is placed before iter, and the iterator to
     // the new element is returned.
-    IntPtr ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_insertNode(swigCPtr, (System.IntPtr)iter, ModelPrs_Touch.getCPtr(value));
+    IntPtr ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_insertNode(swigCPtr, iter, ModelPrs_Touch.getCPtr(value));
     if (EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Pending) throw EvdaRexViewOpenGlPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
@@ -510,19 +510,19 @@ public class ModelPrs_TouchList : IDisposable, ICollection<ModelPrs_Touch> {
   /// The eraseIter method removes the specified node from the container.
   /// This operation maintains node order. The specified iterator is no longer valid.
   public void eraseIter(IntPtr iter) {
-    EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_eraseIter(swigCPtr, (System.IntPtr)iter);
+    EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_eraseIter(swigCPtr, iter);
   }
 
   /// The deleteIter method frees the node resources without removing it from the ModelPrs_TouchList.
   /// The controller must validate that the specified iterator does not belong to a ModelPrs_TouchList
   /// prior to calling this function or the node's framework will be placed in an invalid state!
   private void deleteIter(IntPtr iter) {
-    EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_deleteIter(swigCPtr, (System.IntPtr)iter);
+    EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_deleteIter(swigCPtr, iter);
   }
 
   /// The equals method compares whether two iterators are equal.
   public bool equals(IntPtr iter1, IntPtr iter2) {
-    bool ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_equals(swigCPtr, (System.IntPtr)iter1, (System.IntPtr)iter2);
+    bool ret = EvdaRexViewOpenGlPINVOKE.ModelPrs_TouchList_equals(swigCPtr, iter1, iter2);
     return ret;
   }
 
