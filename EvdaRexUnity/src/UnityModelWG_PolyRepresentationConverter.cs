@@ -65,8 +65,8 @@ namespace evdarex
             // The mesh counts as combined when any submesh topology differs from the first, e.g.
             // triangles plus lines.
             bool aCombined = false;
-            foreach (MeshTopology T in theSource.myTopologies)
-                if (theSource.myTopologies[0] != T)
+            foreach (MeshTopology aTopology in theSource.myTopologies)
+                if (theSource.myTopologies[0] != aTopology)
                 {
                     aCombined = true;
                     break;
@@ -217,14 +217,14 @@ namespace evdarex
         {
             GameObject aGO = new GameObject();
 
-            MeshData theMeshData = new MeshData();
-            ITSHandler(theSource, theMeshData, theContext.Parameters());
+            MeshData aMeshData = new MeshData();
+            ITSHandler(theSource, aMeshData, theContext.Parameters());
 
             MeshFilter aMeshFilter = aGO.AddComponent<MeshFilter>();
             MeshRenderer aMeshRenderer = aGO.AddComponent<MeshRenderer>();
 
             Mesh aMesh = new Mesh();
-            Convert(theMeshData, aMesh);
+            Convert(aMeshData, aMesh);
             aMeshFilter.sharedMesh = aMesh;
             aMeshRenderer.material = UnityWG_AppearanceHelper.Convert(theSource.Appearance(), theContext, theDefault);
 
@@ -262,8 +262,8 @@ namespace evdarex
             if (theParam.MeshOptimization())
                 theSource.Merge();
 
-            int aIndicesNum = theSource.NumberOfFaces();
-            List<int> aIndices = new List<int>(aIndicesNum);
+            int aNumOfFaces = theSource.NumberOfFaces();
+            List<int> aIndices = new List<int>(aNumOfFaces);
 
             Dictionary<(int, int, int, int), int> searched = new Dictionary<(int, int, int, int), int>();
             bool aHasNormals = theSource.HasNormals();
@@ -278,19 +278,19 @@ namespace evdarex
             theMeshData.myHasColors |= aHasColors;
             theMeshData.AdjustOptionalArrays();
 
-            for (int i = 0; i < aIndicesNum; i++)
+            for (int i = 0; i < aNumOfFaces; i++)
             {
                 for (int j = 0; j < 3; j++)
                 {
-                    int aCoodID, aNormID, aUVCoordID, aColorID;
-                    var aKey = GetFaceIndexKey(i, j, theSource, out aCoodID, out aNormID, out aUVCoordID, out aColorID);
+                    int aCoordID, aNormID, aUVCoordID, aColorID;
+                    var aKey = GetFaceIndexKey(i, j, theSource, out aCoordID, out aNormID, out aUVCoordID, out aColorID);
                     // A new vertex appends its normal, UV and color together, keeping all arrays
                     // at the same index as the vertex.
                     if (!searched.TryGetValue(aKey, out var aVertID))
                     {
                         aVertID = theMeshData.myVertices.Count;
                         searched.Add(aKey, aVertID);
-                        using ModelData_Point aCoords = theSource.Coordinate(aCoodID);
+                        using ModelData_Point aCoords = theSource.Coordinate(aCoordID);
                         Vector3 conv = Unity_ObjectFactoryHelper.ConvertToScaledVector(aCoords, theParam.ScaleFactor(), aAdaptToUnity);
                         theMeshData.myVertices.Add(conv);
 
@@ -385,7 +385,7 @@ namespace evdarex
             theMeshData.AdjustOptionalArrays();
 
             int aPointsCount = theSource.NumberOfVertices();
-            List<int> aIndicies = new List<int>(aPointsCount);
+            List<int> aIndices = new List<int>(aPointsCount);
             for (int i = 0; i < aPointsCount; i++)
             {
                 using (ModelData_Point aCoord = theSource.Coordinate(i))
@@ -400,9 +400,9 @@ namespace evdarex
                     }
                 }
 
-                aIndicies.Add(theMeshData.myVertices.Count - 1);
+                aIndices.Add(theMeshData.myVertices.Count - 1);
             }
-            theMeshData.myIndicesList.Add(aIndicies);
+            theMeshData.myIndicesList.Add(aIndices);
             theMeshData.myTopologies.Add(MeshTopology.Points);
         }
     }
