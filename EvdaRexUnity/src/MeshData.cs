@@ -30,7 +30,7 @@ namespace evdarex
             while (myHasUVs && myUVs.Count < myVertices.Count)
                 myUVs.Add(default);
             while (myHasColors && myColors.Count < myVertices.Count)
-                myColors.Add(new Color(1, 1, 1, 1));
+                myColors.Add(Color.white);
         }
     }
 }

@@ -59,7 +59,7 @@ namespace evdarex
 
             // Unity meshes default to 16-bit indices, so from 65536 vertices on the 32-bit format
             // is needed or indices wrap.
-            if (theSource.myVertices.Count > 65535)
+            if (theSource.myVertices.Count > ushort.MaxValue)
                 theTarget.indexFormat = IndexFormat.UInt32;
 
             // The mesh counts as combined when any submesh topology differs from the first, e.g.
