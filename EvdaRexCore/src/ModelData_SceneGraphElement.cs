@@ -32,7 +32,7 @@ public class ModelData_SceneGraphElement : ModelData_BaseObject {
 
   internal static ModelData_SceneGraphElement Wrap(ModelData_SceneGraphElement theElement) {
     if (theElement == null) return null;
-    return (ModelData_SceneGraphElement)ModelData_Part.Cast(theElement) ?? (ModelData_SceneGraphElement)ModelData_Assembly.Cast(theElement) ?? (ModelData_SceneGraphElement)ModelData_Instance.Cast(theElement) ?? theElement;
+    return ModelData_Part.Cast(theElement) ?? ModelData_Assembly.Cast(theElement) ?? ModelData_Instance.Cast(theElement) ?? theElement;
   }
 
   public ModelData_Appearance Appearance() {
