@@ -55,7 +55,7 @@ public class ModelAlgo_BRepMesherParameters : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  /// <summary>002 writes Fine/Medium/Coarse, 004 GRAN_*: both name the same three values.</summary>
+  /// <summary>The Eyeshot part writes Fine/Medium/Coarse, the Unity part GRAN_*: both name the same three values.</summary>
   public enum Granularity {
     Fine,
     Medium,
