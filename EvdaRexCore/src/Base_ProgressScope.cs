@@ -37,11 +37,11 @@ public class Base_ProgressScope : IDisposable {
     }
   }
 
-  public Base_ProgressScope(Base_ProgressScope theProgressscope, float arg1) : this(EvdaRexCorePINVOKE.new_Base_ProgressScope__SWIG_0(Base_ProgressScope.getCPtr(theProgressscope), arg1), true) {
+  public Base_ProgressScope(Base_ProgressScope theParent, float arg1) : this(EvdaRexCorePINVOKE.new_Base_ProgressScope__SWIG_0(Base_ProgressScope.getCPtr(theParent), arg1), true) {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public Base_ProgressScope(Base_ProgressStatus theProgressstatus) : this(EvdaRexCorePINVOKE.new_Base_ProgressScope__SWIG_1(Base_ProgressStatus.getCPtr(theProgressstatus)), true) {
+  public Base_ProgressScope(Base_ProgressStatus theStatus) : this(EvdaRexCorePINVOKE.new_Base_ProgressScope__SWIG_1(Base_ProgressStatus.getCPtr(theStatus)), true) {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -37,7 +37,7 @@ public class ModelAlgo_BRepMesher : IDisposable {
     }
   }
 
-  public ModelAlgo_BRepMesher(ModelAlgo_BRepMesherParameters theBrepmesherparameters) : this(EvdaRexCorePINVOKE.new_ModelAlgo_BRepMesher__SWIG_0(ModelAlgo_BRepMesherParameters.getCPtr(theBrepmesherparameters)), true) {
+  public ModelAlgo_BRepMesher(ModelAlgo_BRepMesherParameters theParameters) : this(EvdaRexCorePINVOKE.new_ModelAlgo_BRepMesher__SWIG_0(ModelAlgo_BRepMesherParameters.getCPtr(theParameters)), true) {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -50,8 +50,8 @@ public class ModelAlgo_BRepMesherParameters : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetMergeFaceSets(bool theBool) {
-    EvdaRexCorePINVOKE.ModelAlgo_BRepMesherParameters_SetMergeFaceSets(swigCPtr, theBool);
+  public void SetMergeFaceSets(bool theValue) {
+    EvdaRexCorePINVOKE.ModelAlgo_BRepMesherParameters_SetMergeFaceSets(swigCPtr, theValue);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

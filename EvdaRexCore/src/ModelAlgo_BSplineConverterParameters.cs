@@ -37,18 +37,18 @@ public class ModelAlgo_BSplineConverterParameters : IDisposable {
     }
   }
 
-  public void SetProcessCurves(bool theBool) {
-    EvdaRexCorePINVOKE.ModelAlgo_BSplineConverterParameters_SetProcessCurves(swigCPtr, theBool);
+  public void SetProcessCurves(bool theValue) {
+    EvdaRexCorePINVOKE.ModelAlgo_BSplineConverterParameters_SetProcessCurves(swigCPtr, theValue);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetProcessCurves2d(bool theBool) {
-    EvdaRexCorePINVOKE.ModelAlgo_BSplineConverterParameters_SetProcessCurves2d(swigCPtr, theBool);
+  public void SetProcessCurves2d(bool theValue) {
+    EvdaRexCorePINVOKE.ModelAlgo_BSplineConverterParameters_SetProcessCurves2d(swigCPtr, theValue);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public void SetProcessSurfaces(bool theBool) {
-    EvdaRexCorePINVOKE.ModelAlgo_BSplineConverterParameters_SetProcessSurfaces(swigCPtr, theBool);
+  public void SetProcessSurfaces(bool theValue) {
+    EvdaRexCorePINVOKE.ModelAlgo_BSplineConverterParameters_SetProcessSurfaces(swigCPtr, theValue);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

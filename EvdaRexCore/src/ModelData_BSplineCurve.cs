@@ -57,8 +57,8 @@ public class ModelData_BSplineCurve : ModelData_Curve {
     return ret;
   }
 
-  public ModelData_Point Pole(int theInt) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BSplineCurve_Pole(swigCPtr, theInt);
+  public ModelData_Point Pole(int theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BSplineCurve_Pole(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }
@@ -75,8 +75,8 @@ public class ModelData_BSplineCurve : ModelData_Curve {
     return ret;
   }
 
-  public double Weight(int theInt) {
-    double ret = EvdaRexCorePINVOKE.ModelData_BSplineCurve_Weight(swigCPtr, theInt);
+  public double Weight(int theIndex) {
+    double ret = EvdaRexCorePINVOKE.ModelData_BSplineCurve_Weight(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

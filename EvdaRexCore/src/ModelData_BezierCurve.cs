@@ -45,14 +45,14 @@ public class ModelData_BezierCurve : ModelData_Curve {
     return ret;
   }
 
-  public ModelData_Point Pole(int theInt) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BezierCurve_Pole(swigCPtr, theInt);
+  public ModelData_Point Pole(int theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BezierCurve_Pole(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }
 
-  public double Weight(int theInt) {
-    double ret = EvdaRexCorePINVOKE.ModelData_BezierCurve_Weight(swigCPtr, theInt);
+  public double Weight(int theIndex) {
+    double ret = EvdaRexCorePINVOKE.ModelData_BezierCurve_Weight(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -37,8 +37,8 @@ public class ModelData_BodyList : IDisposable {
     }
   }
 
-  public ModelData_Body Element(uint theUint) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BodyList_Element(swigCPtr, theUint);
+  public ModelData_Body Element(uint theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_BodyList_Element(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Body(cPtr, true);
   }

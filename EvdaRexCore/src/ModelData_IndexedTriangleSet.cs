@@ -34,8 +34,8 @@ public class ModelData_IndexedTriangleSet : ModelData_PolyVertexSet {
     }
   }
 
-  public static new ModelData_IndexedTriangleSet Cast(ModelData_PolyVertexSet thePolyvertexset) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_IndexedTriangleSet_Cast(ModelData_PolyVertexSet.getCPtr(thePolyvertexset));
+  public static new ModelData_IndexedTriangleSet Cast(ModelData_PolyVertexSet theVertexSet) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_IndexedTriangleSet_Cast(ModelData_PolyVertexSet.getCPtr(theVertexSet));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_IndexedTriangleSet(cPtr, true);
   }
@@ -75,8 +75,8 @@ public class ModelData_IndexedTriangleSet : ModelData_PolyVertexSet {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public ModelData_Vectorf Normal(int theInt) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_IndexedTriangleSet_Normal(swigCPtr, theInt);
+  public ModelData_Vectorf Normal(int theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_IndexedTriangleSet_Normal(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Vectorf(cPtr, true);
   }
@@ -105,8 +105,8 @@ public class ModelData_IndexedTriangleSet : ModelData_PolyVertexSet {
     return ret;
   }
 
-  public ModelData_Point2d UVCoordinate(int theInt) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_IndexedTriangleSet_UVCoordinate(swigCPtr, theInt);
+  public ModelData_Point2d UVCoordinate(int theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_IndexedTriangleSet_UVCoordinate(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point2d(cPtr, true);
   }

@@ -33,8 +33,8 @@ public class ModelData_Line : ModelData_Curve {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Line(cPtr, true);
   }
 
-  public ModelData_Point Value(double theDouble) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Line_Value(swigCPtr, theDouble);
+  public ModelData_Point Value(double theParameter) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_Line_Value(swigCPtr, theParameter);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }

@@ -41,8 +41,8 @@ public class ModelData_PMIConverter : IDisposable {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public ModelData_PolyVertexSet Convert(ModelData_PMIOutline thePmioutline, ModelData_Plane arg1) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PMIConverter_Convert(swigCPtr, ModelData_PMIOutline.getCPtr(thePmioutline), ModelData_Plane.getCPtr(arg1));
+  public ModelData_PolyVertexSet Convert(ModelData_PMIOutline theOutline, ModelData_Plane arg1) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PMIConverter_Convert(swigCPtr, ModelData_PMIOutline.getCPtr(theOutline), ModelData_Plane.getCPtr(arg1));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_PolyVertexSet(cPtr, true);
   }

@@ -27,8 +27,8 @@ public class ModelData_PMIGraphicalElement : ModelData_BaseObject {
     }
   }
 
-  public void Accept(ModelData_PMIGraphicalElementComponentVisitor thePmigraphicalelementcomponentvisitor) {
-    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElement_Accept(swigCPtr, ModelData_PMIGraphicalElementComponentVisitor.getCPtr(thePmigraphicalelementcomponentvisitor));
+  public void Accept(ModelData_PMIGraphicalElementComponentVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElement_Accept(swigCPtr, ModelData_PMIGraphicalElementComponentVisitor.getCPtr(theVisitor));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -37,18 +37,18 @@ public class ModelData_PMIGraphicalElementComponentVisitor : IDisposable {
     }
   }
 
-  public virtual void Apply(ModelData_PMIOutlinedComponent thePmioutlinedcomponent) {
-    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_0(swigCPtr, ModelData_PMIOutlinedComponent.getCPtr(thePmioutlinedcomponent));
+  public virtual void Apply(ModelData_PMIOutlinedComponent theComponent) {
+    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_0(swigCPtr, ModelData_PMIOutlinedComponent.getCPtr(theComponent));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMITextComponent thePmitextcomponent) {
-    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_1(swigCPtr, ModelData_PMITextComponent.getCPtr(thePmitextcomponent));
+  public virtual void Apply(ModelData_PMITextComponent theComponent) {
+    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_1(swigCPtr, ModelData_PMITextComponent.getCPtr(theComponent));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMITriangulatedComponent thePmitriangulatedcomponent) {
-    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_2(swigCPtr, ModelData_PMITriangulatedComponent.getCPtr(thePmitriangulatedcomponent));
+  public virtual void Apply(ModelData_PMITriangulatedComponent theComponent) {
+    EvdaRexCorePINVOKE.ModelData_PMIGraphicalElementComponentVisitor_Apply__SWIG_2(swigCPtr, ModelData_PMITriangulatedComponent.getCPtr(theComponent));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

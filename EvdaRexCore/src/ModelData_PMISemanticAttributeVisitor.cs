@@ -37,78 +37,78 @@ public class ModelData_PMISemanticAttributeVisitor : IDisposable {
     }
   }
 
-  public virtual void Apply(ModelData_PMIAngleUnitAttribute thePmiangleunitattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_0(swigCPtr, ModelData_PMIAngleUnitAttribute.getCPtr(thePmiangleunitattribute));
+  public virtual void Apply(ModelData_PMIAngleUnitAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_0(swigCPtr, ModelData_PMIAngleUnitAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIDatumRefAttribute thePmidatumrefattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_1(swigCPtr, ModelData_PMIDatumRefAttribute.getCPtr(thePmidatumrefattribute));
+  public virtual void Apply(ModelData_PMIDatumRefAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_1(swigCPtr, ModelData_PMIDatumRefAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIDatumRefCompartmentAttribute thePmidatumrefcompartmentattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_2(swigCPtr, ModelData_PMIDatumRefCompartmentAttribute.getCPtr(thePmidatumrefcompartmentattribute));
+  public virtual void Apply(ModelData_PMIDatumRefCompartmentAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_2(swigCPtr, ModelData_PMIDatumRefCompartmentAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIDatumTargetAttribute thePmidatumtargetattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_3(swigCPtr, ModelData_PMIDatumTargetAttribute.getCPtr(thePmidatumtargetattribute));
+  public virtual void Apply(ModelData_PMIDatumTargetAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_3(swigCPtr, ModelData_PMIDatumTargetAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIDisplacementAttribute thePmidisplacementattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_4(swigCPtr, ModelData_PMIDisplacementAttribute.getCPtr(thePmidisplacementattribute));
+  public virtual void Apply(ModelData_PMIDisplacementAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_4(swigCPtr, ModelData_PMIDisplacementAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMILengthUnitAttribute thePmilengthunitattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_5(swigCPtr, ModelData_PMILengthUnitAttribute.getCPtr(thePmilengthunitattribute));
+  public virtual void Apply(ModelData_PMILengthUnitAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_5(swigCPtr, ModelData_PMILengthUnitAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMILimitsAndFitsAttribute thePmilimitsandfitsattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_6(swigCPtr, ModelData_PMILimitsAndFitsAttribute.getCPtr(thePmilimitsandfitsattribute));
+  public virtual void Apply(ModelData_PMILimitsAndFitsAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_6(swigCPtr, ModelData_PMILimitsAndFitsAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIMachiningAllowanceAttribute thePmimachiningallowanceattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_7(swigCPtr, ModelData_PMIMachiningAllowanceAttribute.getCPtr(thePmimachiningallowanceattribute));
+  public virtual void Apply(ModelData_PMIMachiningAllowanceAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_7(swigCPtr, ModelData_PMIMachiningAllowanceAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIMaximumValueAttribute thePmimaximumvalueattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_8(swigCPtr, ModelData_PMIMaximumValueAttribute.getCPtr(thePmimaximumvalueattribute));
+  public virtual void Apply(ModelData_PMIMaximumValueAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_8(swigCPtr, ModelData_PMIMaximumValueAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIModifierAttribute thePmimodifierattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_9(swigCPtr, ModelData_PMIModifierAttribute.getCPtr(thePmimodifierattribute));
+  public virtual void Apply(ModelData_PMIModifierAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_9(swigCPtr, ModelData_PMIModifierAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIModifierWithValueAttribute thePmimodifierwithvalueattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_10(swigCPtr, ModelData_PMIModifierWithValueAttribute.getCPtr(thePmimodifierwithvalueattribute));
+  public virtual void Apply(ModelData_PMIModifierWithValueAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_10(swigCPtr, ModelData_PMIModifierWithValueAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIPlusMinusBoundsAttribute thePmiplusminusboundsattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_11(swigCPtr, ModelData_PMIPlusMinusBoundsAttribute.getCPtr(thePmiplusminusboundsattribute));
+  public virtual void Apply(ModelData_PMIPlusMinusBoundsAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_11(swigCPtr, ModelData_PMIPlusMinusBoundsAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIQualifierAttribute thePmiqualifierattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_12(swigCPtr, ModelData_PMIQualifierAttribute.getCPtr(thePmiqualifierattribute));
+  public virtual void Apply(ModelData_PMIQualifierAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_12(swigCPtr, ModelData_PMIQualifierAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMIRangeAttribute thePmirangeattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_13(swigCPtr, ModelData_PMIRangeAttribute.getCPtr(thePmirangeattribute));
+  public virtual void Apply(ModelData_PMIRangeAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_13(swigCPtr, ModelData_PMIRangeAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PMISurfaceTextureRequirementAttribute thePmisurfacetexturerequirementattribute) {
-    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_14(swigCPtr, ModelData_PMISurfaceTextureRequirementAttribute.getCPtr(thePmisurfacetexturerequirementattribute));
+  public virtual void Apply(ModelData_PMISurfaceTextureRequirementAttribute theAttribute) {
+    EvdaRexCorePINVOKE.ModelData_PMISemanticAttributeVisitor_Apply__SWIG_14(swigCPtr, ModelData_PMISurfaceTextureRequirementAttribute.getCPtr(theAttribute));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

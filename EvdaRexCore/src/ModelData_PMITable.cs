@@ -67,7 +67,7 @@ public class ModelData_PMITable : ModelData_BaseObject {
       }
     }
 
-    public PMIDataIterator(ModelData_PMITable thePmitable) : this(EvdaRexCorePINVOKE.new_ModelData_PMITable_PMIDataIterator__SWIG_0(ModelData_PMITable.getCPtr(thePmitable)), true) {
+    public PMIDataIterator(ModelData_PMITable theTable) : this(EvdaRexCorePINVOKE.new_ModelData_PMITable_PMIDataIterator__SWIG_0(ModelData_PMITable.getCPtr(theTable)), true) {
       if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     }
 
@@ -119,7 +119,7 @@ public class ModelData_PMITable : ModelData_BaseObject {
       }
     }
 
-    public SavedViewIterator(ModelData_PMITable thePmitable) : this(EvdaRexCorePINVOKE.new_ModelData_PMITable_SavedViewIterator__SWIG_0(ModelData_PMITable.getCPtr(thePmitable)), true) {
+    public SavedViewIterator(ModelData_PMITable theTable) : this(EvdaRexCorePINVOKE.new_ModelData_PMITable_SavedViewIterator__SWIG_0(ModelData_PMITable.getCPtr(theTable)), true) {
       if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     }
 

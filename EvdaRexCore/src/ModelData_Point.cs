@@ -47,8 +47,8 @@ public class ModelData_Point : IDisposable {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }
 
-  public double Access(uint theUint) {
-    double ret = EvdaRexCorePINVOKE.ModelData_Point_Access(swigCPtr, theUint);
+  public double Access(uint theIndex) {
+    double ret = EvdaRexCorePINVOKE.ModelData_Point_Access(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -34,8 +34,8 @@ public class ModelData_PolyLineSet : ModelData_PolyVertexSet {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static new ModelData_PolyLineSet Cast(ModelData_PolyVertexSet thePolyvertexset) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyLineSet_Cast(ModelData_PolyVertexSet.getCPtr(thePolyvertexset));
+  public static new ModelData_PolyLineSet Cast(ModelData_PolyVertexSet theVertexSet) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyLineSet_Cast(ModelData_PolyVertexSet.getCPtr(theVertexSet));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_PolyLineSet(cPtr, true);
   }
@@ -58,8 +58,8 @@ public class ModelData_PolyLineSet : ModelData_PolyVertexSet {
     return ret;
   }
 
-  public int NumberOfVertices(int theInt) {
-    int ret = EvdaRexCorePINVOKE.ModelData_PolyLineSet_NumberOfVertices(swigCPtr, theInt);
+  public int NumberOfVertices(int theIndex) {
+    int ret = EvdaRexCorePINVOKE.ModelData_PolyLineSet_NumberOfVertices(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

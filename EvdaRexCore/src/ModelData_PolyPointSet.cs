@@ -34,8 +34,8 @@ public class ModelData_PolyPointSet : ModelData_PolyVertexSet {
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public static new ModelData_PolyPointSet Cast(ModelData_PolyVertexSet thePolyvertexset) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyPointSet_Cast(ModelData_PolyVertexSet.getCPtr(thePolyvertexset));
+  public static new ModelData_PolyPointSet Cast(ModelData_PolyVertexSet theVertexSet) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyPointSet_Cast(ModelData_PolyVertexSet.getCPtr(theVertexSet));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_PolyPointSet(cPtr, true);
   }

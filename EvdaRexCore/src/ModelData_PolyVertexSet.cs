@@ -33,14 +33,14 @@ public class ModelData_PolyVertexSet : ModelData_PolyShape {
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Appearance(cPtr, true);
   }
 
-  public ModelData_Color Color(int theInt) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyVertexSet_Color(swigCPtr, theInt);
+  public ModelData_Color Color(int theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyVertexSet_Color(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Color(cPtr, true);
   }
 
-  public ModelData_Point Coordinate(int theInt) {
-    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyVertexSet_Coordinate(swigCPtr, theInt);
+  public ModelData_Point Coordinate(int theIndex) {
+    IntPtr cPtr = EvdaRexCorePINVOKE.ModelData_PolyVertexSet_Coordinate(swigCPtr, theIndex);
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
     return (cPtr == IntPtr.Zero) ? null : new ModelData_Point(cPtr, true);
   }

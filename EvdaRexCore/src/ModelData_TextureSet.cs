@@ -37,8 +37,8 @@ public class ModelData_TextureSet : IDisposable {
     }
   }
 
-  public void Accept(ModelData_TextureVisitor theTexturevisitor) {
-    EvdaRexCorePINVOKE.ModelData_TextureSet_Accept(swigCPtr, ModelData_TextureVisitor.getCPtr(theTexturevisitor));
+  public void Accept(ModelData_TextureVisitor theVisitor) {
+    EvdaRexCorePINVOKE.ModelData_TextureSet_Accept(swigCPtr, ModelData_TextureVisitor.getCPtr(theVisitor));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -37,13 +37,13 @@ public class ModelData_TextureVisitor : IDisposable {
     }
   }
 
-  public virtual void Apply(ModelData_FileTexture theFiletexture) {
-    EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_0(swigCPtr, ModelData_FileTexture.getCPtr(theFiletexture));
+  public virtual void Apply(ModelData_FileTexture theTexture) {
+    EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_0(swigCPtr, ModelData_FileTexture.getCPtr(theTexture));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public virtual void Apply(ModelData_PixMapTexture thePixmaptexture) {
-    EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_1(swigCPtr, ModelData_PixMapTexture.getCPtr(thePixmaptexture));
+  public virtual void Apply(ModelData_PixMapTexture theTexture) {
+    EvdaRexCorePINVOKE.ModelData_TextureVisitor_Apply__SWIG_1(swigCPtr, ModelData_PixMapTexture.getCPtr(theTexture));
     if (EvdaRexCorePINVOKE.SWIGPendingException.Pending) throw EvdaRexCorePINVOKE.SWIGPendingException.Retrieve();
   }
 
