@@ -190,9 +190,9 @@ namespace evdarex {
 					ICurve[] anArray = new ICurve[2];
 					// Each piece trims a separate clone, because TrimAt changes the curve it is
 					// called on.
-					anArray[0] = ((Entity)aResult).Clone() as ICurve;
+					anArray[0] = aResult.Clone() as ICurve;
 					anArray[0].TrimAt(aFirst, true);
-					anArray[1] = ((Entity)aResult).Clone() as ICurve;
+					anArray[1] = aResult.Clone() as ICurve;
 					anArray[1].TrimAt(aLast - aPeriod, false);
 
 					return new CompositeCurve(anArray);

@@ -78,8 +78,8 @@ namespace evdarex
 
                     theTexObject.Offset = new Vector2D(Parameters.TranslationU(), Parameters.TranslationV());
                     // Every wrap mode other than clamp is treated as repeat.
-                    theTexObject.RepeatX = (ModelData_TextureCoordinateWrapMode)Parameters.WrapModeU() != ModelData_TextureCoordinateWrapMode.WrapMode_Clamp;
-                    theTexObject.RepeatY = (ModelData_TextureCoordinateWrapMode)Parameters.WrapModeV() != ModelData_TextureCoordinateWrapMode.WrapMode_Clamp;
+                    theTexObject.RepeatX = Parameters.WrapModeU() != ModelData_TextureCoordinateWrapMode.WrapMode_Clamp;
+                    theTexObject.RepeatY = Parameters.WrapModeV() != ModelData_TextureCoordinateWrapMode.WrapMode_Clamp;
 
                     theTexObject.MinifyingFunction = TextureFilteringFunction(Parameters.MinificationFilter());
                     theTexObject.MagnifyingFunction = TextureFilteringFunction(Parameters.MagnificationFilter());
