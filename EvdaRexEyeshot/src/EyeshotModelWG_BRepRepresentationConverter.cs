@@ -78,11 +78,10 @@ namespace evdarex
       Point3D[] aVertexPoints = aBRepContext.Vertices ().ToArray ();
       // Tolerance in model units, passed to the Brep constructor.
       const double aTolerance = 0.001;
-      Brep aBrep = new Brep (aVertexPoints, 
+      return new Brep (aVertexPoints, 
         aBRepContext.Edges ().ToArray (), 
         aBrepFaceList.ToArray (),
         (Brep.Face[][]) null, false, aTolerance);
-      return aBrep;
     }
 
     // Converts ModelData_Face to Eyeshot Brep.Face
@@ -113,9 +112,7 @@ namespace evdarex
       bool anIsReversedFace = 
         (theSource.Orientation ().ToBool () != anIsRev);
 
-      Brep.Face aBrepFace = new Brep.Face (aSurface, aLoopList.ToArray (), anIsReversedFace);
-
-      return aBrepFace;
+      return new Brep.Face (aSurface, aLoopList.ToArray (), anIsReversedFace);
     }
 
     // Converts ModelData_Wire to Eyeshot Brep.Loop
@@ -159,8 +156,7 @@ namespace evdarex
       // shared edges would run the same way in both adjoining faces.
       ModelData_ShapeOrientation aRevSense = theSource.Orientation () ^ theParentSense;
 
-      Brep.OrientedEdge anEdge = new Brep.OrientedEdge (aCurveIndex, aRevSense.ToBool ());
-      return anEdge;
+      return new Brep.OrientedEdge (aCurveIndex, aRevSense.ToBool ());
     }
 
     // Get list of shapes of type Face for the given theShape

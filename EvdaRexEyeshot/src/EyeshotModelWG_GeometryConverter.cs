@@ -1242,8 +1242,7 @@ namespace evdarex {
 					aResult = new TabulatedSurf(aTabulated.Directrix, aTabulated.Generatrix);
 					break;
 				default: {
-					Surface aOtherSurface = theSurface;
-					aResult = new NurbsSurf(aOtherSurface.DegreeU, aOtherSurface.KnotVectorU, aOtherSurface.DegreeV, aOtherSurface.KnotVectorV, aOtherSurface.ControlPoints);
+					aResult = new NurbsSurf(theSurface.DegreeU, theSurface.KnotVectorU, theSurface.DegreeV, theSurface.KnotVectorV, theSurface.ControlPoints);
 					break;
 				}
 			}

@@ -109,8 +109,7 @@ namespace evdarex
                 return;
 
             theDoc.Blocks.AddRange(theContext.GetBlocks());
-            var anMaterials = theContext.GetAppearances();
-            foreach (var x in anMaterials)
+            foreach (var x in theContext.GetAppearances())
             {
                 // Each appearance is cast to Material, and null results are skipped.
                 var m = (Material)x;
