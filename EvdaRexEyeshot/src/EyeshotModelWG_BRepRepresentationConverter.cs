@@ -173,13 +173,13 @@ namespace evdarex
       List<ModelData_Wire> aResult = new List<ModelData_Wire> ();
       // The outer wire is moved to the front so it becomes the first loop of the face; inner wires
       // keep their iteration order after it.
-      ModelData_Wire anEldestWire = theSource.OuterWire ();
+      ModelData_Wire anOuterWire = theSource.OuterWire ();
       ModelData_UnorientedShapeEqual anUnorientedShapeEqual = new ModelData_UnorientedShapeEqual ();
       foreach (ModelData_Shape aSubShape in aSubShapes)
       {
         // Orientation-insensitive comparison, since the iterated wire may carry a different
         // orientation than OuterWire returns.
-        if (anUnorientedShapeEqual.Equals (aSubShape, anEldestWire))
+        if (anUnorientedShapeEqual.Equals (aSubShape, anOuterWire))
           aResult.Insert (0, ModelData_Wire.Cast (aSubShape));
         else
           aResult.Add (ModelData_Wire.Cast (aSubShape));
@@ -295,11 +295,11 @@ namespace evdarex
         {
           // The curve call fills in the parameter range, and the converted curve is trimmed to it;
           // both values must be read after that call.
-          double aWireStartParam = .0, aWireEndParam = .0;
+          double aCurveStartParam = .0, aCurveEndParam = .0;
           anEyeshotEdge = new Brep.Edge (
             EyeshotModelWG_GeometryConverter.ConvertCurve (
-              theEdge.Curve (ref aWireStartParam, ref aWireEndParam),
-              aWireStartParam, aWireEndParam),
+              theEdge.Curve (ref aCurveStartParam, ref aCurveEndParam),
+              aCurveStartParam, aCurveEndParam),
             aStartVertexIndex, anEndVertexIndex);
         }
 

@@ -109,13 +109,13 @@ namespace evdarex
                 return;
 
             theDoc.Blocks.AddRange(theContext.GetBlocks());
-            foreach (var x in theContext.GetAppearances())
+            foreach (var anAppearance in theContext.GetAppearances())
             {
                 // Each appearance is cast to Material, and null results are skipped.
-                var m = (Material)x;
-                if (m != null)
+                var aMaterial = (Material)anAppearance;
+                if (aMaterial != null)
                 {
-                    theDoc.Materials.Add(m);
+                    theDoc.Materials.Add(aMaterial);
                 }
             }
         }
