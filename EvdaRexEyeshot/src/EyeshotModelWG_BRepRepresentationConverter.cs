@@ -78,11 +78,10 @@ namespace evdarex
       Point3D[] aVertexPoints = aBRepContext.Vertices ().ToArray ();
       // Tolerance in model units, passed to the Brep constructor.
       const double aTolerance = 0.001;
-      Brep aBrep = new Brep (aVertexPoints, 
+      return new Brep (aVertexPoints, 
         aBRepContext.Edges ().ToArray (), 
         aBrepFaceList.ToArray (),
         (Brep.Face[][]) null, false, aTolerance);
-      return aBrep;
     }
 
     // Converts ModelData_Face to Eyeshot Brep.Face
@@ -113,9 +112,7 @@ namespace evdarex
       bool anIsReversedFace = 
         (theSource.Orientation ().ToBool () != anIsRev);
 
-      Brep.Face aBrepFace = new Brep.Face (aSurface, aLoopList.ToArray (), anIsReversedFace);
-
-      return aBrepFace;
+      return new Brep.Face (aSurface, aLoopList.ToArray (), anIsReversedFace);
     }
 
     // Converts ModelData_Wire to Eyeshot Brep.Loop
@@ -159,8 +156,7 @@ namespace evdarex
       // shared edges would run the same way in both adjoining faces.
       ModelData_ShapeOrientation aRevSense = theSource.Orientation () ^ theParentSense;
 
-      Brep.OrientedEdge anEdge = new Brep.OrientedEdge (aCurveIndex, aRevSense.ToBool ());
-      return anEdge;
+      return new Brep.OrientedEdge (aCurveIndex, aRevSense.ToBool ());
     }
 
     // Get list of shapes of type Face for the given theShape
@@ -177,13 +173,13 @@ namespace evdarex
       List<ModelData_Wire> aResult = new List<ModelData_Wire> ();
       // The outer wire is moved to the front so it becomes the first loop of the face; inner wires
       // keep their iteration order after it.
-      ModelData_Wire anEldestWire = theSource.OuterWire ();
+      ModelData_Wire anOuterWire = theSource.OuterWire ();
       ModelData_UnorientedShapeEqual anUnorientedShapeEqual = new ModelData_UnorientedShapeEqual ();
       foreach (ModelData_Shape aSubShape in aSubShapes)
       {
         // Orientation-insensitive comparison, since the iterated wire may carry a different
         // orientation than OuterWire returns.
-        if (anUnorientedShapeEqual.Equals (aSubShape, anEldestWire))
+        if (anUnorientedShapeEqual.Equals (aSubShape, anOuterWire))
           aResult.Insert (0, ModelData_Wire.Cast (aSubShape));
         else
           aResult.Add (ModelData_Wire.Cast (aSubShape));
@@ -299,11 +295,11 @@ namespace evdarex
         {
           // The curve call fills in the parameter range, and the converted curve is trimmed to it;
           // both values must be read after that call.
-          double aWireStartParam = .0, aWireEndParam = .0;
+          double aCurveStartParam = .0, aCurveEndParam = .0;
           anEyeshotEdge = new Brep.Edge (
             EyeshotModelWG_GeometryConverter.ConvertCurve (
-              theEdge.Curve (ref aWireStartParam, ref aWireEndParam),
-              aWireStartParam, aWireEndParam),
+              theEdge.Curve (ref aCurveStartParam, ref aCurveEndParam),
+              aCurveStartParam, aCurveEndParam),
             aStartVertexIndex, anEndVertexIndex);
         }
 

@@ -109,14 +109,13 @@ namespace evdarex
                 return;
 
             theDoc.Blocks.AddRange(theContext.GetBlocks());
-            var anMaterials = theContext.GetAppearances();
-            foreach (var x in anMaterials)
+            foreach (var anAppearance in theContext.GetAppearances())
             {
                 // Each appearance is cast to Material, and null results are skipped.
-                var m = (Material)x;
-                if (m != null)
+                var aMaterial = (Material)anAppearance;
+                if (aMaterial != null)
                 {
-                    theDoc.Materials.Add(m);
+                    theDoc.Materials.Add(aMaterial);
                 }
             }
         }
