@@ -2,10 +2,6 @@ using System;
 
 namespace evdarex
 {
-    using Int = Int32;
-    
-    
-    
 	/// <summary>
 	/// Has no fields or methods, so every instance is interchangeable.
 	/// </summary>
