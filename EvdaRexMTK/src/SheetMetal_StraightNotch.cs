@@ -49,10 +49,10 @@ public class SheetMetal_StraightNotch : SheetMetal_Notch {
   }
 
   /// <summary>
-  /// The value passed as theWidth is stored as the corner fillet radius.
+  /// The value passed as theCornerFilletRadius is stored as the corner fillet radius.
   /// </summary>
-  public void SetCornerFilletRadius(double theWidth) {
-    EvdaRexMTKPINVOKE.SheetMetal_StraightNotch_SetCornerFilletRadius(swigCPtr, theWidth);
+  public void SetCornerFilletRadius(double theCornerFilletRadius) {
+    EvdaRexMTKPINVOKE.SheetMetal_StraightNotch_SetCornerFilletRadius(swigCPtr, theCornerFilletRadius);
   }
 
   public static bool CompareType(MTKBase_Feature theFeature) {

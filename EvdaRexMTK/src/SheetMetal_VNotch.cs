@@ -46,10 +46,10 @@ public class SheetMetal_VNotch : SheetMetal_Notch {
   }
 
   /// <summary>
-  /// The value passed as theWidth is stored as the angle.
+  /// The value passed as theAngle is stored as the angle.
   /// </summary>
-  public void SetAngle(double theWidth) {
-    EvdaRexMTKPINVOKE.SheetMetal_VNotch_SetAngle(swigCPtr, theWidth);
+  public void SetAngle(double theAngle) {
+    EvdaRexMTKPINVOKE.SheetMetal_VNotch_SetAngle(swigCPtr, theAngle);
   }
 
   public static bool CompareType(MTKBase_Feature theFeature) {
