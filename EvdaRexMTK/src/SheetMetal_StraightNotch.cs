@@ -48,9 +48,6 @@ public class SheetMetal_StraightNotch : SheetMetal_Notch {
     return ret;
   }
 
-  /// <summary>
-  /// The value passed as theCornerFilletRadius is stored as the corner fillet radius.
-  /// </summary>
   public void SetCornerFilletRadius(double theCornerFilletRadius) {
     EvdaRexMTKPINVOKE.SheetMetal_StraightNotch_SetCornerFilletRadius(swigCPtr, theCornerFilletRadius);
   }

@@ -45,9 +45,6 @@ public class SheetMetal_VNotch : SheetMetal_Notch {
     return ret;
   }
 
-  /// <summary>
-  /// The value passed as theAngle is stored as the angle.
-  /// </summary>
   public void SetAngle(double theAngle) {
     EvdaRexMTKPINVOKE.SheetMetal_VNotch_SetAngle(swigCPtr, theAngle);
   }
