@@ -18,7 +18,7 @@ static partial class Program {
   }
 
   static partial void Core() {
-    Console.WriteLine("== core (001)");
+    Console.WriteLine("== core (EvdaRexCore)");
     var aTriangles = new ModelData_IndexedTriangleSet(new double[] { 0, 0, 0, 1, 0, 0, 0, 1, 0 }, new[] { 0, 1, 2 });
     var aPart = new ModelData_Part(new ModelData_BRepRepresentation(new ModelData_Solid()), new ModelData_PolyRepresentation(aTriangles), new Base_UTF16String("bracket"));
     Console.WriteLine($"part {aPart.Name()}: B-rep {aPart.BRepRepresentation() != null}, fine mesh {aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_FineLOD) != null}, coarse mesh {aPart.PolyRepresentation(ModelData_RepresentationMask.ModelData_RM_CoarseLOD) != null}");

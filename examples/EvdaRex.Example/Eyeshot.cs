@@ -4,7 +4,7 @@ namespace evdarex.Example {
 
 static partial class Program {
   static partial void Eyeshot() {
-    Console.WriteLine("== Eyeshot (002)");
+    Console.WriteLine("== Eyeshot (EvdaRexEyeshot)");
     // A part whose B-rep is one half-cylinder face; the mesher, the factory's first step, triangulates it.
     var anAxis = new ModelData_Axis3Placement(new ModelData_Point(0, 0, 0), new ModelData_Direction(0, 0, 1), new ModelData_Direction(1, 0, 0));
     var aBody = new ModelData_Body();

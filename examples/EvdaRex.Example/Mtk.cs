@@ -4,7 +4,7 @@ namespace evdarex.Example {
 
 static partial class Program {
   static partial void Mtk() {
-    Console.WriteLine("== machining (003)");
+    Console.WriteLine("== machining (EvdaRexMTK)");
     // A block with a drilled hole: a 40 x 20 plane face and a cylinder of radius 3, 12 deep, on the axis through (10, 5, 0).
     var aZ = new ModelData_Direction(0, 0, 1);
     var aX = new ModelData_Direction(1, 0, 0);

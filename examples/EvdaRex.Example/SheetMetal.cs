@@ -7,7 +7,7 @@ static partial class Program {
     new ModelData_Face(new ModelData_Plane(new ModelData_Axis3Placement(new ModelData_Point(x, y, z), new ModelData_Direction(nx, ny, nz), new ModelData_Direction(ux, uy, uz))), u0, u1, v0, v1);
 
   static partial void SheetMetal() {
-    Console.WriteLine("== sheet metal and wall thickness (003)");
+    Console.WriteLine("== sheet metal and wall thickness (EvdaRexMTK)");
     // A plate 1 thick: flange 10 x 5, a 90 degree bend of radius 2, flange 8 x 5.
     var aPlate = new ModelData_Solid();
     aPlate.Append(SmPlane(0, 0, 0, 0, 0, 1, 1, 0, 0, 0, 10, 0, 5));

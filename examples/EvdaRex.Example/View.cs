@@ -44,7 +44,7 @@ static partial class Program {
   }
 
   static partial void View() {
-    Console.WriteLine("== presentation (006)");
+    Console.WriteLine("== presentation (EvdaRexView)");
     var aScene = new ModelPrs_Scene();
     aScene.AddRoot(new ModelPrs_SceneNodeFactory().CreateGraph(VwModel(), ModelData_RepresentationMask.ModelData_RM_Any));
     var aNodes = new VwNodes();

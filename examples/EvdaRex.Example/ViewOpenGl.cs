@@ -10,7 +10,7 @@ static partial class Program {
   }
 
   static partial void ViewOpenGl() {
-    Console.WriteLine("== OpenGL viewport (007)");
+    Console.WriteLine("== OpenGL viewport (EvdaRexViewOpenGl)");
     var aScene = new ModelPrs_Scene();
     aScene.AddRoot(new ModelPrs_SceneNodeFactory().CreateGraph(VwModel(), ModelData_RepresentationMask.ModelData_RM_Any));
     var aNotifier = new GlNotifier();

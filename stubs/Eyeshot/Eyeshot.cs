@@ -1,4 +1,4 @@
-// Stand-in for the devDept Eyeshot host library, written from the callers in 002 (not the vendor's code): it keeps what it is given.
+// Stand-in for the devDept Eyeshot host library, written from the callers in EvdaRexEyeshot (not the vendor's code): it keeps what it is given.
 using System.Collections.Generic;
 using System.Drawing;
 using devDept.Eyeshot.Entities;
@@ -11,7 +11,7 @@ namespace devDept.Graphics
     public enum textureFilteringFunctionType { Nearest, Linear, NearestMipmapNearest, NearestMipmapLinear, LinearMipmapNearest, LinearMipmapLinear }
 }
 
-// Imported by 002 though nothing in it is used.
+// Imported by EvdaRexEyeshot though nothing in it is used.
 namespace devDept.Eyeshot.Translators { internal static class Empty { } }
 
 namespace devDept.Eyeshot

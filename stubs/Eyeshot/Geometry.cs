@@ -1,4 +1,4 @@
-// Stand-in for the devDept Eyeshot host library, written from the callers in 002 (not the vendor's code): it keeps what it is given.
+// Stand-in for the devDept Eyeshot host library, written from the callers in EvdaRexEyeshot (not the vendor's code): it keeps what it is given.
 using System;
 using System.Drawing;
 using devDept.Eyeshot.Entities;

@@ -1,4 +1,4 @@
-// Stand-in for the UnityEngine host, written from the callers in 004 (not Unity's code): it only keeps what it is given.
+// Stand-in for the UnityEngine host, written from the callers in EvdaRexUnity (not Unity's code): it only keeps what it is given.
 using System;
 using System.Collections.Generic;
 using System.Linq;
