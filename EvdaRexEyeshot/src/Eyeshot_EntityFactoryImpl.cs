@@ -44,7 +44,7 @@ namespace evdarex
                     {
                         // Meshing takes 30 units of the root scope; the conversion scope below
                         // gets -1.
-                        using (Base_ProgressScope aCoarseScope = new Base_ProgressScope(aRoot, 30.0f))
+                        using (Base_ProgressScope aMeshScope = new Base_ProgressScope(aRoot, 30.0f))
                         {
                             try
                             {
