@@ -78,8 +78,7 @@ namespace evdarex
                 theTarget.name = theSource.myName;
             else
             {
-                MeshTopology aTop = theSource.myTopologies[0];
-                switch (aTop)
+                switch (theSource.myTopologies[0])
                 {
                     case MeshTopology.Lines:
                     case MeshTopology.LineStrip:
